@@ -16,6 +16,7 @@ namespace PeldeNex.Contrats
                 PeldeNex.Contrats.ItemAlarmList dlg = new PeldeNex.Contrats.ItemAlarmList();
 
                 dlg.SelectMode = _Select;
+                dlg.ListType = _Select ? ListForm.Type.Selection : ListForm.Type.List;
                 dlg.DoubleClickEdit = _DoubleClickEdit;
 
                 if (dlg.ShowDialog() == DialogResult.OK) ret = dlg.Id;
@@ -36,6 +37,7 @@ namespace PeldeNex.Contrats
                 PeldeNex.Contrats.ItemQueryList dlg = new PeldeNex.Contrats.ItemQueryList();
 
                 dlg.SelectMode = _Select;
+                dlg.ListType = _Select ? ListForm.Type.Selection : ListForm.Type.List;
                 dlg.DoubleClickEdit = _DoubleClickEdit;
 
                 if (dlg.ShowDialog() == DialogResult.OK) ret = dlg.Id;

@@ -6,7 +6,7 @@ using System.Drawing.Drawing2D;
 using System.Drawing.Text;
 using System.Windows.Forms;
 using DataBaseLib;
-using DataBaseLib.DB;
+using static DataBaseLib.DB;
 using PeldeNex.Contrats.Components;
 
 namespace PeldeNex.Contrats;

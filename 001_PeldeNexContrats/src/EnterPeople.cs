@@ -5,7 +5,7 @@ using System.Drawing;
 using System.IO;
 
 using DataBaseLib;
-using DataBaseLib.DB;
+using static DataBaseLib.DB;
 
 using MiscCtrl;
 using GlassCtrl;

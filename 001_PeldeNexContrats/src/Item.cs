@@ -464,7 +464,7 @@ namespace PeldeNex.Contrats
                     vGaugeForm.Refresh();
                     // Lets the gauge window paint before the long loop starts. DoEvents inside the
                     // loop keeps it updating.
-                    Application.DoEvents();
+                    System.Windows.Forms.Application.DoEvents();
 
                     // Je met les données XML dans un objet Document
                     System.Xml.XmlDocument vDoc = new System.Xml.XmlDocument();
@@ -482,7 +482,7 @@ namespace PeldeNex.Contrats
                             vCurrentPeopleXmlData[2] = string.Empty;
                             // Gauge
                             if (vGaugeForm.ProgressBar1.Value < vGaugeForm.ProgressBar1.Maximum) vGaugeForm.ProgressBar1.Value += 1;
-                            Application.DoEvents();
+                            System.Windows.Forms.Application.DoEvents();
                             // Je sépare les éléments d'une ligne du fichier source 
                             string[] vCurrentImportedLine = _ImportData[vCountData].Split(_Separator.ToCharArray());
                             // Je prépare une requête SQL pour chaque colone à importer et le modèle de données d'importation
@@ -683,13 +683,13 @@ namespace PeldeNex.Contrats
 
                         vGaugeForm.Show();
                         vGaugeForm.Refresh();
-                        Application.DoEvents();
+                        System.Windows.Forms.Application.DoEvents();
 
                         for (int vCount = 1; vCount <= _Count; vCount++)
                         {
                             // Gauge
                             if (vGaugeForm.ProgressBar1.Value < vGaugeForm.ProgressBar1.Maximum) vGaugeForm.ProgressBar1.Value += 1;
-                            Application.DoEvents();
+                            System.Windows.Forms.Application.DoEvents();
 
                             // Enregistrement à dupliquer en base de données
                             int _SrcId = _ItemId;

@@ -1,7 +1,5 @@
 using System;
 using System.Windows.Forms;
-using GestionForm;
-using Interfaces;
 
 namespace PeldeNex.Contrats {
 	public partial class ItemAlarmList : System.Windows.Forms.Form {

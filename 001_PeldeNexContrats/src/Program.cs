@@ -34,13 +34,13 @@ namespace PeldeNex.Contrats
             // The scale factor is set before any form is built, so forms can size themselves with
             // it.
             GfxLib.Screen.InitScaleFactor();
-            Application.EnableVisualStyles();
+            System.Windows.Forms.Application.EnableVisualStyles();
             // This must run before any window is created, including the splash screen below, or
             // Windows Forms throws an InvalidOperationException.
-            Application.SetCompatibleTextRenderingDefault(false);
+            System.Windows.Forms.Application.SetCompatibleTextRenderingDefault(false);
             SplashLib.Splasher.Show(typeof(CommonForm.Splash));
             fMain f = new fMain();
-            Application.Run(new fMain());
+            System.Windows.Forms.Application.Run(f);
         }
     }
 }

@@ -7,17 +7,11 @@ using System.Media;
 
 using AppLib;
 using CommonLib;
-using CommonCtrl;
 using SharewareLib;
 using DataBaseLib;
-using DocLib;
 using EncryptionLib;
 using NetLib;
 using ReportLib;
-using People.Data;
-using Item.Data;
-using SmartOrg.Data.Print;
-using Item.Data.Print;
 
 namespace PeldeNex.Contrats
 {
@@ -166,17 +160,15 @@ namespace PeldeNex.Contrats
 			}
 			else
 			{
-				// The model is saved before the dialog, which can overwrite
-				// Item.Data.Duplicate.XmlItemModel through its ref parameter; Start receives the
-				// model held before the dialog opened.
-				string SaveXmlItemModel = Item.Data.Duplicate.XmlItemModel;
+				// The dialog can overwrite Item.Data.Duplicate.XmlItemModel through its ref
+				// parameter; Start receives the model the dialog returns.
 				int Count=1;
 				bool WithDocument=false;
 				// Count starts at 1 and WithDocument at false; the dialog can change both, and
 				// duplication runs only when it returns true.
 				if( CommonForm.Dialog.DuplicateRecord.Show( "Duplication", ref Item.Data.Duplicate.XmlItemModel, ref Count, ref WithDocument ) )
 				{
-					Item.Data.Duplicate.Start( EnterItemCtrl.Id, SaveXmlItemModel, Count, WithDocument );
+					Item.Data.Duplicate.Start( EnterItemCtrl.Id, Item.Data.Duplicate.XmlItemModel, Count, WithDocument );
 					MainTreeCtrl.UpdateItemsInTree();
 				}
 			}

@@ -14,14 +14,12 @@ using System.Threading;
 using System.Windows.Forms;
 
 using AppLib;
-using CommonLib;
 using FastReport;
 using NetLib;
 using ScannerLib;
 using SharewareLib;
 using PrintersLib;
 using ReportingLib;
-using Sql.Expression;
 
 namespace PeldeNex.Contrats
 {
@@ -156,8 +154,8 @@ namespace PeldeNex.Contrats
         public fMain()
         {
             SplashLib.Splasher.GaugeMin = 0;
-            SplashLib.Splasher.GaugeMax = 9;
-            // The splash gauge runs from 0 to 9, and each load step that moves it takes the next
+            SplashLib.Splasher.GaugeMax = 10;
+            // The splash gauge runs from 0 to 10, and each load step that moves it takes the next
             // value through SplashGaugeValue++. Adding or removing a step means keeping GaugeMax
             // in line with the number of increments.
             SplashLib.Splasher.GaugeValue = SplashGaugeValue++;
@@ -264,6 +262,10 @@ namespace PeldeNex.Contrats
 
                 Debug += "[11]";
                 Config.Load();
+                if (Config.MainFormWidth > 0 && Config.MainFormHeight > 0)
+                    Size = new Size(Config.MainFormWidth, Config.MainFormHeight);
+                if (Config.MainFormMaximized)
+                    WindowState = FormWindowState.Maximized;
                 SplashLib.Splasher.GaugeValue = SplashGaugeValue++;
 
                 Debug += "[12]";
@@ -438,7 +440,7 @@ namespace PeldeNex.Contrats
             }
             else
             {
-                jhgdxskukuhlygv();
+                CheckRegistrationKey();
             }
             if (!SharewareLib.Key.IsShareware())
                 Timer_Sim.Enabled = true;
@@ -622,7 +624,7 @@ namespace PeldeNex.Contrats
             InitializeFile();
             Timer_Opacity.Enabled = true;
             Execute.Inc();
-            jhgdxskukuhlygv();
+            CheckRegistrationKey();
             // Without internet, the update UI is hidden and alarms are checked here at once.
             // Otherwise Timer_CheckVersion is started instead of this branch.
             if (!NetLib.Internet.IsConnected())
@@ -936,7 +938,7 @@ namespace PeldeNex.Contrats
             // The date separator is replaced so the date can appear in a file name. For example, a
             // "dd/MM/yyyy" date becomes "dd_MM_yyyy".
             String BackupName = DataBaseLib.Location.DataBackupPath() +
-                                Strings.AccentReplace(AppLib.SoftwareDesc.SoftName).ToUpper().Replace(" ", "_") +
+                                CommonLib.Strings.AccentReplace(AppLib.SoftwareDesc.SoftName).ToUpper().Replace(" ", "_") +
                                 "_BACKUP_" +
                                 DateTime.Now.ToString("d").Replace(DateTimeFormatInfo.CurrentInfo.DateSeparator, "_") + ".bkp";
             // The controls are re-enabled in finally, so a failed backup does not leave the form

@@ -29,8 +29,8 @@ namespace ImportAccess
 		private CommonLib.StringsList PeoplePhysicalIdList  = new CommonLib.StringsList();
 		private CommonLib.StringsList PeopleCorporationIdList = new CommonLib.StringsList();
 
-		// AccessDB
-		private       OleDbConnection AccessDB_Connection = new OleDbConnection();
+		// AccessDB (unused: the base is read through DataBaseLib.OLEDB; Mono cannot create an OleDbConnection and its finalizer ends the process)
+		private       SQLiteConnection AccessDB_Connection = new SQLiteConnection();
 		// SQLiteDB
         private       SQLiteConnection SqliteDB_Connection = new SQLiteConnection();
 
@@ -469,8 +469,9 @@ namespace ImportAccess
 
 					int OldUserFileId = Convert.ToInt32(old_userfile.GetField("Id"));
 					int NewUserFileId = Convert.ToInt32(new_userfile.GetField("Id"));
-					// Three statuses are added for every folder. They carry AppLib.AppData.Id_File
-					// rather than NewUserFileId. Tag holds the type: PROJET 1, SIGNE 2, ARCHIVE 3.
+					// Three statuses are added for every folder, in the new folder: AddStatus and the
+					// status lookups use AppLib.AppData.Id_File. Tag holds the type: PROJET 1, SIGNE 2, ARCHIVE 3.
+					AppLib.AppData.Id_File = NewUserFileId;
 					AddStatus("SIGNE",   2, "Contrats ayant été signés par les parties", Color.YellowGreen, Color.White);
 					AddStatus("PROJET",  1, "Contrats à l'état de projets"             , Color.Gold       , Color.White);
 					AddStatus("ARCHIVE", 3, "Contrats résiliés et archivés"            , Color.LightSteelBlue, Color.White);
@@ -1504,10 +1505,10 @@ namespace ImportAccess
 		{
 			int Result = DataBaseLib.DB.Command.GetFirstId("[STATUS]", "[Id_File]=" + AppLib.AppData.Id_File.ToString());
 
-			// The match is on the exact title only, with no Id_File filter, so the first matching
-			// row ExeScalar returns wins. Quotes are doubled for the SQL literal: l'état becomes
-			// 'l''état'. When nothing matches, the first STATUS Id of the file is kept.
-			object obj = DataBaseLib.DB.Command.ExeScalar("[STATUS].[Id]", "[STATUS]", "[STATUS].[Title]='" + _Title.ToString().Replace("'", "''") + "'", "");
+			// The match is on the exact title among the file's statuses. Quotes are doubled for the
+			// SQL literal: l'état becomes 'l''état'. When nothing matches, the first STATUS Id of
+			// the file is kept.
+			object obj = DataBaseLib.DB.Command.ExeScalar("[STATUS].[Id]", "[STATUS]", "[STATUS].[Title]='" + _Title.ToString().Replace("'", "''") + "' AND [STATUS].[Id_File]=" + AppLib.AppData.Id_File.ToString(), "");
 			if ((obj != null) && (obj != DBNull.Value)) Result = Convert.ToInt32(obj);
 			
 			return Result;

@@ -7,9 +7,6 @@ using Ctrls;
 using CommonLib;
 using AppLib;
 using SharewareLib;
-using PeldeNex.Contrats.Ressources;
-using PeldeNex.Contrats.Reports;
-using PeldeNex.Contrats.Tables;
 
 namespace PeldeNex.Contrats.Components
 {
@@ -132,9 +129,9 @@ namespace PeldeNex.Contrats.Components
 
           // The code counter advances only for a newly added record, only after its Post, and
           // before IsAdd is cleared below.
-          if (IsAdd && DataBaseLib.CodeCounter.Enabled(Tables.Item.ToString()))
+          if (IsAdd && DataBaseLib.CodeCounter.Enabled(Item.ToString()))
           {
-            DataBaseLib.CodeCounter.IncInDataBase(Tables.Item.ToString());
+            DataBaseLib.CodeCounter.IncInDataBase(Item.ToString());
           }
         }
         else
@@ -251,7 +248,7 @@ namespace PeldeNex.Contrats.Components
       int Id_Prior = DataBaseLib.DB.Command.GetPriorId("[ITEM]", "[ITEM].[Id_File]=" + AppData.Id_File.ToString(), OrderBy, Id);
       if (CommonLib.Dialog.ConfirmMsg("Avertissement !!", "Confirmez-vous la suppression de ce contrat ?", "Delete_Item"))
       {
-        Tables.Item.Delete(Id);
+        Item.Delete(Id);
         OnAfterDelete(new CtrlEventArgs(Id, IsAdd, IsMod));
         Set(Id_Prior);
       }

@@ -5,13 +5,8 @@ using System.Collections.Generic;
 using System.Windows.Forms;
 
 using CommonType;
-using Item.Contract;
-using SQLite.Access;
 using MiscCtrl;
-using Ctrls.Themes;
 using SmartTabsControls;
-using Item;
-using Item.Peoples;
 
 namespace PeldeNex.Contrats.Components
 {
@@ -73,7 +68,7 @@ namespace PeldeNex.Contrats.Components
             this.Ed_NoContract = new System.Windows.Forms.TextBox();
             this.Lab_NoContract = new System.Windows.Forms.Label();
             this.Cb_t = new MiscCtrl.DataComboBox();
-            this.StatusCtrl = new Item.Contract.SelectStatusCtrl();
+            this.StatusCtrl = new SelectStatusCtrl();
             this.Cb_Author = new MiscCtrl.DataComboBox();
             this.Ed_Comment = new System.Windows.Forms.TextBox();
             this.label12 = new System.Windows.Forms.Label();

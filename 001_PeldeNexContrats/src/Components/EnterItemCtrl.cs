@@ -3,12 +3,10 @@ using System.ComponentModel;
 using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
-using PeldeNex.Contrats.Ctrls.Properties;
-using PeldeNex.Contrats.MiscCtrl;
-using PeldeNex.Contrats.Ctrl;
+using Ctrls.Properties;
 using System.IO;
 using DataBaseLib;
-using DataBaseLib.DB;
+using static DataBaseLib.DB;
 using SLib;
 using GfxLib;
 using CommonLib;
@@ -21,13 +19,6 @@ namespace PeldeNex.Contrats.Components
     {
         #region Variables
         #region Var Mod
-        /// <summary>
-        /// Modes de la page.
-        /// </summary>
-        enum Mod { Mode1, Mode2 }
-
-        Mod Mods;
-
         bool IsAdd = false;
         bool IsMod = false;
         string ImgFileName = string.Empty;

@@ -1,0 +1,20 @@
+// Replacement for the maker's absent CommonType library: the tri-state logical value
+// (None / Yes / No) used by the search criteria and the Yes/No combo boxes.
+using System;
+
+namespace CommonType
+{
+    public static class Logical
+    {
+        public enum Item { None, Yes, No }
+
+        // Parses Item.ToString() output ("None", "Yes", "No"); any other text gives None.
+        public static Item FromString(string value)
+        {
+            Item result;
+            if (value != null && Enum.TryParse(value.Trim(), true, out result) && Enum.IsDefined(typeof(Item), result))
+                return result;
+            return Item.None;
+        }
+    }
+}
