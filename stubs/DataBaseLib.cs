@@ -482,7 +482,7 @@ namespace DataBaseLib
 		public static bool UseFileId { get; set; }
 		static int FileKey(int idFile) { return UseFileId ? idFile : -1; }
 
-		/// <summary>Loads the default lists: &lt;ComboBoxDefaultData&gt;&lt;Column name="City"&gt;&lt;Value&gt;...&lt;/Value&gt;...&lt;/Column&gt;...</summary>
+		/// <summary>Loads the default lists: any root holding &lt;Column name="City"&gt;&lt;Value&gt;...&lt;/Value&gt;...&lt;/Column&gt; elements.</summary>
 		public static void DefaultComboBoxData(string xmlFile)
 		{
 			_Defaults.Clear();
