@@ -132,7 +132,6 @@ namespace CommonForm
 
     public class Splash : Form
     {
-        public Label Lab_Title = new Label();
         public ProgressBar Gauge = new ProgressBar();
         public Splash()
         {
@@ -141,12 +140,16 @@ namespace CommonForm
             ClientSize = new Size(420, 160);
             BackColor = Color.White;
             ShowInTaskbar = false;
-            Lab_Title.Font = new Font(Font.FontFamily, 16, FontStyle.Bold);
-            Lab_Title.TextAlign = ContentAlignment.MiddleCenter;
-            Ui.Add(this, Lab_Title, 10, 20, 400, 80, AppLib.SoftwareDesc.GetTitle());
-            Ui.Add(this, new Label(), 10, 100, 400, 20, "Chargement en cours, veuillez patienter...").TextAlign = ContentAlignment.MiddleCenter;
             Ui.Add(this, Gauge, 20, 128, 380, 16);
-            Paint += (s, e) => e.Graphics.DrawRectangle(Pens.Gray, 0, 0, ClientSize.Width - 1, ClientSize.Height - 1);
+            // The texts are drawn by the form itself: while fMain loads, no message loop runs to paint child labels.
+            Font title = new Font(Font.FontFamily, 16, FontStyle.Bold);
+            TextFormatFlags center = TextFormatFlags.HorizontalCenter | TextFormatFlags.VerticalCenter | TextFormatFlags.WordBreak;
+            Paint += (s, e) =>
+            {
+                e.Graphics.DrawRectangle(Pens.Gray, 0, 0, ClientSize.Width - 1, ClientSize.Height - 1);
+                TextRenderer.DrawText(e.Graphics, AppLib.SoftwareDesc.GetTitle(), title, new Rectangle(10, 20, 400, 80), Color.Black, center);
+                TextRenderer.DrawText(e.Graphics, "Chargement en cours, veuillez patienter...", Font, new Rectangle(10, 100, 400, 20), Color.Black, center);
+            };
         }
     }
 
@@ -617,7 +620,8 @@ namespace CommonForm
                 return false;
             }
             string sep = Separators.Get(Cmb_Separator);
-            string sql = "SELECT " + string.Join(", ", cols.Select(c => FieldsModel.Get(Model, c.Name, "Sql") + " as [" + c.Name + "]")) + " " + From
+            // A field's ExportSql, when it has one, is what the file gets (e.g. a contract's n-th party).
+            string sql = "SELECT " + string.Join(", ", cols.Select(c => (FieldsModel.Get(Model, c.Name, "ExportSql") != "" ? FieldsModel.Get(Model, c.Name, "ExportSql") : FieldsModel.Get(Model, c.Name, "Sql")) + " as [" + c.Name + "]")) + " " + From
                        + (string.IsNullOrEmpty(Where) ? "" : " WHERE " + Where) + (string.IsNullOrEmpty(IdField) ? "" : " GROUP BY " + IdField)
                        + (string.IsNullOrEmpty(OrderBy) ? "" : (OrderBy.TrimStart().StartsWith("ORDER BY", StringComparison.OrdinalIgnoreCase) ? " " : " ORDER BY ") + OrderBy);
             DataTable t = Db.Table(sql);

@@ -53,13 +53,6 @@ namespace CompressLib
             }
         }
 
-        /// <summary>Name of the file held in the zip src (its first entry).</summary>
-        public static string GetFileName(string src)
-        {
-            using (ZipArchive zip = ZipArchiveOpen(src))
-                return zip.Entries.Count == 0 ? "" : Path.GetFileName(zip.Entries[0].FullName.Replace('\\', '/'));
-        }
-
         private static ZipArchive ZipArchiveOpen(string src)
         {
             return new ZipArchive(File.OpenRead(PathText.Native(src)), ZipArchiveMode.Read, false);

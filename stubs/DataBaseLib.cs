@@ -170,7 +170,11 @@ namespace DataBaseLib
 				return Convert.ToInt32(Connection.DBConnection.LastInsertRowId);
 			}
 
-			public static void CompactSQLiteDataBase(bool showMessage) { Exec("VACUUM"); }
+			public static void CompactSQLiteDataBase(bool showMessage)
+			{
+				Exec("VACUUM");
+				if (showMessage) MessageBox.Show("La base de données a été compactée.", "Information", MessageBoxButtons.OK, MessageBoxIcon.Information);
+			}
 
 			public static bool TableExistInDataBase(string table)
 			{
@@ -595,6 +599,7 @@ namespace DataBaseLib
 			}
 			File.Delete(copy);
 			Log("Sauvegarde", file);
+			MessageBox.Show("Sauvegarde terminée :\n" + file, "Sauvegarde", MessageBoxButtons.OK, MessageBoxIcon.Information);
 		}
 
 		static void Write(BinaryWriter w, string name, string file)
@@ -621,24 +626,36 @@ namespace DataBaseLib
 			}
 		}
 
-		/// <summary>Replaces the database and the document files by those of the archive, then reopens the database.</summary>
+		/// <summary>
+		/// Replaces the database and the document files by those of the archive (read whole first, so a bad file
+		/// changes nothing), then reopens the database; the backup log of the replaced database is kept.
+		/// </summary>
 		public static void RestoreFile(string file)
 		{
 			string data = AppLib.AppData.DataDirectory;
-			DB.Connection.DBClose();
-			foreach (string folder in Folders)
-				if (Directory.Exists(System.IO.Path.Combine(data, folder)))
-					foreach (string f in Directory.GetFiles(System.IO.Path.Combine(data, folder))) File.Delete(f);
+			List<KeyValuePair<string, byte[]>> entries = new List<KeyValuePair<string, byte[]>>();
 			using (BinaryReader r = new BinaryReader(new GZipStream(File.OpenRead(file), CompressionMode.Decompress)))
 				while (true)
 				{
 					string name;
 					try { name = r.ReadString(); } catch (EndOfStreamException) { break; }
-					string dst = System.IO.Path.Combine(data, name);
-					Directory.CreateDirectory(System.IO.Path.GetDirectoryName(dst));
-					File.WriteAllBytes(dst, r.ReadBytes(r.ReadInt32()));
+					entries.Add(new KeyValuePair<string, byte[]>(name, r.ReadBytes(r.ReadInt32())));
 				}
+			const string logCols = "[Add_Date], [Mod_Date], [BackupDate], [Operation], [FileName], [FileSize], [Comment]";
+			List<object[]> log = DB.Rows("SELECT " + logCols + " FROM [BACKUP] ORDER BY [Id]");
+			DB.Connection.DBClose();
+			foreach (string folder in Folders)
+				if (Directory.Exists(System.IO.Path.Combine(data, folder)))
+					foreach (string f in Directory.GetFiles(System.IO.Path.Combine(data, folder))) File.Delete(f);
+			foreach (KeyValuePair<string, byte[]> e in entries)
+			{
+				string dst = System.IO.Path.Combine(data, e.Key);
+				Directory.CreateDirectory(System.IO.Path.GetDirectoryName(dst));
+				File.WriteAllBytes(dst, e.Value);
+			}
 			DB.Connection.DBOpen();
+			DB.Exec("DELETE FROM [BACKUP]");
+			foreach (object[] row in log) DB.Exec("INSERT INTO [BACKUP] (" + logCols + ") VALUES (@p0, @p1, @p2, @p3, @p4, @p5, @p6)", row);
 			Log("Restauration", file);
 		}
 	}
@@ -694,7 +711,8 @@ namespace DataBaseLib.IO.Text
 			return "<Column name=" + "\"" + System.Security.SecurityElement.Escape(fieldName) + "\"><Value>" + System.Security.SecurityElement.Escape(value) + "</Value></Column>\n";
 		}
 
-		/// <summary>Condition finding a contract equal to import line row on its non-empty ITEM fields; "" when none.</summary>
+		/// <summary>Condition finding a contract equal to import line row on its non-empty ITEM fields, each compared
+		/// as its model DataType reads it (dates by day, numbers and yes/no by value); "" when none.</summary>
 		public static string GetDuplicationCheckExpression(string xmlDbModel, string xmlImportModel, string[] importData, int row, string separator)
 		{
 			XmlDocument doc = new XmlDocument();
@@ -707,9 +725,20 @@ namespace DataBaseLib.IO.Text
 				string sql = XmlLib.DataBaseModel.GetData(xmlDbModel, "Name", "Sql", field);
 				int i = GetColIndxInSource(importData[0], title, separator);
 				if (XmlLib.DataBaseModel.GetData(xmlDbModel, "Name", "Group", field) == "ITEM" && sql != "" && i >= 0 && i < line.Length && line[i].Trim() != "")
-					terms.Add(sql + "=" + Quote(line[i].Trim()));
+					terms.Add(Compare(sql, Common.StrTypeToDataType(XmlLib.DataBaseModel.GetData(xmlDbModel, "Name", "DataType", field)), line[i].Trim()));
 			}
 			return string.Join(" AND ", terms);
+		}
+
+		static string Compare(string sql, Type type, string value)
+		{
+			DateTime d; decimal n; bool b;
+			if (type == typeof(DateTime) && DateTime.TryParse(value, CultureInfo.CurrentCulture, DateTimeStyles.None, out d))
+				return "date(" + sql + ")='" + d.ToString("yyyy-MM-dd", CultureInfo.InvariantCulture) + "'";
+			if (type == typeof(bool) && bool.TryParse(value, out b)) return sql + "=" + (b ? "1" : "0");
+			if (type != typeof(string) && type != typeof(DateTime) && decimal.TryParse(value, NumberStyles.Number, CultureInfo.CurrentCulture, out n))
+				return sql + "=" + n.ToString(CultureInfo.InvariantCulture);
+			return sql + "=" + Quote(value);
 		}
 	}
 }

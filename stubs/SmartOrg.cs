@@ -326,9 +326,3 @@ namespace SmartOrg.Dialog
         }
     }
 }
-
-namespace SmartOrg.Data.Print
-{
-    /// <summary>Namespace holder: fMain.2.cs imports this namespace and uses no member of it.</summary>
-    public static class SmartOrgPrintNamespace { }
-}

@@ -687,6 +687,8 @@ namespace PeldeNex.Contrats
 
                         for (int vCount = 1; vCount <= _Count; vCount++)
                         {
+                            // The trial limit holds for every copy, not only for the first.
+                            if (SharewareLib.Key.IsShareware() && !SharewareLib.Demo.CanAdd()) { SharewareLib.Demo.NotCanAddMsg(); break; }
                             // Gauge
                             if (vGaugeForm.ProgressBar1.Value < vGaugeForm.ProgressBar1.Maximum) vGaugeForm.ProgressBar1.Value += 1;
                             System.Windows.Forms.Application.DoEvents();

@@ -145,7 +145,8 @@ namespace PeldeNex.Contrats
 		//----------------------------------------------------
 		private void Menu_Tools_Calc_Click(object sender, System.EventArgs e)
 		{
-			Process.Start( "calc" );
+			// Without a system calculator (e.g. off Windows) the program carries on.
+			try { Process.Start( "calc" ); } catch( System.ComponentModel.Win32Exception ) { MessageBox.Show( "La calculatrice du système est introuvable.", "Information", MessageBoxButtons.OK, MessageBoxIcon.Information ); }
 		}
 
 		//----------------------------------------------------

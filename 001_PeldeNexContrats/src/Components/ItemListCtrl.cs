@@ -194,8 +194,8 @@ namespace PeldeNex.Contrats.Components
                 _Values.Add(AlphaCharFilter + "%");
                 where += " AND [ITEM].[" + AlphaCharFilterField + "] LIKE @p" + (_Values.Count - 1);
             }
-            // Each keyword must be found in one of the keyword fields of the fields model.
-            // (the fields chosen in KeywordSearchSetting, else those marked KeywordDefault).
+            // Each keyword must be found in one of the keyword fields: those chosen in
+            // KeywordSearchSetting, else those of the fields model marked KeywordDefault.
             string chosen = (KeyWordFieldsList ?? "").TrimStart().StartsWith("<") ? KeyWordFieldsList : DataBaseLib.BDObject.GetStringValue(AppLib.AppData.Id_File, "Item", "KeywordFields", "");
             string[] fields = XmlLib.DataModel.GetNameList(chosen);
             if (fields.Length == 0) fields = XmlLib.DataBaseModel.GetAliasList(XmlDataBaseFieldsModel, "KeywordDefault", "true");
