@@ -24,11 +24,13 @@ namespace AppLib
 
 		public static string SoftName { get { return _Name; } }
 		public static string WebSite { get { return _WebSite; } }
+		public static string Email { get { return _Email; } }
 		/// <summary>State string built by the program for the licence code.</summary>
 		public static string GString { get; set; } = "";
 
 		public static string GetTitle() { return GetTitle(true); }
-		public static string GetTitle(bool withVersion) { return withVersion ? _Name + " " + GetShortVersionString() : _Name; }
+		/// <summary>Name and version; withLicence adds the kind of licence (e.g. "Shareware").</summary>
+		public static string GetTitle(bool withLicence) { return _Name + " " + GetShortVersionString() + (withLicence ? " " + Licence : ""); }
 		public static string GetShortVersionString()
 		{
 			string[] parts = _Version.Split('.');
@@ -141,9 +143,23 @@ namespace AppLib
 
 	public static class Update
 	{
-		public class Data { public string Url = ""; }
+		public class Data { public string Url = ""; public string Version = ""; }
 
-		/// <summary>There is no update server to ask: no update is ever offered.</summary>
-		public static bool SearchUpdateDlg(ref Data data) { return false; }
+		/// <summary>Reads the latest version from the update address (the check of MiscCtrl.UpdateVersionBtnCtrl),
+		/// says whether it is newer than the running one, and returns true when the user asks for its page (data.Url).</summary>
+		public static bool SearchUpdateDlg(ref Data data)
+		{
+			MiscCtrl.UpdateVersionBtnCtrl.UpdateData latest = MiscCtrl.UpdateVersionBtnCtrl.Fetch();
+			data.Url = latest.Url; data.Version = latest.Version;
+			string current = SoftwareDesc.GetShortVersionString(), title = "Mise à jour de " + SoftwareDesc.SoftName;
+			if (latest.Version == "")
+				CommonLib.Box.Info(title, "Impossible de connaître la dernière version disponible.", false);
+			else if (!MiscCtrl.UpdateVersionBtnCtrl.IsNewer(latest.Version, current))
+				CommonLib.Box.Info(title, "Aucune mise à jour n'est disponible : la version " + current + " est la plus récente.", false);
+			else
+				return CommonLib.Dialog.ConfirmMsg(title, "La version " + latest.Version + " est disponible (vous utilisez la version " + current + ").\n"
+					+ "Voulez-vous ouvrir sa page de téléchargement ?");
+			return false;
+		}
 	}
 }

@@ -778,8 +778,9 @@ namespace CommonForm
             StartPosition = FormStartPosition.CenterParent;
             ShowInTaskbar = false;
             Panel top = new Panel { Dock = DockStyle.Top, Height = 36 };
-            Ui.Add(top, new Label(), 8, 10, 70, 20, Chart ? "Compter par :" : "Filtrer :");
-            Ui.Add(top, Cmb_Column, 80, 7, 240, 22).DropDownStyle = ComboBoxStyle.DropDownList;
+            Ui.Add(top, new Label(), 8, 10, 86, 20, Chart ? "Compter par :" : "Filtrer :");
+            Ui.Add(top, Cmb_Column, 96, 7, 240, 22).DropDownStyle = ComboBoxStyle.DropDownList;
+            Cmb_Column.MaxDropDownItems = 30;
             Button close = Ui.Add(top, new Button(), 670, 5, 80, 26, "Fermer");
             close.DialogResult = DialogResult.Cancel; CancelButton = close;
             // Every column of the tables named in the FROM clause, blobs and ids left out.
@@ -803,7 +804,7 @@ namespace CommonForm
             }
             else
             {
-                Ui.Add(top, Ed_Filter, 330, 7, 200, 22);
+                Ui.Add(top, Ed_Filter, 346, 7, 200, 22);
                 Grid.Dock = DockStyle.Fill; Grid.ReadOnly = true; Grid.AllowUserToAddRows = false; Grid.RowHeadersVisible = false;
                 Controls.Add(Grid);
                 Data = Db.Table("SELECT " + string.Join(", ", Exprs.Select((x, i) => x + " as [" + Cmb_Column.Items[i] + "]")) + " " + From + Where + " GROUP BY " + IdField, Db.IdFile);
@@ -933,8 +934,9 @@ namespace CommonForm
             System.Configuration.Configuration c = System.Configuration.ConfigurationManager.OpenMappedExeConfiguration(map, System.Configuration.ConfigurationUserLevel.None);
             foreach (KeyValuePair<string, string> kv in new Dictionary<string, string> { { "DataLocationDir", kind.ToString() }, { "DataDirectory", dir } })
             {
+                // An empty value rather than none: Mono does not save the removal of a setting.
                 c.AppSettings.Settings.Remove(kv.Key);
-                if (kv.Value != "") c.AppSettings.Settings.Add(kv.Key, kv.Value);
+                c.AppSettings.Settings.Add(kv.Key, kv.Value);
             }
             c.Save(System.Configuration.ConfigurationSaveMode.Modified);
             System.Configuration.ConfigurationManager.RefreshSection("appSettings");
@@ -959,6 +961,7 @@ namespace CommonForm
             Btn_Ok.Click += (s, e) =>
             {
                 if (Lst_Scanners.SelectedItem != null) ScannerLib.Config.ScannerName = (string)Lst_Scanners.SelectedItem;
+                ScannerLib.Config.Save(AppLib.SoftwareDesc.SoftName);
                 DialogResult = DialogResult.OK;
             };
         }

@@ -508,12 +508,12 @@ namespace CommonLib
             return ConfirmMsg(title, msg);
         }
 
-        // Product name, version, copyright, web site (a link).
+        // Product name, version, copyright, contact, web site (a link).
         public static void AboutBox()
         {
             FlowLayoutPanel buttons;
             string text = AppLib.SoftwareDesc.SoftName + "\nVersion " + AppLib.SoftwareDesc.GetShortVersionString() +
-                          "\n" + AppLib.SoftwareDesc.GetCopyrightString();
+                          "\n" + AppLib.SoftwareDesc.GetCopyrightString() + "\nContact : " + AppLib.SoftwareDesc.Email;
             LinkLabel web = new LinkLabel { Name = "Link_WebSite", Text = AppLib.SoftwareDesc.WebSite, AutoSize = true };
             web.LinkClicked += (s, e) => ProcessExe.Web(AppLib.SoftwareDesc.WebSite);
             using (Form f = Box.Make("À propos de " + AppLib.SoftwareDesc.SoftName, text, web, out buttons))

@@ -1,5 +1,5 @@
 // Replacement for the maker's absent NetLib library: an internet reachability check (a TCP connection
-// to a public host with a short timeout, so an offline machine answers false) and the SMTP host list.
+// to a host with a short timeout, so an offline machine answers false) and the SMTP host list.
 using System;
 using System.Net.Sockets;
 
@@ -7,17 +7,21 @@ namespace NetLib
 {
     public static class Internet
     {
-        /// <summary>Host and port probed by IsConnected.</summary>
-        public static string Host = "www.example.com";
-        public static int Port = 80;
+        /// <summary>Host and port probed by IsConnected: the setting "InternetProbe" ("host:port", registry value under
+        /// AppData.SoftwareRegKey, else the .config appSetting), by default www.example.com:80.</summary>
+        public static string Probe
+        {
+            get { return RegistryLib.Value.Read(AppLib.AppData.SoftwareRegKey, "InternetProbe", System.Configuration.ConfigurationManager.AppSettings["InternetProbe"] ?? "www.example.com:80"); }
+        }
 
-        /// <summary>True when a TCP connection to Host:Port opens within two seconds.</summary>
+        /// <summary>True when a TCP connection to Probe opens within two seconds.</summary>
         public static bool IsConnected()
         {
             TcpClient client = new TcpClient();
             try
             {
-                return client.ConnectAsync(Host, Port).Wait(2000) && client.Connected;
+                string[] probe = Probe.Split(':');
+                return client.ConnectAsync(probe[0], probe.Length > 1 ? int.Parse(probe[1]) : 80).Wait(2000) && client.Connected;
             }
             catch (Exception)
             {

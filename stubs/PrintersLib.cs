@@ -20,32 +20,29 @@ namespace PrintersLib
             PrinterName = RegistryLib.Value.Read(RegKey, "Printer", "");
         }
 
-        /// <summary>Lets the user choose among the installed printers and keeps the choice.</summary>
+        /// <summary>Lets the user choose the system's default printer or one of the installed printers, and keeps the choice.</summary>
         public static void PrinterConfigDialog()
         {
-            if (PrinterSettings.InstalledPrinters.Count == 0)
-            {
-                MessageBox.Show("Aucune imprimante n'est installée sur cet ordinateur.", "Imprimante",
-                                MessageBoxButtons.OK, MessageBoxIcon.Information);
-                return;
-            }
+            const string byDefault = "(Imprimante par défaut du système)";
             using (Form f = new Form())
             {
                 f.Text = "Choix de l'imprimante";
                 f.FormBorderStyle = FormBorderStyle.FixedDialog;
-                f.StartPosition = FormStartPosition.CenterParent;
+                f.StartPosition = FormStartPosition.CenterScreen;
                 f.MinimizeBox = f.MaximizeBox = false;
                 f.ClientSize = new Size(360, 100);
-                ComboBox cb = new ComboBox { DropDownStyle = ComboBoxStyle.DropDownList, Location = new Point(12, 16), Width = 336 };
+                ComboBox cb = new ComboBox { Name = "Cb_Printer", DropDownStyle = ComboBoxStyle.DropDownList, Location = new Point(12, 16), Width = 336 };
+                cb.Items.Add(byDefault);
                 foreach (string p in PrinterSettings.InstalledPrinters) cb.Items.Add(p);
-                cb.SelectedItem = PrinterName != "" ? PrinterName : new PrinterSettings().PrinterName;
+                if (cb.Items.Count == 1) f.Controls.Add(new Label { Text = "Aucune imprimante n'est installée.", Location = new Point(12, 44), AutoSize = true });
+                cb.SelectedItem = PrinterName;
                 if (cb.SelectedIndex < 0) cb.SelectedIndex = 0;
                 Button ok = new Button { Text = "OK", DialogResult = DialogResult.OK, Location = new Point(192, 60) };
                 Button cancel = new Button { Text = "Annuler", DialogResult = DialogResult.Cancel, Location = new Point(273, 60) };
                 f.Controls.AddRange(new Control[] { cb, ok, cancel });
                 f.AcceptButton = ok; f.CancelButton = cancel;
                 if (f.ShowDialog() != DialogResult.OK) return;
-                PrinterName = cb.SelectedItem.ToString();
+                PrinterName = cb.SelectedIndex == 0 ? "" : cb.SelectedItem.ToString();
                 RegistryLib.Value.Write(RegKey, "Printer", PrinterName);
             }
         }

@@ -446,6 +446,7 @@ namespace PeldeNex.Contrats
 
 		private void Menu_Report_Fich_Click(object sender, EventArgs e)
 		{
+			Reports.People.Fich(Id_People);
 		}
 
 		private void TabsPanelsCtrl_PageChanged(object sender, TabsPanels.PageEventArgs e)
@@ -486,7 +487,6 @@ namespace PeldeNex.Contrats
 				{
 					MessageBox.Show("Erreur: " + exep.Message);
 				}
-				Query_Enter.Close();
 			}
 		}
 

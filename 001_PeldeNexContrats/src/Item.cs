@@ -141,7 +141,7 @@ namespace PeldeNex.Contrats
                                 " paramètré.\r\n\r\nSouhaitez vous effectuer le paramètrage du serveur" +
                                 " SMTP maintenant ?", "Défaut de paramètrage", MessageBoxButtons.YesNo, MessageBoxIcon.Error) == DialogResult.Yes)
                     {
-                        Dialog.EnterProperties.Show("smtp");
+                        Dialog.EnterProperties.Show("internet_smtp");
                     }
                 }
                 else if (vMailSend == true)
@@ -310,6 +310,13 @@ namespace PeldeNex.Contrats
                 public static void Save(string _Value)
                 {
                     BDObject.SetStringValue(AppLib.AppData.Id_File, "Item", "Keyword", _Value);
+                }
+                /// <summary>
+                /// The keyword fields chosen in KeywordSearchSetting (Columns XML), else the model's defaults.
+                /// </summary>
+                public static string Fields()
+                {
+                    return BDObject.GetStringValue(AppLib.AppData.Id_File, "Item", "KeywordFields", CommonLib.DataList.GetDefaultColumnsXml(Default()));
                 }
             }
             public class Query
@@ -925,9 +932,8 @@ namespace PeldeNex.Contrats
         {
             public static int Days(DateTime _TermDate)
             {
-                // The result is an absolute value, so it is never negative whether the term is
-                // past or to come.
-                int _Return = Math.Abs((_TermDate - DateTime.Now).Days);
+                // Negative once the term is past, as Desc.Days expects.
+                int _Return = (_TermDate - DateTime.Now).Days;
                 return _Return;
             }
             public static DateTime Date(DateTime _StartDate, int _LengthMonth)

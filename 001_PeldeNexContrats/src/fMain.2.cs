@@ -242,6 +242,7 @@ namespace PeldeNex.Contrats
 			int Id;
 			// -1 means no item was picked, so the current record is only refreshed.
 			Id = Dialog.ItemAlarmList.Show( true, true );
+			CheckAlarm();
 			if( Id!=-1 )
 				EnterItemCtrl.Set( Id );
 			else

@@ -965,6 +965,7 @@ namespace PeldeNex.Contrats
                 if (Backup.RestoreExe())
                 {
                     InitializeFile();
+                    BtnEraseDemoDataState();
                 }
             }
             finally

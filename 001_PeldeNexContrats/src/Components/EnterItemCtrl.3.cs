@@ -2428,6 +2428,7 @@ namespace PeldeNex.Contrats.Components
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Dpi;
             this.BackColor = System.Drawing.Color.WhiteSmoke;
             this.Controls.Add(this.TabsPanelsCtrl);
+            this.ContextMenuStrip = this.ContextMenu;
             this.Name = "EnterItemCtrl";
             this.Size = new System.Drawing.Size(685, 610);
             this.ContextMenu.ResumeLayout(false);

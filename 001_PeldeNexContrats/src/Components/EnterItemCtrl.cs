@@ -500,11 +500,11 @@ namespace PeldeNex.Contrats.Components
 
                 try
                 {
-                    // This probe query opens USERLOG with its full column list. If the database
+                    // This probe query opens USERFILE with its full column list. If the database
                     // lacks any of these columns, Open throws and the catch shows the update
                     // message instead of building Query_Enter.
                     QueryDataSet TestQry = new QueryDataSet();
-                    TestQry.Sql.Lines.Add("SELECT [Id],[Add_Date],[Mod_Date],[Title],[Password],[Comment],[Img],[AutoOpen],[Misc01],[Misc02],[Misc03],[Misc04],[Misc05],[Misc06],[Misc07],[Misc08],[Misc09],[Misc10],[Misc11],[Misc12] FROM USERLOG");
+                    TestQry.Sql.Lines.Add("SELECT [Id],[Add_Date],[Mod_Date],[Title],[Password],[Comment],[Img],[AutoOpen],[Misc01],[Misc02],[Misc03],[Misc04],[Misc05],[Misc06],[Misc07],[Misc08],[Misc09],[Misc10],[Misc11],[Misc12] FROM USERFILE");
                     TestQry.Open();
                     TestQry.Close();
                     TestQry.Dispose();
@@ -516,12 +516,6 @@ namespace PeldeNex.Contrats.Components
                     // Id -1 is used as a row that matches nothing. AddData replaces this WHERE
                     // line with the real record Id before opening.
                     Query_Enter.Sql.Lines.Add("WHERE [ITEM].[Id]=-1");
-
-                    if (Direct.IsEmpty(ImgFileName)) // si image NULL 
-                    {
-                        Query_Enter.Sql.Lines[0] = Query_Enter.Sql.Lines[0].Replace("m]", "me");
-                    }
-
                 }
                 catch (Exception)
                 {

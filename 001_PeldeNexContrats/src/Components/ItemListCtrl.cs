@@ -34,7 +34,7 @@ namespace PeldeNex.Contrats.Components
         private FlowLayoutPanel Legend = new FlowLayoutPanel();
         private ContextMenuStrip ReportMenu = new ContextMenuStrip();
         private ContextMenuStrip GridMenu = new ContextMenuStrip();
-        private ToolStripMenuItem Menu_Edit, Menu_Renewal, Menu_Delete;
+        private ToolStripMenuItem Menu_Edit, Menu_Renewal, Menu_Delete, Menu_SendFich;
         private Control _ControlAdd, _ControlDelete, _ControlEdit, _ControlRenewal;
         private ToolStripItem _ControlPrintFich, _ControlPrintListFull, _ControlPrintListLight, _ControlPrintListMedium;
         private bool _LegendVisible, _LegendAlarmVisible;
@@ -83,14 +83,18 @@ namespace PeldeNex.Contrats.Components
         public ToolStripItem ControlPrintListMedium { get { return _ControlPrintListMedium; } set { _ControlPrintListMedium = value; if (value != null) value.Click += (s, e) => PrintList(Reports.Item.ListType.Medium); } }
 
         /// <summary>
-        /// The print menu: the one holding the linked print items, else the control's own.
+        /// The print menu: the one holding the linked print items, else the control's own; the
+        /// sheet's e-mail entry is put beside its sheet.
         /// </summary>
         public ContextMenuStrip ContextMenuReport
         {
             get
             {
                 ToolStripItem linked = ControlPrintFich ?? ControlPrintListLight ?? ControlPrintListMedium ?? ControlPrintListFull;
-                return linked != null && linked.Owner is ContextMenuStrip ? (ContextMenuStrip)linked.Owner : ReportMenu;
+                ContextMenuStrip menu = linked != null && linked.Owner is ContextMenuStrip ? (ContextMenuStrip)linked.Owner : ReportMenu;
+                if (!menu.Items.Contains(Menu_SendFich)) menu.Items.Insert(menu.Items.Contains(ControlPrintFich) ? menu.Items.IndexOf(ControlPrintFich) + 1 : menu.Items.Count, Menu_SendFich);
+                Menu_SendFich.Enabled = Id != -1;
+                return menu;
             }
         }
 
@@ -128,6 +132,7 @@ namespace PeldeNex.Contrats.Components
             ReportMenu.Items.Add("Liste complète", null, (s, e) => PrintList(Reports.Item.ListType.Full));
             ReportMenu.Items.Add(new ToolStripSeparator());
             ReportMenu.Items.Add("Fiche", null, (s, e) => { if (Id != -1) Reports.Item.Fich(Id); });
+            Menu_SendFich = new ToolStripMenuItem("Envoyer la fiche par e-mail", null, (s, e) => { if (Id != -1) Item.SendByEmail(Id, FindForm()); });
 
             Menu_Edit = new ToolStripMenuItem("Modifier", null, (s, e) => Edit(Id));
             Menu_Renewal = new ToolStripMenuItem("Renouveler", null, (s, e) => Renewal());
@@ -194,10 +199,9 @@ namespace PeldeNex.Contrats.Components
                 _Values.Add(AlphaCharFilter + "%");
                 where += " AND [ITEM].[" + AlphaCharFilterField + "] LIKE @p" + (_Values.Count - 1);
             }
-            // Each keyword must be found in one of the keyword fields: those chosen in
-            // KeywordSearchSetting, else those of the fields model marked KeywordDefault.
-            string chosen = (KeyWordFieldsList ?? "").TrimStart().StartsWith("<") ? KeyWordFieldsList : DataBaseLib.BDObject.GetStringValue(AppLib.AppData.Id_File, "Item", "KeywordFields", "");
-            string[] fields = XmlLib.DataModel.GetNameList(chosen);
+            // Each keyword must be found in one of the keyword fields: KeyWordFieldsList (Columns
+            // XML), else those of the fields model marked KeywordDefault.
+            string[] fields = XmlLib.DataModel.GetNameList(KeyWordFieldsList);
             if (fields.Length == 0) fields = XmlLib.DataBaseModel.GetAliasList(XmlDataBaseFieldsModel, "KeywordDefault", "true");
             foreach (string word in (SearchKeyWord ?? "").Split(new char[] { ' ' }, StringSplitOptions.RemoveEmptyEntries))
             {

@@ -422,10 +422,10 @@ namespace PeldeNex.Contrats.Components
 
                 // Item children not returned by this query are removed, so an item moved to
                 // another group leaves this one. Only nodes tagged item are checked; subgroups
-                // stay.
+                // stay. The loop walks a copy, so a removal skips no neighbour.
                 if( _Node != null )
                 {
-                    foreach( TreeNode Tn in _Node.Nodes )
+                    foreach( TreeNode Tn in new System.Collections.ArrayList( _Node.Nodes ) )
                     {
                         if( Tn != null )
                         {
@@ -620,7 +620,7 @@ namespace PeldeNex.Contrats.Components
         /// </summary>
         private void DeleteItemInNodes( TreeNode _Nodes, int _ItemId )
         {
-            foreach( TreeNode tNode in _Nodes.Nodes )
+            foreach( TreeNode tNode in new System.Collections.ArrayList( _Nodes.Nodes ) )
             {
                 bool Deleted = false;
 
@@ -710,7 +710,7 @@ namespace PeldeNex.Contrats.Components
         {
             // Recursive prune. A location node whose Id is absent from _IdList is removed and its
             // subtree is not visited. Location node names must be numeric for the parse.
-            foreach( TreeNode tNode in _Nodes.Nodes )
+            foreach( TreeNode tNode in new System.Collections.ArrayList( _Nodes.Nodes ) )
             {
                 bool Deleted = false;
                 if( tNode != null ) 
@@ -859,7 +859,7 @@ namespace PeldeNex.Contrats.Components
 
         private void DeleteCategoryInNodes( TreeNode _Nodes, List<int> _IdList )
         {
-            foreach( TreeNode tNode in _Nodes.Nodes )
+            foreach( TreeNode tNode in new System.Collections.ArrayList( _Nodes.Nodes ) )
             {
                 bool Deleted = false;
                 if( tNode.Tag != null )
@@ -1030,7 +1030,7 @@ namespace PeldeNex.Contrats.Components
 
                 // Every child of this root must have a numeric Name, since it is parsed before the
                 // tag is checked. Only nodes tagged for this kind are removed.
-                for( int i = 0; i <= parent.Nodes.Count - 1; i++ )
+                for( int i = parent.Nodes.Count - 1; i >= 0; i-- )
                     if( IdList.IndexOf( Convert.ToInt32( parent.Nodes[ i ].Name ) ) == -1 )
                         if( parent.Nodes[ i ].Tag != null )
                             if( parent.Nodes[ i ].Tag.ToString() == Tag )
@@ -1092,7 +1092,7 @@ namespace PeldeNex.Contrats.Components
                 dr.Close();
                 cmd.Dispose();
 
-                for( int i = 0; i <= parent.Nodes.Count - 1; i++ )
+                for( int i = parent.Nodes.Count - 1; i >= 0; i-- )
                     if( IdList.IndexOf( Convert.ToInt32( parent.Nodes[ i ].Name ) ) == -1 )
                         if( parent.Nodes[ i ].Tag != null )
                             if( parent.Nodes[ i ].Tag.ToString() == Tag )
