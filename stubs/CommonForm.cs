@@ -5,7 +5,6 @@
 using System;
 using System.Collections.Generic;
 using System.Data;
-using System.Data.SQLite;
 using System.Drawing;
 using System.Globalization;
 using System.IO;
@@ -16,39 +15,10 @@ using System.Xml;
 
 namespace CommonForm
 {
-    // Parameterised SQL on the program's open database.
+    // The open dossier.
     internal static class Db
     {
-        static SQLiteConnection Conn { get { return DataBaseLib.DB.Connection.DBConnection; } }
         internal static int IdFile { get { return AppLib.AppData.Id_File; } }
-
-        static SQLiteCommand Cmd(string sql, object[] args)
-        {
-            SQLiteCommand c = new SQLiteCommand(sql, Conn);
-            for (int i = 0; i < args.Length; i++)
-                c.Parameters.AddWithValue("@p" + i, args[i] is DateTime ? ((DateTime)args[i]).ToString("yyyy-MM-dd HH:mm:ss", CultureInfo.InvariantCulture) : args[i] ?? DBNull.Value);
-            return c;
-        }
-        internal static DataTable Table(string sql, params object[] args)
-        {
-            DataTable t = new DataTable();
-            using (SQLiteCommand c = Cmd(sql, args))
-            using (SQLiteDataAdapter a = new SQLiteDataAdapter(c)) a.Fill(t);
-            return t;
-        }
-        internal static int Exec(string sql, params object[] args)
-        {
-            using (SQLiteCommand c = Cmd(sql, args)) return c.ExecuteNonQuery();
-        }
-        internal static object Scalar(string sql, params object[] args)
-        {
-            using (SQLiteCommand c = Cmd(sql, args)) return c.ExecuteScalar();
-        }
-        internal static int Insert(string sql, params object[] args)
-        {
-            Exec(sql, args);
-            return Convert.ToInt32(Scalar("SELECT last_insert_rowid()"));
-        }
     }
 
     // Layout helpers shared by the forms.
@@ -196,7 +166,7 @@ namespace CommonForm
             Grid.AutoSizeColumnsMode = DataGridViewAutoSizeColumnsMode.Fill;
             Button close = Ui.Add(this, new Button(), 550, 322, 80, 26, "Fermer");
             close.DialogResult = DialogResult.Cancel; CancelButton = close;
-            Load += (s, e) => Grid.DataSource = Db.Table("SELECT [BackupDate] as [Date], [Operation] as [Opération], [FileName] as [Fichier], [FileSize] as [Taille (octets)], [Comment] as [Commentaire] FROM [BACKUP] ORDER BY [BackupDate] DESC, [Id] DESC");
+            Load += (s, e) => Grid.DataSource = DataBaseLib.DB.Table("SELECT [BackupDate] as [Date], [Operation] as [Opération], [FileName] as [Fichier], [FileSize] as [Taille (octets)], [Comment] as [Commentaire] FROM [BACKUP] ORDER BY [BackupDate] DESC, [Id] DESC");
         }
     }
 
@@ -286,7 +256,7 @@ namespace CommonForm
         void LoadTree()
         {
             List<TreeNode> last = new List<TreeNode>();
-            foreach (DataRow r in Db.Table("SELECT [Id], [NodeTitle], [NodeLevel] FROM [" + Table + "] WHERE [Id_File]=@p0 ORDER BY [NodePos], [Id]", Db.IdFile).Rows)
+            foreach (DataRow r in DataBaseLib.DB.Table("SELECT [Id], [NodeTitle], [NodeLevel] FROM [" + Table + "] WHERE [Id_File]=@p0 ORDER BY [NodePos], [Id]", Db.IdFile).Rows)
             {
                 int level = r["NodeLevel"] == DBNull.Value ? 0 : Math.Max(0, Convert.ToInt32(r["NodeLevel"]));
                 if (level > last.Count) level = last.Count;
@@ -362,17 +332,17 @@ namespace CommonForm
                     if (n.Text.Trim() == "") n.Text = "Sans titre";
                     string title = n.Text.Trim(), path = parentPath == "" ? title : parentPath + "\\" + title;
                     if ((int)n.Tag == -1)
-                        n.Tag = Db.Insert("INSERT INTO [" + Table + "] ([Id_File], [Add_Date], [Mod_Date], [NodeTitle], [NodeLevel], [NodeIndex], [NodePos], [NodeFullPath]) VALUES (@p0, @p1, @p1, @p2, @p3, @p4, @p5, @p6)",
+                        n.Tag = DataBaseLib.DB.Insert("INSERT INTO [" + Table + "] ([Id_File], [Add_Date], [Mod_Date], [NodeTitle], [NodeLevel], [NodeIndex], [NodePos], [NodeFullPath]) VALUES (@p0, @p1, @p1, @p2, @p3, @p4, @p5, @p6)",
                                           Db.IdFile, DateTime.Now, title, level, n.Index, pos, path);
                     else
-                        Db.Exec("UPDATE [" + Table + "] SET [Mod_Date]=@p0, [NodeTitle]=@p1, [NodeLevel]=@p2, [NodeIndex]=@p3, [NodePos]=@p4, [NodeFullPath]=@p5 WHERE [Id]=@p6",
+                        DataBaseLib.DB.Exec("UPDATE [" + Table + "] SET [Mod_Date]=@p0, [NodeTitle]=@p1, [NodeLevel]=@p2, [NodeIndex]=@p3, [NodePos]=@p4, [NodeFullPath]=@p5 WHERE [Id]=@p6",
                                 DateTime.Now, title, level, n.Index, pos, path, (int)n.Tag);
                     pos++;
                     walk(n.Nodes, level + 1, path);
                 }
             };
             walk(Tree.Nodes, 0, "");
-            foreach (int id in DeletedIds) Db.Exec("DELETE FROM [" + Table + "] WHERE [Id]=@p0", id);
+            foreach (int id in DeletedIds) DataBaseLib.DB.Exec("DELETE FROM [" + Table + "] WHERE [Id]=@p0", id);
         }
 
         internal static bool ShowDialog(string table, string title, string confirmKey, ref List<int> deletedIds)
@@ -425,7 +395,7 @@ namespace CommonForm
             Ui.OkCancel(this, out Btn_Ok, out Btn_Cancel);
             Btn_Ok.Click += (s, e) => Ok();
             if (id != -1)
-                foreach (DataRow r in Db.Table("SELECT [Title], [Password], [Comment], [AutoOpen] FROM [USERFILE] WHERE [Id]=@p0", id).Rows)
+                foreach (DataRow r in DataBaseLib.DB.Table("SELECT [Title], [Password], [Comment], [AutoOpen] FROM [USERFILE] WHERE [Id]=@p0", id).Rows)
                 {
                     Ed_Title.Text = Convert.ToString(r["Title"]);
                     Stored = Convert.ToString(r["Password"]);
@@ -451,12 +421,12 @@ namespace CommonForm
             }
             string pwd = Id != -1 && Ed_Password.Text == Loaded && Loaded != "" ? Stored : EncryptionLib.CryptoString.EnCrypt(Ed_Password.Text);
             if (Id == -1)
-                Id = Db.Insert("INSERT INTO [USERFILE] ([Delete], [Add_Date], [Mod_Date], [Title], [Password], [Comment], [AutoOpen]) VALUES (0, @p0, @p0, @p1, @p2, @p3, @p4)",
+                Id = DataBaseLib.DB.Insert("INSERT INTO [USERFILE] ([Delete], [Add_Date], [Mod_Date], [Title], [Password], [Comment], [AutoOpen]) VALUES (0, @p0, @p0, @p1, @p2, @p3, @p4)",
                                DateTime.Now, Ed_Title.Text.Trim(), pwd, Ed_Comment.Text, Chk_AutoOpen.Checked);
             else
-                Db.Exec("UPDATE [USERFILE] SET [Mod_Date]=@p0, [Title]=@p1, [Password]=@p2, [Comment]=@p3, [AutoOpen]=@p4 WHERE [Id]=@p5",
+                DataBaseLib.DB.Exec("UPDATE [USERFILE] SET [Mod_Date]=@p0, [Title]=@p1, [Password]=@p2, [Comment]=@p3, [AutoOpen]=@p4 WHERE [Id]=@p5",
                         DateTime.Now, Ed_Title.Text.Trim(), pwd, Ed_Comment.Text, Chk_AutoOpen.Checked, Id);
-            if (Chk_AutoOpen.Checked) Db.Exec("UPDATE [USERFILE] SET [AutoOpen]=0 WHERE [Id]<>@p0", Id);
+            if (Chk_AutoOpen.Checked) DataBaseLib.DB.Exec("UPDATE [USERFILE] SET [AutoOpen]=0 WHERE [Id]<>@p0", Id);
             DialogResult = DialogResult.OK;
         }
     }
@@ -472,7 +442,7 @@ namespace CommonForm
             Ui.Add(this, new Label(), 10, 10, 340, 20, "Dossiers :");
             Ui.Add(this, Lst_Files, 10, 30, 340, 220);
             Ui.OkCancel(this, out Btn_Ok, out Btn_Cancel, "Ouvrir");
-            foreach (DataRow r in Db.Table("SELECT [Id], [Title] FROM [USERFILE] ORDER BY [Title], [Id]").Rows)
+            foreach (DataRow r in DataBaseLib.DB.Table("SELECT [Id], [Title] FROM [USERFILE] ORDER BY [Title], [Id]").Rows)
                 Lst_Files.Items.Add(new FieldItem(Convert.ToString(r["Id"]), Convert.ToString(r["Title"])));
             if (Lst_Files.Items.Count > 0) Lst_Files.SelectedIndex = 0;
             Btn_Ok.Click += (s, e) => Ok();
@@ -624,7 +594,7 @@ namespace CommonForm
             string sql = "SELECT " + string.Join(", ", cols.Select(c => (FieldsModel.Get(Model, c.Name, "ExportSql") != "" ? FieldsModel.Get(Model, c.Name, "ExportSql") : FieldsModel.Get(Model, c.Name, "Sql")) + " as [" + c.Name + "]")) + " " + From
                        + (string.IsNullOrEmpty(Where) ? "" : " WHERE " + Where) + (string.IsNullOrEmpty(IdField) ? "" : " GROUP BY " + IdField)
                        + (string.IsNullOrEmpty(OrderBy) ? "" : (OrderBy.TrimStart().StartsWith("ORDER BY", StringComparison.OrdinalIgnoreCase) ? " " : " ORDER BY ") + OrderBy);
-            DataTable t = Db.Table(sql);
+            DataTable t = DataBaseLib.DB.Table(sql);
             using (StreamWriter w = new StreamWriter(Ed_FileName.Text, false, new UTF8Encoding(true)))
             {
                 w.WriteLine(string.Join(sep, cols.Select(c => c.Name)));
@@ -787,7 +757,7 @@ namespace CommonForm
             foreach (System.Text.RegularExpressions.Match m in System.Text.RegularExpressions.Regex.Matches(sqlFrom, @"(?:FROM|JOIN)\s+\[?(\w+)\]?", System.Text.RegularExpressions.RegexOptions.IgnoreCase))
             {
                 string table = m.Groups[1].Value;
-                foreach (DataRow c in Db.Table("PRAGMA table_info([" + table + "])").Rows)
+                foreach (DataRow c in DataBaseLib.DB.Table("PRAGMA table_info([" + table + "])").Rows)
                 {
                     string col = Convert.ToString(c["name"]), ctype = Convert.ToString(c["type"]).ToUpper();
                     if (ctype == "BLOB" || col == "Id" || col.StartsWith("Id_") || Exprs.Contains("[" + table + "].[" + col + "]")) continue;
@@ -807,7 +777,7 @@ namespace CommonForm
                 Ui.Add(top, Ed_Filter, 346, 7, 200, 22);
                 Grid.Dock = DockStyle.Fill; Grid.ReadOnly = true; Grid.AllowUserToAddRows = false; Grid.RowHeadersVisible = false;
                 Controls.Add(Grid);
-                Data = Db.Table("SELECT " + string.Join(", ", Exprs.Select((x, i) => x + " as [" + Cmb_Column.Items[i] + "]")) + " " + From + Where + " GROUP BY " + IdField, Db.IdFile);
+                Data = DataBaseLib.DB.Table("SELECT " + string.Join(", ", Exprs.Select((x, i) => x + " as [" + Cmb_Column.Items[i] + "]")) + " " + From + Where + " GROUP BY " + IdField, Db.IdFile);
                 Grid.DataSource = Data;
                 Ed_Filter.TextChanged += (s, e) => ApplyFilter();
             }
@@ -828,7 +798,7 @@ namespace CommonForm
         {
             if (Cmb_Column.SelectedIndex < 0) return;
             string x = Exprs[Cmb_Column.SelectedIndex];
-            Data = Db.Table("SELECT " + x + " as [valeur], COUNT(DISTINCT " + IdField + ") as [nombre] " + From + Where + " GROUP BY " + x + " ORDER BY " + x, Db.IdFile);
+            Data = DataBaseLib.DB.Table("SELECT " + x + " as [valeur], COUNT(DISTINCT " + IdField + ") as [nombre] " + From + Where + " GROUP BY " + x + " ORDER BY " + x, Db.IdFile);
             Pan_Chart.Invalidate();
         }
 

@@ -2,7 +2,6 @@
 // trees, embedded images, menus, messages and small dialogs used by contrats.exe and ImportData.exe.
 using System;
 using System.Collections.Generic;
-using System.Data.SQLite;
 using System.Diagnostics;
 using System.Drawing;
 using System.Globalization;
@@ -14,35 +13,13 @@ using System.Windows.Forms;
 
 namespace CommonLib
 {
-    // SQL on the open data-layer connection; values always go as parameters.
+    // The columns of a table of the open database.
     internal static class Sql
     {
-        public static SQLiteCommand Cmd(string sql, params object[] values)
-        {
-            SQLiteCommand cmd = new SQLiteCommand(sql, DataBaseLib.DB.Connection.DBConnection);
-            for (int i = 0; i < values.Length; i++) cmd.Parameters.AddWithValue("@p" + i, values[i]);
-            return cmd;
-        }
-        public static object Scalar(string sql, params object[] values)
-        {
-            using (SQLiteCommand cmd = Cmd(sql, values)) return cmd.ExecuteScalar();
-        }
-        public static int Exec(string sql, params object[] values)
-        {
-            using (SQLiteCommand cmd = Cmd(sql, values)) return cmd.ExecuteNonQuery();
-        }
-        public static List<object[]> Rows(string sql, params object[] values)
-        {
-            List<object[]> rows = new List<object[]>();
-            using (SQLiteCommand cmd = Cmd(sql, values))
-            using (SQLiteDataReader dr = cmd.ExecuteReader())
-                while (dr.Read()) { object[] r = new object[dr.FieldCount]; dr.GetValues(r); rows.Add(r); }
-            return rows;
-        }
         public static List<string> Columns(string table)
         {
             List<string> cols = new List<string>();
-            foreach (object[] r in Rows("PRAGMA table_info([" + table + "])")) cols.Add(r[1].ToString());
+            foreach (object[] r in DataBaseLib.DB.Rows("PRAGMA table_info([" + table + "])")) cols.Add(r[1].ToString());
             return cols;
         }
     }
@@ -91,18 +68,18 @@ namespace CommonLib
     {
         public static int Count()
         {
-            return Convert.ToInt32(Sql.Scalar("SELECT COUNT(*) FROM [USERFILE]"));
+            return Convert.ToInt32(DataBaseLib.DB.Scalar("SELECT COUNT(*) FROM [USERFILE]"));
         }
 
         public static string GetTitle(int id)
         {
-            object v = Sql.Scalar("SELECT [Title] FROM [USERFILE] WHERE [Id]=@p0", id);
+            object v = DataBaseLib.DB.Scalar("SELECT [Title] FROM [USERFILE] WHERE [Id]=@p0", id);
             return (v == null || v == DBNull.Value) ? "" : v.ToString();
         }
 
         public static int GetAutoOpenFile()
         {
-            object v = Sql.Scalar("SELECT [Id] FROM [USERFILE] WHERE [AutoOpen]=1 ORDER BY [Id] LIMIT 1");
+            object v = DataBaseLib.DB.Scalar("SELECT [Id] FROM [USERFILE] WHERE [AutoOpen]=1 ORDER BY [Id] LIMIT 1");
             return (v == null || v == DBNull.Value) ? -1 : Convert.ToInt32(v);
         }
 
@@ -110,7 +87,7 @@ namespace CommonLib
         public static bool Open(int id)
         {
             if (id == -1) return false;
-            List<object[]> rows = Sql.Rows("SELECT [Title], [Password] FROM [USERFILE] WHERE [Id]=@p0", id);
+            List<object[]> rows = DataBaseLib.DB.Rows("SELECT [Title], [Password] FROM [USERFILE] WHERE [Id]=@p0", id);
             if (rows.Count == 0) return false;
             string password = rows[0][1] == DBNull.Value ? "" : rows[0][1].ToString();
             if (password == "") return true;
@@ -141,27 +118,27 @@ namespace CommonLib
         {
             if (id == -1) return;   // -1 is "no file" (and the shared rows)
             List<string> files = new List<string>();
-            foreach (object[] r in Sql.Rows("SELECT [Id] FROM [DOCUMENTIMG] WHERE [Id_File]=@p0", id))
+            foreach (object[] r in DataBaseLib.DB.Rows("SELECT [Id] FROM [DOCUMENTIMG] WHERE [Id_File]=@p0", id))
                 files.Add(DataBaseLib.Location.DataImagesPath() + "Doc" + r[0] + ".jpg");
-            foreach (object[] r in Sql.Rows("SELECT [Id] FROM [DOCUMENTFILE] WHERE [Id_File]=@p0", id))
+            foreach (object[] r in DataBaseLib.DB.Rows("SELECT [Id] FROM [DOCUMENTFILE] WHERE [Id_File]=@p0", id))
                 files.Add(DataBaseLib.Location.DataFilesPath() + "file" + r[0] + ".f");
-            foreach (object[] r in Sql.Rows("SELECT [Id] FROM [DOCUMENTPDF] WHERE [Id_File]=@p0", id))
+            foreach (object[] r in DataBaseLib.DB.Rows("SELECT [Id] FROM [DOCUMENTPDF] WHERE [Id_File]=@p0", id))
                 files.Add(DataBaseLib.Location.DataPdfFilesPath() + r[0] + ".f");
-            foreach (object[] r in Sql.Rows("SELECT [Id] FROM [PEOPLE] WHERE [Id_File]=@p0", id))
+            foreach (object[] r in DataBaseLib.DB.Rows("SELECT [Id] FROM [PEOPLE] WHERE [Id_File]=@p0", id))
                 files.Add(DataBaseLib.Location.ImageFileName(DataBaseLib.DataTags.People.ToString(), Convert.ToInt32(r[0]), false));
 
             List<string> tables = new List<string>();
-            foreach (object[] r in Sql.Rows("SELECT [name] FROM [sqlite_master] WHERE [type]='table' AND [name] NOT LIKE 'sqlite_%'"))
+            foreach (object[] r in DataBaseLib.DB.Rows("SELECT [name] FROM [sqlite_master] WHERE [type]='table' AND [name] NOT LIKE 'sqlite_%'"))
                 tables.Add(r[0].ToString());
             foreach (string table in tables)
             {
                 List<string> cols = Sql.Columns(table);
                 if (cols.Exists(c => c.Equals("Id_File", StringComparison.OrdinalIgnoreCase)))
-                    Sql.Exec("DELETE FROM [" + table + "] WHERE [Id_File]=@p0", id);
+                    DataBaseLib.DB.Exec("DELETE FROM [" + table + "] WHERE [Id_File]=@p0", id);
                 else if (cols.Exists(c => c.Equals("USERID", StringComparison.OrdinalIgnoreCase)))
-                    Sql.Exec("DELETE FROM [" + table + "] WHERE [USERID]=@p0", id);
+                    DataBaseLib.DB.Exec("DELETE FROM [" + table + "] WHERE [USERID]=@p0", id);
             }
-            Sql.Exec("DELETE FROM [USERFILE] WHERE [Id]=@p0", id);
+            DataBaseLib.DB.Exec("DELETE FROM [USERFILE] WHERE [Id]=@p0", id);
 
             foreach (string file in files) Files.DeleteExistingFile(file);
         }
@@ -170,7 +147,7 @@ namespace CommonLib
         public static void AddFileItemInAutoOpenMenu(ToolStripMenuItem menu, EventHandler handler)
         {
             menu.DropDownItems.Clear();
-            foreach (object[] r in Sql.Rows("SELECT [Id], [Title], [AutoOpen] FROM [USERFILE] ORDER BY [Title], [Id]"))
+            foreach (object[] r in DataBaseLib.DB.Rows("SELECT [Id], [Title], [AutoOpen] FROM [USERFILE] ORDER BY [Title], [Id]"))
             {
                 ToolStripMenuItem item = new ToolStripMenuItem(r[1].ToString(), null, handler);
                 item.Tag = Convert.ToInt32(r[0]);
@@ -185,9 +162,9 @@ namespace CommonLib
             ToolStripMenuItem item = sender as ToolStripMenuItem;
             if (item == null || item.Tag == null) return;
             if (item.Checked)
-                Sql.Exec("UPDATE [USERFILE] SET [AutoOpen]=0");
+                DataBaseLib.DB.Exec("UPDATE [USERFILE] SET [AutoOpen]=0");
             else
-                Sql.Exec("UPDATE [USERFILE] SET [AutoOpen]=([Id]=@p0)", Convert.ToInt32(item.Tag));
+                DataBaseLib.DB.Exec("UPDATE [USERFILE] SET [AutoOpen]=([Id]=@p0)", Convert.ToInt32(item.Tag));
         }
     }
 
@@ -354,7 +331,7 @@ namespace CommonLib
         {
             List<KeyValuePair<int, string>> result = new List<KeyValuePair<int, string>>();
             Stack<KeyValuePair<int, string>> stack = new Stack<KeyValuePair<int, string>>();   // level, path
-            foreach (object[] r in Sql.Rows("SELECT [Id], [NodeTitle], [NodeLevel] FROM [" + table + "] WHERE [Id_File]=@p0 ORDER BY [NodePos], [Id]", idFile))
+            foreach (object[] r in DataBaseLib.DB.Rows("SELECT [Id], [NodeTitle], [NodeLevel] FROM [" + table + "] WHERE [Id_File]=@p0 ORDER BY [NodePos], [Id]", idFile))
             {
                 int level = r[2] == DBNull.Value ? 0 : Convert.ToInt32(r[2]);
                 while (stack.Count > 0 && stack.Peek().Key >= level) stack.Pop();

@@ -48,6 +48,19 @@ namespace DataBaseLib
 
 		internal static object Scalar(string sql, params object[] args) { using (SQLiteCommand c = Cmd(sql, args)) return c.ExecuteScalar(); }
 		internal static int Exec(string sql, params object[] args) { using (SQLiteCommand c = Cmd(sql, args)) return c.ExecuteNonQuery(); }
+		internal static DataTable Table(string sql, params object[] args)
+		{
+			DataTable t = new DataTable();
+			using (SQLiteCommand c = Cmd(sql, args))
+			using (SQLiteDataAdapter a = new SQLiteDataAdapter(c)) a.Fill(t);
+			return t;
+		}
+		/// <summary>Runs an INSERT and returns the new row's Id.</summary>
+		internal static int Insert(string sql, params object[] args)
+		{
+			Exec(sql, args);
+			return Convert.ToInt32(Scalar("SELECT last_insert_rowid()"));
+		}
 		internal static int ToId(object v) { return v == null || v == DBNull.Value ? -1 : Convert.ToInt32(v); }
 		internal static List<object[]> Rows(string sql, params object[] args)
 		{
@@ -150,8 +163,6 @@ namespace DataBaseLib
 			{
 				Exec("UPDATE " + table + " SET " + Name(field) + "=@p0 WHERE [Id]=@p1", value, id);
 			}
-			/// <summary>True for a NULL value (an absent image name), false for any string, even "".</summary>
-			public static bool IsEmpty(string value) { return value == null; }
 		}
 
 		public static class Tools
@@ -416,12 +427,14 @@ namespace DataBaseLib
 			public static new string ToString() { return "People"; }
 			/// <summary>Owner-type code of the documents of a person (contracts use 1).</summary>
 			public static int Tag() { return 2; }
-			/// <summary>Removes the person, its links to contracts, its documents rows and its picture.</summary>
+			/// <summary>Removes the person, its links to contracts, its documents (rows and files) and its picture.</summary>
 			public static void Delete(int id)
 			{
 				DB.Exec("DELETE FROM [PEOPLE] WHERE [Id]=@p0", id);
 				DB.Exec("DELETE FROM [ITEMPEOPLELIST] WHERE [Id_People]=@p0", id);
-				foreach (string t in new[] { "DOCUMENTIMG", "DOCUMENTFILE", "DOCUMENTPDF" }) DB.Exec("DELETE FROM [" + t + "] WHERE [Tag]=@p0 AND [Id_Ref]=@p1", Tag(), id);
+				MiscCtrl.Ged_Pdf.Delete(id, Tag());
+				MiscCtrl.Ged_Images.Delete(id, Tag());
+				MiscCtrl.Ged_Files.Delete(id, Tag());
 				string img = Location.ImageFileName(ToString(), id, true);
 				if (img != "") File.Delete(img);
 			}

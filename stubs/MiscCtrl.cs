@@ -1404,13 +1404,10 @@ namespace MiscCtrl
                         ListViewItem item = new ListViewItem(r["Title"].ToString()) { Tag = Convert.ToInt32(r["Id"]) };
                         if (stores[i] == GedStore.Images)
                         {
-                            if (r["ImgMini"] is byte[])
-                                try
-                                {
-                                    using (MemoryStream ms = new MemoryStream((byte[])r["ImgMini"])) thumbs.Images.Add(new Bitmap(Image.FromStream(ms)));
-                                    item.ImageIndex = thumbs.Images.Count - 1;
-                                }
-                                catch (ArgumentException) { }
+                            // The thumbnail is ImgMini, else (absent or unreadable, as in some imported v1.34 rows) the stored image.
+                            string stored = stores[i].FileOf((int)item.Tag);
+                            Image mini = ReadImage(r["ImgMini"] as byte[]) ?? (File.Exists(stored) ? ReadImage(File.ReadAllBytes(stored)) : null);
+                            if (mini != null) { thumbs.Images.Add(mini); item.ImageIndex = thumbs.Images.Count - 1; }
                         }
                         else
                         {
@@ -1421,6 +1418,13 @@ namespace MiscCtrl
                     }
                 lists[i].EndUpdate();
             }
+        }
+
+        private static Image ReadImage(byte[] data)
+        {
+            if (data == null) return null;
+            try { using (MemoryStream ms = new MemoryStream(data)) using (Image src = Image.FromStream(ms)) return new Bitmap(src); }
+            catch (ArgumentException) { return null; }
         }
 
         /// <summary>Shows the first tab that holds documents.</summary>

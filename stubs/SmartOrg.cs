@@ -3,7 +3,6 @@
 // added or removed. AGENDA columns used: Id, Id_File, Add_Date, Mod_Date, Title, Comment, StartDate, EndDate.
 using System;
 using System.Collections.Generic;
-using System.Data.SQLite;
 using System.Drawing;
 using System.Globalization;
 using System.Windows.Forms;
@@ -42,48 +41,33 @@ namespace SmartOrg.Dialog
     {
         internal static readonly CultureInfo Fr = CultureInfo.GetCultureInfo("fr-FR");
 
-        private static SQLiteCommand Cmd(string sql, params object[] values)
-        {
-            SQLiteCommand cmd = new SQLiteCommand(sql, DataBaseLib.DB.Connection.DBConnection);
-            for (int i = 0; i < values.Length; i++) cmd.Parameters.AddWithValue("@p" + i, values[i]);
-            return cmd;
-        }
-
         /// <summary>The dossier's entries starting on a day in [from, to), by start time.</summary>
         public static List<Entry> List(DateTime from, DateTime to)
         {
             List<Entry> list = new List<Entry>();
-            using (SQLiteCommand cmd = Cmd("SELECT [Id],[StartDate],[EndDate],[Title],[Comment] FROM [AGENDA] WHERE [Id_File]=@p0", AppLib.AppData.Id_File))
-            using (SQLiteDataReader dr = cmd.ExecuteReader())
-                while (dr.Read())
-                {
-                    if (dr.IsDBNull(1)) continue;
-                    Entry e = new Entry { Id = Convert.ToInt32(dr.GetValue(0)), Start = Convert.ToDateTime(dr.GetValue(1), CultureInfo.InvariantCulture) };
-                    e.End = dr.IsDBNull(2) ? e.Start : Convert.ToDateTime(dr.GetValue(2), CultureInfo.InvariantCulture);
-                    e.Title = Convert.ToString(dr.GetValue(3));
-                    e.Comment = Convert.ToString(dr.GetValue(4));
-                    if (e.Start >= from.Date && e.Start < to.Date) list.Add(e);
-                }
+            foreach (object[] r in DataBaseLib.DB.Rows("SELECT [Id],[StartDate],[EndDate],[Title],[Comment] FROM [AGENDA] WHERE [Id_File]=@p0", AppLib.AppData.Id_File))
+            {
+                if (r[1] == DBNull.Value) continue;
+                Entry e = new Entry { Id = Convert.ToInt32(r[0]), Start = Convert.ToDateTime(r[1], CultureInfo.InvariantCulture) };
+                e.End = r[2] == DBNull.Value ? e.Start : Convert.ToDateTime(r[2], CultureInfo.InvariantCulture);
+                e.Title = Convert.ToString(r[3]);
+                e.Comment = Convert.ToString(r[4]);
+                if (e.Start >= from.Date && e.Start < to.Date) list.Add(e);
+            }
             list.Sort((a, b) => a.Start.CompareTo(b.Start));
             return list;
         }
 
-        /// <summary>Dates are stored as ISO-8601 text, as the data layer stores them.</summary>
-        private static string Iso(DateTime d) { return d.ToString("yyyy-MM-dd HH:mm:ss", CultureInfo.InvariantCulture); }
-
         /// <summary>Adds an entry to the open dossier and returns its Id.</summary>
         public static int Add(DateTime start, DateTime end, string title, string comment)
         {
-            using (SQLiteCommand cmd = Cmd("INSERT INTO [AGENDA] ([Id_File],[Add_Date],[Mod_Date],[Title],[Comment],[StartDate],[EndDate]) VALUES (@p0,@p1,@p1,@p2,@p3,@p4,@p5)",
-                                          AppLib.AppData.Id_File, Iso(DateTime.Now), title, comment, Iso(start), Iso(end)))
-                cmd.ExecuteNonQuery();
-            using (SQLiteCommand cmd = Cmd("SELECT last_insert_rowid()"))
-                return Convert.ToInt32(cmd.ExecuteScalar());
+            return DataBaseLib.DB.Insert("INSERT INTO [AGENDA] ([Id_File],[Add_Date],[Mod_Date],[Title],[Comment],[StartDate],[EndDate]) VALUES (@p0,@p1,@p1,@p2,@p3,@p4,@p5)",
+                                         AppLib.AppData.Id_File, DateTime.Now, title, comment, start, end);
         }
 
         public static void Delete(int id)
         {
-            using (SQLiteCommand cmd = Cmd("DELETE FROM [AGENDA] WHERE [Id]=@p0", id)) cmd.ExecuteNonQuery();
+            DataBaseLib.DB.Exec("DELETE FROM [AGENDA] WHERE [Id]=@p0", id);
         }
     }
 

@@ -11,13 +11,6 @@ CREATE TABLE IF NOT EXISTS [USERFILE] (
   [Misc01] TEXT DEFAULT '', [Misc02] TEXT DEFAULT '', [Misc03] TEXT DEFAULT '', [Misc04] TEXT DEFAULT '', [Misc05] TEXT DEFAULT '', [Misc06] TEXT DEFAULT '',
   [Misc07] TEXT DEFAULT '', [Misc08] TEXT DEFAULT '', [Misc09] TEXT DEFAULT '', [Misc10] TEXT DEFAULT '', [Misc11] TEXT DEFAULT '', [Misc12] TEXT DEFAULT '');
 
--- Read by the start-up probe of the contract editor (EnterItemCtrl.DataInitialization): USERFILE's columns.
-CREATE TABLE IF NOT EXISTS [USERLOG] (
-  [Id] INTEGER PRIMARY KEY AUTOINCREMENT, [Add_Date] DATETIME, [Mod_Date] DATETIME,
-  [Title] TEXT DEFAULT '', [Password] TEXT DEFAULT '', [Comment] TEXT DEFAULT '', [Img] BLOB, [AutoOpen] BOOLEAN DEFAULT 0,
-  [Misc01] TEXT DEFAULT '', [Misc02] TEXT DEFAULT '', [Misc03] TEXT DEFAULT '', [Misc04] TEXT DEFAULT '', [Misc05] TEXT DEFAULT '', [Misc06] TEXT DEFAULT '',
-  [Misc07] TEXT DEFAULT '', [Misc08] TEXT DEFAULT '', [Misc09] TEXT DEFAULT '', [Misc10] TEXT DEFAULT '', [Misc11] TEXT DEFAULT '', [Misc12] TEXT DEFAULT '');
-
 -- Tag: 1 projet, 2 signé (the alarms only consider Tag 2), 3 archivé.
 CREATE TABLE IF NOT EXISTS [STATUS] (
   [Id] INTEGER PRIMARY KEY AUTOINCREMENT, [Id_File] INTEGER DEFAULT -1, [Add_Date] DATETIME, [Mod_Date] DATETIME,

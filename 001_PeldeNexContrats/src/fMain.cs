@@ -831,6 +831,8 @@ namespace PeldeNex.Contrats
         private void Menu_Parameters_People_Click(object sender, EventArgs e)
         {
             Dialog.EnterPeopleList.Show();
+            MainTreeCtrl.UpdateAllPeopleNodes();
+            EnterItemCtrl.RefreshData();
         }
 
         private void Menu_Parameters_Category_Click(object sender, EventArgs e)

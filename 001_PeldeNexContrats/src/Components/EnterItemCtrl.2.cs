@@ -250,7 +250,8 @@ namespace PeldeNex.Contrats.Components
       {
         Item.Delete(Id);
         OnAfterDelete(new CtrlEventArgs(Id, IsAdd, IsMod));
-        Set(Id_Prior);
+        // The deleted record is not offered for saving; deleting the first one moves to the new first.
+        Set(Id_Prior != Id ? Id_Prior : DataBaseLib.DB.Command.GetFirstId("[ITEM]", "[ITEM].[Id_File]=" + AppData.Id_File.ToString(), OrderBy), false);
       }
     }
     private void Menu_Post_Click(object sender, EventArgs e)

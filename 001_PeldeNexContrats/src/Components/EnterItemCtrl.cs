@@ -21,7 +21,6 @@ namespace PeldeNex.Contrats.Components
         #region Var Mod
         bool IsAdd = false;
         bool IsMod = false;
-        string ImgFileName = string.Empty;
         #endregion Var Mod
 
         #region Var DataBase
@@ -516,6 +515,8 @@ namespace PeldeNex.Contrats.Components
                     // Id -1 is used as a row that matches nothing. AddData replaces this WHERE
                     // line with the real record Id before opening.
                     Query_Enter.Sql.Lines.Add("WHERE [ITEM].[Id]=-1");
+                    // Shows the empty form rather than the designer's sample values.
+                    LoadData();
                 }
                 catch (Exception)
                 {
@@ -539,6 +540,9 @@ namespace PeldeNex.Contrats.Components
             // rather than lost when another Id is loaded.
             if (aPost)
                 Post();
+            // Leaving the record ends the add mode, whatever the answer, or every later move
+            // would ask again about the record left behind.
+            IsAdd = false;
             Id = aId;
             LoadData();
         }
@@ -547,7 +551,9 @@ namespace PeldeNex.Contrats.Components
         /// </summary>
         public void Add()
         {
-            // Clearing comes first so no value from the previous record is shown while the new
+            // Unsaved edits of the current record are offered for saving first, as Set does.
+            Post();
+            // Clearing comes next so no value from the previous record is shown while the new
             // empty row is created and loaded.
             ClearData();
             AddData();
@@ -841,6 +847,8 @@ namespace PeldeNex.Contrats.Components
                     DateTime_TermDate.ReadOnlyCtrlFont = new Font("Arial", (float)8.25, FontStyle.Regular);
                 }
             }
+            else if (DateTime_TermDate.Value == null || DateTime_TermDate.Date == DateTime.MinValue)
+                TabsPanelsCtrl.TextVisible = false; // no term date (cleared form): no days text
         }
 
         /// <summary>

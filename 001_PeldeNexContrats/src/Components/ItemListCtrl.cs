@@ -128,7 +128,7 @@ namespace PeldeNex.Contrats.Components
             Controls.Add(Legend);
 
             ReportMenu.Items.Add("Liste simple", null, (s, e) => PrintList(Reports.Item.ListType.Light));
-            ReportMenu.Items.Add("Liste détaillée", null, (s, e) => PrintList(Reports.Item.ListType.Medium));
+            ReportMenu.Items.Add("Liste moyenne", null, (s, e) => PrintList(Reports.Item.ListType.Medium));
             ReportMenu.Items.Add("Liste complète", null, (s, e) => PrintList(Reports.Item.ListType.Full));
             ReportMenu.Items.Add(new ToolStripSeparator());
             ReportMenu.Items.Add("Fiche", null, (s, e) => { if (Id != -1) Reports.Item.Fich(Id); });
