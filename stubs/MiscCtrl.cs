@@ -972,37 +972,12 @@ namespace MiscCtrl
     {
         internal static bool IsOpen { get { return DataBaseLib.DB.Connection.DBIsOpen(); } }
 
-        private static SQLiteCommand Cmd(string sql, object[] args)
-        {
-            SQLiteCommand cmd = new SQLiteCommand(sql, DataBaseLib.DB.Connection.DBConnection);
-            for (int i = 0; i < args.Length; i++)
-            {
-                object v = args[i];
-                if (v is DateTime) v = ((DateTime)v).ToString("yyyy-MM-dd HH:mm:ss", CultureInfo.InvariantCulture);
-                cmd.Parameters.AddWithValue("@p" + i, v ?? DBNull.Value);
-            }
-            return cmd;
-        }
-
-        internal static DataTable Table(string sql, params object[] args)
-        {
-            DataTable t = new DataTable();
-            using (SQLiteCommand c = Cmd(sql, args))
-            using (SQLiteDataReader r = c.ExecuteReader()) t.Load(r);
-            return t;
-        }
-
-        internal static object Scalar(string sql, params object[] args) { using (SQLiteCommand c = Cmd(sql, args)) return c.ExecuteScalar(); }
-
-        internal static int Exec(string sql, params object[] args) { using (SQLiteCommand c = Cmd(sql, args)) return c.ExecuteNonQuery(); }
-
         /// <summary>Inserts a row and returns its Id.</summary>
         internal static int Insert(string table, string[] columns, params object[] values)
         {
             string cols = string.Join(", ", Array.ConvertAll(columns, c => "[" + c + "]"));
             string pars = string.Join(", ", Array.ConvertAll(columns, c => "@p" + Array.IndexOf(columns, c)));
-            Exec("INSERT INTO [" + table + "] (" + cols + ") VALUES (" + pars + ")", values);
-            return Convert.ToInt32(DataBaseLib.DB.Connection.DBConnection.LastInsertRowId);
+            return DataBaseLib.DB.Insert("INSERT INTO [" + table + "] (" + cols + ") VALUES (" + pars + ")", values);
         }
 
         internal static Image LoadImage(string file)
@@ -1110,7 +1085,7 @@ namespace MiscCtrl
             if (Sql.IsOpen)
                 try
                 {
-                    foreach (DataRow r in Sql.Table("SELECT [Id], [NodeTitle], [NodeLevel], [NodeFullPath] FROM [" + table + "] WHERE [Id_File]=@p0 ORDER BY [NodePos]", AppLib.AppData.Id_File).Rows)
+                    foreach (DataRow r in DataBaseLib.DB.Table("SELECT [Id], [NodeTitle], [NodeLevel], [NodeFullPath] FROM [" + table + "] WHERE [Id_File]=@p0 ORDER BY [NodePos]", AppLib.AppData.Id_File).Rows)
                         Combo.Items.Add(new Node
                         {
                             Id = Convert.ToInt32(r[0]),
@@ -1164,7 +1139,7 @@ namespace MiscCtrl
             try
             {
                 int idFile = DataBaseLib.DBCustomLab.UseFileId ? AppLib.AppData.Id_File : -1;
-                DataTable t = Sql.Table("SELECT * FROM [CUSTOMLAB] WHERE [Id_File]=@p0", idFile);
+                DataTable t = DataBaseLib.DB.Table("SELECT * FROM [CUSTOMLAB] WHERE [Id_File]=@p0", idFile);
                 for (int i = 0; i < 12; i++)
                 {
                     string col = fields[i].DataFieldName;
@@ -1224,13 +1199,13 @@ namespace MiscCtrl
         internal List<int> Ids(int refId, int tag)
         {
             List<int> ids = new List<int>();
-            foreach (DataRow r in Sql.Table("SELECT [Id] FROM [" + Table + "] WHERE [Id_Ref]=@p0 AND [Tag]=@p1 ORDER BY [Id]", refId, tag).Rows) ids.Add(Convert.ToInt32(r[0]));
+            foreach (DataRow r in DataBaseLib.DB.Table("SELECT [Id] FROM [" + Table + "] WHERE [Id_Ref]=@p0 AND [Tag]=@p1 ORDER BY [Id]", refId, tag).Rows) ids.Add(Convert.ToInt32(r[0]));
             return ids;
         }
 
         internal DataTable List(int refId, int tag)
         {
-            return Sql.Table("SELECT * FROM [" + Table + "] WHERE [Id_Ref]=@p0 AND [Tag]=@p1 ORDER BY [Id]", refId, tag);
+            return DataBaseLib.DB.Table("SELECT * FROM [" + Table + "] WHERE [Id_Ref]=@p0 AND [Tag]=@p1 ORDER BY [Id]", refId, tag);
         }
 
         /// <summary>Stores the file path for record (tag, refId) of file idFile; returns the new row's Id.</summary>
@@ -1246,12 +1221,12 @@ namespace MiscCtrl
                 if (IsImage)
                 {
                     img.Save(FileOf(id), ImageFormat.Jpeg);
-                    Sql.Exec("UPDATE [DOCUMENTIMG] SET [ImgMini]=@p0 WHERE [Id]=@p1", DataBaseLib.DBImage.GetMiniImg(img), id);
+                    DataBaseLib.DB.Exec("UPDATE [DOCUMENTIMG] SET [ImgMini]=@p0 WHERE [Id]=@p1", DataBaseLib.DBImage.GetMiniImg(img), id);
                     return id;
                 }
                 CompressLib.Zip.CompressFile(path, FileOf(id), 5, false);
-                Sql.Exec("UPDATE [" + Table + "] SET [FileName]=@p0, [FileSize]=@p1 WHERE [Id]=@p2", System.IO.Path.GetFileName(path), new FileInfo(path).Length, id);
-                if (this == Files) Sql.Exec("UPDATE [DOCUMENTFILE] SET [FileType]=@p0 WHERE [Id]=@p1", System.IO.Path.GetExtension(path).TrimStart('.').ToUpperInvariant(), id);
+                DataBaseLib.DB.Exec("UPDATE [" + Table + "] SET [FileName]=@p0, [FileSize]=@p1 WHERE [Id]=@p2", System.IO.Path.GetFileName(path), new FileInfo(path).Length, id);
+                if (this == Files) DataBaseLib.DB.Exec("UPDATE [DOCUMENTFILE] SET [FileType]=@p0 WHERE [Id]=@p1", System.IO.Path.GetExtension(path).TrimStart('.').ToUpperInvariant(), id);
                 return id;
             }
             finally { img?.Dispose(); }
@@ -1265,7 +1240,7 @@ namespace MiscCtrl
             string temp = DataBaseLib.Common.DocTempDirectory();
             Directory.CreateDirectory(temp);
             if (!IsImage) return CompressLib.Zip.DecompressFile(stored, temp);
-            string title = Convert.ToString(Sql.Scalar("SELECT [Title] FROM [DOCUMENTIMG] WHERE [Id]=@p0", id));
+            string title = Convert.ToString(DataBaseLib.DB.Scalar("SELECT [Title] FROM [DOCUMENTIMG] WHERE [Id]=@p0", id));
             foreach (char c in System.IO.Path.GetInvalidFileNameChars()) title = title.Replace(c, '_');
             string copy = System.IO.Path.Combine(temp, (title == "" ? "Doc" + id : title) + ".jpg");
             File.Copy(stored, copy, true);
@@ -1275,7 +1250,7 @@ namespace MiscCtrl
         internal void DeleteOne(int id)
         {
             if (File.Exists(FileOf(id))) File.Delete(FileOf(id));
-            Sql.Exec("DELETE FROM [" + Table + "] WHERE [Id]=@p0", id);
+            DataBaseLib.DB.Exec("DELETE FROM [" + Table + "] WHERE [Id]=@p0", id);
         }
 
         internal void Delete(int refId, int tag)
@@ -1289,7 +1264,7 @@ namespace MiscCtrl
             foreach (int id in Ids(srcRefId, tag))
             {
                 int newId = DataBaseLib.DB.Tools.DuplicateRecord(Table, id);
-                Sql.Exec("UPDATE [" + Table + "] SET [Id_Ref]=@p0, [Add_Date]=@p1, [Mod_Date]=@p1 WHERE [Id]=@p2", dstRefId, DateTime.Now, newId);
+                DataBaseLib.DB.Exec("UPDATE [" + Table + "] SET [Id_Ref]=@p0, [Add_Date]=@p1, [Mod_Date]=@p1 WHERE [Id]=@p2", dstRefId, DateTime.Now, newId);
                 if (File.Exists(FileOf(id))) File.Copy(FileOf(id), FileOf(newId), true);
             }
         }
@@ -1541,7 +1516,7 @@ namespace MiscCtrl
             list.BeginUpdate();
             list.Items.Clear();
             if (HasRecord)
-                foreach (DataRow r in Sql.Table("SELECT [Id], [EventDate], [EventDesc] FROM [EVENTJOURNAL] WHERE [Id_Ref]=@p0 ORDER BY [EventDate] DESC, [Id] DESC", RefId).Rows)
+                foreach (DataRow r in DataBaseLib.DB.Table("SELECT [Id], [EventDate], [EventDesc] FROM [EVENTJOURNAL] WHERE [Id_Ref]=@p0 ORDER BY [EventDate] DESC, [Id] DESC", RefId).Rows)
                 {
                     ListViewItem item = new ListViewItem(r[1] is DateTime ? ((DateTime)r[1]).ToShortDateString() : r[1].ToString()) { Tag = Convert.ToInt32(r[0]) };
                     item.SubItems.Add(r[2].ToString().Replace("\r\n", " ").Replace("\n", " "));
@@ -1561,10 +1536,10 @@ namespace MiscCtrl
 
         public void UpdateEvent(int id, DateTime date, string desc)
         {
-            Sql.Exec("UPDATE [EVENTJOURNAL] SET [EventDate]=@p0, [EventDesc]=@p1, [Mod_Date]=@p2 WHERE [Id]=@p3", date, desc ?? "", DateTime.Now, id);
+            DataBaseLib.DB.Exec("UPDATE [EVENTJOURNAL] SET [EventDate]=@p0, [EventDesc]=@p1, [Mod_Date]=@p2 WHERE [Id]=@p3", date, desc ?? "", DateTime.Now, id);
         }
 
-        public void DeleteEvent(int id) { Sql.Exec("DELETE FROM [EVENTJOURNAL] WHERE [Id]=@p0", id); }
+        public void DeleteEvent(int id) { DataBaseLib.DB.Exec("DELETE FROM [EVENTJOURNAL] WHERE [Id]=@p0", id); }
 
         private void AddWithDialog()
         {
@@ -1577,7 +1552,7 @@ namespace MiscCtrl
         {
             int id = Id;
             if (id == -1 || !HasRecord) return;
-            DataTable t = Sql.Table("SELECT [EventDate], [EventDesc] FROM [EVENTJOURNAL] WHERE [Id]=@p0", id);
+            DataTable t = DataBaseLib.DB.Table("SELECT [EventDate], [EventDesc] FROM [EVENTJOURNAL] WHERE [Id]=@p0", id);
             if (t.Rows.Count == 0) return;
             DateTime date = t.Rows[0][0] is DateTime ? (DateTime)t.Rows[0][0] : DateTime.Today;
             string desc = t.Rows[0][1].ToString();
@@ -1770,8 +1745,8 @@ namespace MiscCtrl
             List<string> items = new List<string>();
             foreach (string line in values.Text.Replace("\r\n", "\n").Split('\n')) if (line.Trim() != "" && !items.Contains(line.Trim())) items.Add(line.Trim());
             int idFile = DataBaseLib.DBComboBox.UseFileId ? IdFile : -1;
-            if (Sql.Scalar("SELECT [Id] FROM [COMBOITEMS] WHERE [Id_File]=@p0", idFile) == null) Sql.Exec("INSERT INTO [COMBOITEMS] ([Id_File]) VALUES (@p0)", idFile);
-            Sql.Exec("UPDATE [COMBOITEMS] SET [" + current.Replace("]", "") + "]=@p0 WHERE [Id_File]=@p1", string.Join("\n", items), idFile);
+            if (DataBaseLib.DB.Scalar("SELECT [Id] FROM [COMBOITEMS] WHERE [Id_File]=@p0", idFile) == null) DataBaseLib.DB.Exec("INSERT INTO [COMBOITEMS] ([Id_File]) VALUES (@p0)", idFile);
+            DataBaseLib.DB.Exec("UPDATE [COMBOITEMS] SET [" + current.Replace("]", "") + "]=@p0 WHERE [Id_File]=@p1", string.Join("\n", items), idFile);
         }
     }
 
