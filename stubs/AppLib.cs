@@ -11,33 +11,33 @@ namespace AppLib
 
 	public static class SoftwareDesc
 	{
-		static string _Name = "", _Description = "", _Version = "", _Price = "", _WebSite = "", _Email = "";
+		static string _Version = "", _Price = "";
 		public static string DataBaseFileName = "contrats.db";
 		public static TLicence Licence;
 
 		public static void Initialize(string productKey, string softName, string description, string exeName, string dbFileName,
 			string p6, string version, string price, string p9, string p10, TLicence licence, string webSite, string email)
 		{
-			_Name = softName; _Description = description; DataBaseFileName = dbFileName; _Version = version ?? "";
-			_Price = price; Licence = licence; _WebSite = webSite; _Email = email;
+			SoftName = softName; DataBaseFileName = dbFileName; _Version = version ?? "";
+			_Price = price; Licence = licence; WebSite = webSite; Email = email;
 		}
 
-		public static string SoftName { get { return _Name; } }
-		public static string WebSite { get { return _WebSite; } }
-		public static string Email { get { return _Email; } }
+		public static string SoftName { get; private set; } = "";
+		public static string WebSite { get; private set; } = "";
+		public static string Email { get; private set; } = "";
 		/// <summary>State string built by the program for the licence code.</summary>
 		public static string GString { get; set; } = "";
 
 		public static string GetTitle() { return GetTitle(true); }
 		/// <summary>Name and version; withLicence adds the kind of licence (e.g. "Shareware").</summary>
-		public static string GetTitle(bool withLicence) { return _Name + " " + GetShortVersionString() + (withLicence ? " " + Licence : ""); }
+		public static string GetTitle(bool withLicence) { return SoftName + " " + GetShortVersionString() + (withLicence ? " " + Licence : ""); }
 		public static string GetShortVersionString()
 		{
 			string[] parts = _Version.Split('.');
 			return parts.Length >= 2 ? parts[0] + "." + parts[1] : _Version;
 		}
 		public static string GetPriceWithCurrencySymbol() { return _Price + " €"; }
-		public static string GetCopyrightString() { return "Copyright © " + DateTime.Now.Year + " " + _Name; }
+		public static string GetCopyrightString() { return "Copyright © " + DateTime.Now.Year + " " + SoftName; }
 	}
 
 	public static class AppData
@@ -131,14 +131,12 @@ namespace AppLib
 		}
 	}
 
-	/// <summary>Usage hooks of the licence code. They count uses and keep the key handed over at start.</summary>
+	/// <summary>Usage hooks of the maker's licence code; nothing here reads what they were told.</summary>
 	public static class Execute
 	{
-		public static int Launches, Dialogs;
-		public static string Key = "";
-		public static void OpenDlg() { Dialogs++; }
-		public static void Inc() { Launches++; }
-		public static void Version(string key) { Key = key; }
+		public static void OpenDlg() { }
+		public static void Inc() { }
+		public static void Version(string key) { }
 	}
 
 	public static class Update

@@ -15,12 +15,6 @@ using System.Xml;
 
 namespace CommonForm
 {
-    // The open dossier.
-    internal static class Db
-    {
-        internal static int IdFile { get { return AppLib.AppData.Id_File; } }
-    }
-
     // Layout helpers shared by the forms.
     internal static class Ui
     {
@@ -39,13 +33,13 @@ namespace CommonForm
             f.StartPosition = FormStartPosition.CenterParent;
             f.MaximizeBox = false; f.MinimizeBox = false; f.ShowInTaskbar = false;
         }
-        internal static void OkCancel(Form f, out Button ok, out Button cancel, string okText = "OK")
+        internal static Button OkCancel(Form f, string okText = "OK")
         {
             int w = f.ClientSize.Width, h = f.ClientSize.Height;
-            ok = Add(f, new Button(), w - 180, h - 34, 80, 26, okText);
-            cancel = Add(f, new Button(), w - 92, h - 34, 80, 26, "Annuler");
+            Button ok = Add(f, new Button(), w - 180, h - 34, 80, 26, okText), cancel = Add(f, new Button(), w - 92, h - 34, 80, 26, "Annuler");
             cancel.DialogResult = DialogResult.Cancel;
             f.AcceptButton = ok; f.CancelButton = cancel;
+            return ok;
         }
     }
 
@@ -56,13 +50,9 @@ namespace CommonForm
         internal static List<string> Names(string xml)
         {
             List<string> l = new List<string>();
-            if (string.IsNullOrEmpty(xml)) return l;
-            XmlDocument d = new XmlDocument();
-            d.LoadXml(xml);
-            foreach (XmlNode e in d.DocumentElement.ChildNodes)
+            foreach (XmlElement e in XmlLib.Doc.Children(XmlLib.Doc.Parse(xml)))
             {
-                if (!(e is XmlElement)) continue;
-                string n = ((XmlElement)e).HasAttribute("Name") ? ((XmlElement)e).GetAttribute("Name") : e["Name"] != null ? e["Name"].InnerText : "";
+                string n = XmlLib.Doc.Prop(e, "Name");
                 if (n != "" && !l.Contains(n)) l.Add(n);
             }
             return l;
@@ -72,22 +62,6 @@ namespace CommonForm
         {
             string t = Get(xml, name, "Title");
             return t == "" ? name : t;
-        }
-        // Names listed in a <Columns><Column name='...'/> document.
-        internal static List<string> Columns(string xml)
-        {
-            List<string> l = new List<string>();
-            if (string.IsNullOrEmpty(xml)) return l;
-            XmlDocument d = new XmlDocument();
-            d.LoadXml(xml);
-            foreach (XmlElement e in d.GetElementsByTagName("Column")) l.Add(e.GetAttribute("name"));
-            return l;
-        }
-        internal static string ColumnsXml(IEnumerable<string> names)
-        {
-            StringBuilder s = new StringBuilder("<Columns>");
-            foreach (string n in names) s.Append("<Column name='").Append(Esc(n)).Append("' />");
-            return s.Append("</Columns>").ToString();
         }
         internal static string Esc(string s) { return System.Security.SecurityElement.Escape(s); }
     }
@@ -127,7 +101,7 @@ namespace CommonForm
     {
         public Panel Pan_Top = new Panel(), Pan_ProgressBar1 = new Panel(), Pan_Middle = new Panel(), Pan_ProgressBar2 = new Panel(), Pan_Bottom = new Panel();
         public Label Lab_Info1 = new Label(), Lab_Info2 = new Label(), Lab_Info3 = new Label(), Lab_Info4 = new Label();
-        public ProgressBar ProgressBar1 = new ProgressBar(), ProgressBar2 = new ProgressBar();
+        public ProgressBar ProgressBar1 = new ProgressBar();
         public GaugeForm()
         {
             Ui.Dialog(this, "Traitement en cours", 420, 150);
@@ -136,7 +110,7 @@ namespace CommonForm
             Lab_Info1.Text = "Traitement en cours...";
             Lab_Info3.Text = "Veuillez patienter.";
             Place(Pan_Bottom, 44, Lab_Info3, Lab_Info4);
-            Place(Pan_ProgressBar2, 28, ProgressBar2);
+            Place(Pan_ProgressBar2, 28);
             Place(Pan_Middle, 24, Lab_Info2);
             Place(Pan_ProgressBar1, 28, ProgressBar1);
             Place(Pan_Top, 24, Lab_Info1);
@@ -175,7 +149,6 @@ namespace CommonForm
         public NumericUpDown Ed_Count = new NumericUpDown();
         public CheckedListBox Lst_Items = new CheckedListBox();
         public CheckBox Chk_IncCode = new CheckBox();
-        public Button Btn_Ok, Btn_Cancel;
         XmlDocument Model = new XmlDocument();
         public DuplicateRecord()
         {
@@ -186,8 +159,7 @@ namespace CommonForm
             Ui.Add(this, new Label(), 10, 44, 360, 20, "Éléments à récupérer :");
             Ui.Add(this, Lst_Items, 10, 64, 360, 120).CheckOnClick = true;
             Ui.Add(this, Chk_IncCode, 10, 192, 360, 22, "Nouveau code pour chaque exemplaire").Checked = true;
-            Ui.OkCancel(this, out Btn_Ok, out Btn_Cancel);
-            Btn_Ok.Click += (s, e) => { DialogResult = DialogResult.OK; };
+            Ui.OkCancel(this).DialogResult = DialogResult.OK;
         }
         // The <Items><Item name='...'><Title/><Checked/></Item></Items> model of the parts to copy.
         public string XmlItemModel
@@ -220,7 +192,7 @@ namespace CommonForm
     {
         public TreeView Tree = new TreeView();
         public TextBox Ed_Title = new TextBox();
-        public Button Btn_Add, Btn_AddChild, Btn_Delete, Btn_Up, Btn_Down, Btn_Left, Btn_Right, Btn_Ok, Btn_Cancel;
+        public Button Btn_Add, Btn_Delete, Btn_Ok;
         public List<int> DeletedIds = new List<int>();
         readonly string Table, ConfirmKey;
 
@@ -233,22 +205,17 @@ namespace CommonForm
             Ui.Add(this, new Label(), 10, 348, 60, 20, "Titre :");
             Ui.Add(this, Ed_Title, 70, 346, 240, 22);
             Btn_Add = Ui.Add(this, new Button(), 320, 10, 130, 26, "Ajouter");
-            Btn_AddChild = Ui.Add(this, new Button(), 320, 40, 130, 26, "Sous-élément");
+            Ui.Add(this, new Button(), 320, 40, 130, 26, "Sous-élément").Click += (s, e) => AddNode(true);
             Btn_Delete = Ui.Add(this, new Button(), 320, 70, 130, 26, "Supprimer");
-            Btn_Up = Ui.Add(this, new Button(), 320, 110, 130, 26, "Monter");
-            Btn_Down = Ui.Add(this, new Button(), 320, 140, 130, 26, "Descendre");
-            Btn_Left = Ui.Add(this, new Button(), 320, 170, 130, 26, "Niveau supérieur");
-            Btn_Right = Ui.Add(this, new Button(), 320, 200, 130, 26, "Niveau inférieur");
-            Ui.OkCancel(this, out Btn_Ok, out Btn_Cancel);
+            Ui.Add(this, new Button(), 320, 110, 130, 26, "Monter").Click += (s, e) => MoveNode(-1);
+            Ui.Add(this, new Button(), 320, 140, 130, 26, "Descendre").Click += (s, e) => MoveNode(1);
+            Ui.Add(this, new Button(), 320, 170, 130, 26, "Niveau supérieur").Click += (s, e) => Outdent();
+            Ui.Add(this, new Button(), 320, 200, 130, 26, "Niveau inférieur").Click += (s, e) => Indent();
+            Btn_Ok = Ui.OkCancel(this);
             Tree.AfterSelect += (s, e) => { Ed_Title.Text = e.Node.Text; };
             Ed_Title.TextChanged += (s, e) => { if (Tree.SelectedNode != null) Tree.SelectedNode.Text = Ed_Title.Text; };
             Btn_Add.Click += (s, e) => AddNode(false);
-            Btn_AddChild.Click += (s, e) => AddNode(true);
             Btn_Delete.Click += (s, e) => DeleteNode();
-            Btn_Up.Click += (s, e) => MoveNode(-1);
-            Btn_Down.Click += (s, e) => MoveNode(1);
-            Btn_Left.Click += (s, e) => Outdent();
-            Btn_Right.Click += (s, e) => Indent();
             Btn_Ok.Click += (s, e) => { Save(); DialogResult = DialogResult.OK; };
             LoadTree();
         }
@@ -256,7 +223,7 @@ namespace CommonForm
         void LoadTree()
         {
             List<TreeNode> last = new List<TreeNode>();
-            foreach (DataRow r in DataBaseLib.DB.Table("SELECT [Id], [NodeTitle], [NodeLevel] FROM [" + Table + "] WHERE [Id_File]=@p0 ORDER BY [NodePos], [Id]", Db.IdFile).Rows)
+            foreach (DataRow r in DataBaseLib.DB.Table("SELECT [Id], [NodeTitle], [NodeLevel] FROM [" + Table + "] WHERE [Id_File]=@p0 ORDER BY [NodePos], [Id]", AppLib.AppData.Id_File).Rows)
             {
                 int level = r["NodeLevel"] == DBNull.Value ? 0 : Math.Max(0, Convert.ToInt32(r["NodeLevel"]));
                 if (level > last.Count) level = last.Count;
@@ -333,7 +300,7 @@ namespace CommonForm
                     string title = n.Text.Trim(), path = parentPath == "" ? title : parentPath + "\\" + title;
                     if ((int)n.Tag == -1)
                         n.Tag = DataBaseLib.DB.Insert("INSERT INTO [" + Table + "] ([Id_File], [Add_Date], [Mod_Date], [NodeTitle], [NodeLevel], [NodeIndex], [NodePos], [NodeFullPath]) VALUES (@p0, @p1, @p1, @p2, @p3, @p4, @p5, @p6)",
-                                          Db.IdFile, DateTime.Now, title, level, n.Index, pos, path);
+                                          AppLib.AppData.Id_File, DateTime.Now, title, level, n.Index, pos, path);
                     else
                         DataBaseLib.DB.Exec("UPDATE [" + Table + "] SET [Mod_Date]=@p0, [NodeTitle]=@p1, [NodeLevel]=@p2, [NodeIndex]=@p3, [NodePos]=@p4, [NodeFullPath]=@p5 WHERE [Id]=@p6",
                                 DateTime.Now, title, level, n.Index, pos, path, (int)n.Tag);
@@ -342,12 +309,12 @@ namespace CommonForm
                 }
             };
             walk(Tree.Nodes, 0, "");
-            foreach (int id in DeletedIds) DataBaseLib.DB.Exec("DELETE FROM [" + Table + "] WHERE [Id]=@p0", id);
+            foreach (int id in DeletedIds) DataBaseLib.DB.Command.DeleteRecord("[" + Table + "]", id);
         }
 
         internal static bool ShowDialog(string table, string title, string confirmKey, ref List<int> deletedIds)
         {
-            if (Db.IdFile == -1) return false;
+            if (AppLib.AppData.Id_File == -1) return false;
             using (TreeManager f = new TreeManager(table, title, confirmKey))
             {
                 if (f.ShowDialog() != DialogResult.OK) return false;
@@ -380,7 +347,7 @@ namespace CommonForm
         public int Id;
         public TextBox Ed_Title = new TextBox(), Ed_Password = new TextBox(), Ed_Comment = new TextBox();
         public CheckBox Chk_AutoOpen = new CheckBox();
-        public Button Btn_Ok, Btn_Cancel;
+        public Button Btn_Ok;
         public EnterUserFile(int id)
         {
             Id = id;
@@ -392,7 +359,7 @@ namespace CommonForm
             Ui.Add(this, new Label(), 10, 74, 110, 20, "Commentaire :");
             Ui.Add(this, Ed_Comment, 120, 72, 270, 100).Multiline = true;
             Ui.Add(this, Chk_AutoOpen, 120, 180, 270, 22, "Ouvrir ce dossier au démarrage");
-            Ui.OkCancel(this, out Btn_Ok, out Btn_Cancel);
+            Btn_Ok = Ui.OkCancel(this);
             Btn_Ok.Click += (s, e) => Ok();
             if (id != -1)
                 foreach (DataRow r in DataBaseLib.DB.Table("SELECT [Title], [Password], [Comment], [AutoOpen] FROM [USERFILE] WHERE [Id]=@p0", id).Rows)
@@ -415,7 +382,7 @@ namespace CommonForm
         {
             if (Ed_Title.Text.Trim() == "")
             {
-                MessageBox.Show("Le titre du dossier est obligatoire.", "Information", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                CommonLib.Box.Info("Information", "Le titre du dossier est obligatoire.", false);
                 Ed_Title.Focus();
                 return;
             }
@@ -435,17 +402,15 @@ namespace CommonForm
     public class OpenUserFile : Form
     {
         public ListBox Lst_Files = new ListBox();
-        public Button Btn_Ok, Btn_Cancel;
         public OpenUserFile()
         {
             Ui.Dialog(this, "Ouvrir un dossier", 360, 300);
             Ui.Add(this, new Label(), 10, 10, 340, 20, "Dossiers :");
             Ui.Add(this, Lst_Files, 10, 30, 340, 220);
-            Ui.OkCancel(this, out Btn_Ok, out Btn_Cancel, "Ouvrir");
+            Ui.OkCancel(this, "Ouvrir").Click += (s, e) => Ok();
             foreach (DataRow r in DataBaseLib.DB.Table("SELECT [Id], [Title] FROM [USERFILE] ORDER BY [Title], [Id]").Rows)
                 Lst_Files.Items.Add(new FieldItem(Convert.ToString(r["Id"]), Convert.ToString(r["Title"])));
             if (Lst_Files.Items.Count > 0) Lst_Files.SelectedIndex = 0;
-            Btn_Ok.Click += (s, e) => Ok();
             Lst_Files.DoubleClick += (s, e) => Ok();
         }
         public int SelectedId { get { return Lst_Files.SelectedItem == null ? -1 : Convert.ToInt32(((FieldItem)Lst_Files.SelectedItem).Name); } }
@@ -462,24 +427,24 @@ namespace CommonForm
     // Turns a number into French words (euros and centimes).
     public class NumberToWords : Form
     {
-        public TextBox Ed_Number = new TextBox(), Ed_Words = new TextBox();
         public NumberToWords()
         {
+            TextBox number = new TextBox(), words = new TextBox();
             Ui.Dialog(this, "Nombre en lettres", 440, 200);
             Ui.Add(this, new Label(), 10, 14, 140, 20, "Montant (en euros) :");
-            Ui.Add(this, Ed_Number, 150, 12, 280, 22);
+            Ui.Add(this, number, 150, 12, 280, 22);
             Ui.Add(this, new Label(), 10, 44, 140, 20, "En lettres :");
-            Ui.Add(this, Ed_Words, 10, 64, 420, 90);
-            Ed_Words.Multiline = true; Ed_Words.ReadOnly = true;
+            Ui.Add(this, words, 10, 64, 420, 90);
+            words.Multiline = true; words.ReadOnly = true;
             Button copy = Ui.Add(this, new Button(), 260, 166, 80, 26, "Copier");
             Button close = Ui.Add(this, new Button(), 350, 166, 80, 26, "Fermer");
             close.DialogResult = DialogResult.Cancel; CancelButton = close;
-            copy.Click += (s, e) => { if (Ed_Words.Text != "") Clipboard.SetText(Ed_Words.Text); };
-            Ed_Number.TextChanged += (s, e) =>
+            copy.Click += (s, e) => { if (words.Text != "") Clipboard.SetText(words.Text); };
+            number.TextChanged += (s, e) =>
             {
                 decimal v;
-                string t = Ed_Number.Text.Replace(" ", "").Replace("\u00A0", "").Replace(".", ",");
-                Ed_Words.Text = decimal.TryParse(t, NumberStyles.Number, CultureInfo.GetCultureInfo("fr-FR"), out v) ? ToWords(v) : "";
+                string t = number.Text.Replace(" ", "").Replace("\u00A0", "").Replace(".", ",");
+                words.Text = decimal.TryParse(t, NumberStyles.Number, CultureInfo.GetCultureInfo("fr-FR"), out v) ? ToWords(v) : "";
             };
         }
 
@@ -534,19 +499,17 @@ namespace CommonForm
     // Asks for a confirmation that must be ticked before "Oui" can be pressed.
     public class WarningCheckYesMsg : Form
     {
-        public CheckBox Chk_Confirm = new CheckBox();
-        public Button Btn_Yes, Btn_No;
         public WarningCheckYesMsg(string text, string caption)
         {
+            CheckBox confirm = new CheckBox();
             Ui.Dialog(this, caption, 420, 180);
             Ui.Add(this, new PictureBox(), 10, 14, 32, 32).Image = SystemIcons.Warning.ToBitmap();
             Ui.Add(this, new Label(), 52, 14, 358, 80, text);
-            Ui.Add(this, Chk_Confirm, 52, 100, 358, 22, "Je confirme cette opération");
-            Btn_Yes = Ui.Add(this, new Button(), 240, 142, 80, 26, "Oui");
-            Btn_No = Ui.Add(this, new Button(), 330, 142, 80, 26, "Non");
-            Btn_Yes.DialogResult = DialogResult.Yes; Btn_No.DialogResult = DialogResult.No;
-            Btn_Yes.Enabled = false; CancelButton = Btn_No;
-            Chk_Confirm.CheckedChanged += (s, e) => Btn_Yes.Enabled = Chk_Confirm.Checked;
+            Ui.Add(this, confirm, 52, 100, 358, 22, "Je confirme cette opération");
+            Button yes = Ui.Add(this, new Button(), 240, 142, 80, 26, "Oui"), no = Ui.Add(this, new Button(), 330, 142, 80, 26, "Non");
+            yes.DialogResult = DialogResult.Yes; no.DialogResult = DialogResult.No;
+            yes.Enabled = false; CancelButton = no;
+            confirm.CheckedChanged += (s, e) => yes.Enabled = confirm.Checked;
         }
     }
 
@@ -556,7 +519,7 @@ namespace CommonForm
         public CheckedListBox Lst_Fields = new CheckedListBox();
         public TextBox Ed_FileName = new TextBox();
         public ComboBox Cmb_Separator = new ComboBox();
-        public Button Btn_Ok, Btn_Cancel;
+        public Button Btn_Ok;
         readonly string Model, IdField, From, Where, OrderBy;
         public DataExportSelectFieldsList(string xmlFieldsModel, string defaultColumnsXml, string idField, string sqlFrom, string where, string orderBy)
         {
@@ -564,7 +527,7 @@ namespace CommonForm
             Ui.Dialog(this, "Exportation des données", 420, 420);
             Ui.Add(this, new Label(), 10, 10, 400, 20, "Champs à exporter :");
             Ui.Add(this, Lst_Fields, 10, 30, 400, 260).CheckOnClick = true;
-            List<string> def = FieldsModel.Columns(defaultColumnsXml);
+            string[] def = XmlLib.DataModel.GetNameList(defaultColumnsXml);
             foreach (string n in FieldsModel.Names(Model))
                 if (FieldsModel.Get(Model, n, "Sql") != "") Lst_Fields.Items.Add(new FieldItem(n, FieldsModel.Title(Model, n)), def.Contains(n));
             Ui.Add(this, new Label(), 10, 302, 80, 20, "Fichier :");
@@ -578,7 +541,7 @@ namespace CommonForm
             Ui.Add(this, new Label(), 10, 334, 80, 20, "Séparateur :");
             Ui.Add(this, Cmb_Separator, 90, 332, 120, 22);
             Separators.Fill(Cmb_Separator);
-            Ui.OkCancel(this, out Btn_Ok, out Btn_Cancel, "Exporter");
+            Btn_Ok = Ui.OkCancel(this, "Exporter");
             Btn_Ok.Click += (s, e) => { if (Export()) DialogResult = DialogResult.OK; };
         }
         public bool Export()
@@ -586,14 +549,13 @@ namespace CommonForm
             List<FieldItem> cols = Lst_Fields.CheckedItems.Cast<FieldItem>().ToList();
             if (cols.Count == 0 || Ed_FileName.Text.Trim() == "")
             {
-                MessageBox.Show("Choisissez au moins un champ et un fichier.", "Information", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                CommonLib.Box.Info("Information", "Choisissez au moins un champ et un fichier.", false);
                 return false;
             }
             string sep = Separators.Get(Cmb_Separator);
             // A field's ExportSql, when it has one, is what the file gets (e.g. a contract's n-th party).
             string sql = "SELECT " + string.Join(", ", cols.Select(c => (FieldsModel.Get(Model, c.Name, "ExportSql") != "" ? FieldsModel.Get(Model, c.Name, "ExportSql") : FieldsModel.Get(Model, c.Name, "Sql")) + " as [" + c.Name + "]")) + " " + From
-                       + (string.IsNullOrEmpty(Where) ? "" : " WHERE " + Where) + (string.IsNullOrEmpty(IdField) ? "" : " GROUP BY " + IdField)
-                       + (string.IsNullOrEmpty(OrderBy) ? "" : (OrderBy.TrimStart().StartsWith("ORDER BY", StringComparison.OrdinalIgnoreCase) ? " " : " ORDER BY ") + OrderBy);
+                       + " " + DataBaseLib.DB.Clause("WHERE", Where) + " " + DataBaseLib.DB.Clause("GROUP BY", IdField) + " " + DataBaseLib.DB.Clause("ORDER BY", OrderBy);
             DataTable t = DataBaseLib.DB.Table(sql);
             using (StreamWriter w = new StreamWriter(Ed_FileName.Text, false, new UTF8Encoding(true)))
             {
@@ -630,7 +592,7 @@ namespace CommonForm
         public ComboBox Cmb_Separator = new ComboBox();
         public DataGridView Grid = new DataGridView();
         public CheckBox Chk_DuplicationCheck = new CheckBox();
-        public Button Btn_Ok, Btn_Cancel;
+        public Button Btn_Ok;
         public string[] Lines = new string[0];
         DataGridViewComboBoxColumn ColSource = new DataGridViewComboBoxColumn { HeaderText = "Colonne du fichier", FlatStyle = FlatStyle.Flat };
         readonly string Model;
@@ -663,12 +625,12 @@ namespace CommonForm
                 if (!flagged || FieldsModel.Get(Model, n, "Import") == "true")
                     Grid.Rows[Grid.Rows.Add(FieldsModel.Title(Model, n))].Tag = n;
             Ui.Add(this, Chk_DuplicationCheck, 10, 364, 500, 22, "Ne pas importer les lignes déjà présentes (doublons)").Checked = duplicationCheck;
-            Ui.OkCancel(this, out Btn_Ok, out Btn_Cancel, "Importer");
+            Btn_Ok = Ui.OkCancel(this, "Importer");
             Ed_FileName.TextChanged += (s, e) => ReadFile();
             Cmb_Separator.SelectedIndexChanged += (s, e) => ReadFile();
             Btn_Ok.Click += (s, e) =>
             {
-                if (Lines.Length < 2) { MessageBox.Show("Le fichier ne contient aucune donnée à importer.", "Information", MessageBoxButtons.OK, MessageBoxIcon.Information); return; }
+                if (Lines.Length < 2) { CommonLib.Box.Info("Information", "Le fichier ne contient aucune donnée à importer.", false); return; }
                 DialogResult = DialogResult.OK;
             };
         }
@@ -711,18 +673,16 @@ namespace CommonForm
     public class KeywordSearchSetting : Form
     {
         public CheckedListBox Lst_Fields = new CheckedListBox();
-        public Button Btn_Ok, Btn_Cancel;
-        public KeywordSearchSetting(string xmlFieldsModel, List<string> selected)
+        public KeywordSearchSetting(string xmlFieldsModel, string[] selected)
         {
             Ui.Dialog(this, "Champs de la recherche par mots-clés", 360, 360);
             Ui.Add(this, new Label(), 10, 10, 340, 20, "Rechercher les mots-clés dans :");
             Ui.Add(this, Lst_Fields, 10, 30, 340, 280).CheckOnClick = true;
             foreach (string n in FieldsModel.Names(xmlFieldsModel))
                 if (FieldsModel.Get(xmlFieldsModel, n, "Sql") != "") Lst_Fields.Items.Add(new FieldItem(n, FieldsModel.Title(xmlFieldsModel, n)), selected.Contains(n));
-            Ui.OkCancel(this, out Btn_Ok, out Btn_Cancel);
-            Btn_Ok.Click += (s, e) => DialogResult = DialogResult.OK;
+            Ui.OkCancel(this).DialogResult = DialogResult.OK;
         }
-        public string ColumnsXml { get { return FieldsModel.ColumnsXml(Lst_Fields.CheckedItems.Cast<FieldItem>().Select(f => f.Name)); } }
+        public string ColumnsXml { get { return CommonLib.DataList.GetDefaultColumnsXml(Lst_Fields.CheckedItems.Cast<FieldItem>().Select(f => f.Name).ToArray()); } }
     }
 
     // Stand-in for the maker's end-user reporting: the rows of a FROM clause in a grid with a
@@ -777,7 +737,7 @@ namespace CommonForm
                 Ui.Add(top, Ed_Filter, 346, 7, 200, 22);
                 Grid.Dock = DockStyle.Fill; Grid.ReadOnly = true; Grid.AllowUserToAddRows = false; Grid.RowHeadersVisible = false;
                 Controls.Add(Grid);
-                Data = DataBaseLib.DB.Table("SELECT " + string.Join(", ", Exprs.Select((x, i) => x + " as [" + Cmb_Column.Items[i] + "]")) + " " + From + Where + " GROUP BY " + IdField, Db.IdFile);
+                Data = DataBaseLib.DB.Table("SELECT " + string.Join(", ", Exprs.Select((x, i) => x + " as [" + Cmb_Column.Items[i] + "]")) + " " + From + Where + " GROUP BY " + IdField, AppLib.AppData.Id_File);
                 Grid.DataSource = Data;
                 Ed_Filter.TextChanged += (s, e) => ApplyFilter();
             }
@@ -798,7 +758,7 @@ namespace CommonForm
         {
             if (Cmb_Column.SelectedIndex < 0) return;
             string x = Exprs[Cmb_Column.SelectedIndex];
-            Data = DataBaseLib.DB.Table("SELECT " + x + " as [valeur], COUNT(DISTINCT " + IdField + ") as [nombre] " + From + Where + " GROUP BY " + x + " ORDER BY " + x, Db.IdFile);
+            Data = DataBaseLib.DB.Table("SELECT " + x + " as [valeur], COUNT(DISTINCT " + IdField + ") as [nombre] " + From + Where + " GROUP BY " + x + " ORDER BY " + x, AppLib.AppData.Id_File);
             Pan_Chart.Invalidate();
         }
 
@@ -827,7 +787,6 @@ namespace CommonForm
     {
         public TextBox Ed_Current = new TextBox(), Ed_Dir = new TextBox();
         public RadioButton Rb_Default = new RadioButton(), Rb_Application = new RadioButton(), Rb_Other = new RadioButton();
-        public Button Btn_Ok, Btn_Cancel;
         public DataLocation()
         {
             Ui.Dialog(this, "Emplacement des données", 460, 230);
@@ -846,8 +805,7 @@ namespace CommonForm
             if (AppLib.AppData.DataLocationDir == AppLib.Path.DataLocationDir.Application) Rb_Application.Checked = true;
             else if (Same(AppLib.AppData.DataDirectory, DefaultDir())) Rb_Default.Checked = true;
             else { Rb_Other.Checked = true; Ed_Dir.Text = AppLib.AppData.DataDirectory; }
-            Ui.OkCancel(this, out Btn_Ok, out Btn_Cancel, "Déplacer");
-            Btn_Ok.Click += (s, e) => { if (Move()) DialogResult = DialogResult.OK; };
+            Ui.OkCancel(this, "Déplacer").Click += (s, e) => { if (Move()) DialogResult = DialogResult.OK; };
         }
 
         static string Full(string d) { return Path.GetFullPath(d).TrimEnd(Path.DirectorySeparatorChar); }
@@ -861,14 +819,14 @@ namespace CommonForm
             AppLib.Path.DataLocationDir kind = Rb_Application.Checked ? AppLib.Path.DataLocationDir.Application : AppLib.Path.DataLocationDir.Root;
             string from = Full(AppLib.AppData.DataDirectory);
             string to = Rb_Application.Checked ? AppLib.Path.Software() + "Data" : Rb_Default.Checked ? DefaultDir() : Ed_Dir.Text.Trim();
-            if (to == "") { MessageBox.Show("Choisissez un dossier.", "Information", MessageBoxButtons.OK, MessageBoxIcon.Information); return false; }
+            if (to == "") { CommonLib.Box.Info("Information", "Choisissez un dossier.", false); return false; }
             to = Full(to);
-            if (Same(from, to)) { MessageBox.Show("Les données sont déjà à cet emplacement.", "Information", MessageBoxButtons.OK, MessageBoxIcon.Information); return false; }
+            if (Same(from, to)) { CommonLib.Box.Info("Information", "Les données sont déjà à cet emplacement.", false); return false; }
             if ((to + Path.DirectorySeparatorChar).StartsWith(from + Path.DirectorySeparatorChar, StringComparison.OrdinalIgnoreCase) || (from + Path.DirectorySeparatorChar).StartsWith(to + Path.DirectorySeparatorChar, StringComparison.OrdinalIgnoreCase))
-            { MessageBox.Show("Le nouveau dossier ne peut pas contenir le dossier actuel, ni être contenu par lui.", "Information", MessageBoxButtons.OK, MessageBoxIcon.Information); return false; }
+            { CommonLib.Box.Info("Information", "Le nouveau dossier ne peut pas contenir le dossier actuel, ni être contenu par lui.", false); return false; }
             string dbRel = DataBaseLib.Location.DataBasePath().Substring(DataBaseLib.Location.DataBaseDir().Length);
             bool useExisting = File.Exists(Path.Combine(to, "SQLite", dbRel));
-            if (useExisting && MessageBox.Show("Le dossier choisi contient déjà des données. Voulez-vous utiliser ces données ?", "Confirmation", MessageBoxButtons.YesNo, MessageBoxIcon.Question) != DialogResult.Yes) return false;
+            if (useExisting && !CommonLib.Dialog.ConfirmMsg("Confirmation", "Le dossier choisi contient déjà des données. Voulez-vous utiliser ces données ?")) return false;
             DataBaseLib.DB.Connection.DBClose();
             try
             {
@@ -880,7 +838,7 @@ namespace CommonForm
             }
             catch (Exception ex)
             {
-                MessageBox.Show("Les données n'ont pas pu être déplacées : " + ex.Message, "Erreur", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                CommonLib.Box.Info("Erreur", "Les données n'ont pas pu être déplacées : " + ex.Message, false);
                 return false;
             }
             finally
@@ -917,20 +875,18 @@ namespace CommonForm
     // through ScannerLib.Config.
     public class ScannerConfig : Form
     {
-        public ListBox Lst_Scanners = new ListBox();
-        public Button Btn_Ok, Btn_Cancel;
         public ScannerConfig()
         {
+            ListBox list = new ListBox();
             Ui.Dialog(this, "Configuration du scanner", 380, 240);
             Ui.Add(this, new Label(), 10, 10, 360, 20, "Scanners détectés :");
-            Ui.Add(this, Lst_Scanners, 10, 30, 360, 160);
-            foreach (string s in Detect()) Lst_Scanners.Items.Add(s);
-            if (Lst_Scanners.Items.Count == 0) Ui.Add(this, new Label(), 10, 196, 240, 20, "Aucun scanner détecté.");
-            Lst_Scanners.SelectedItem = ScannerLib.Config.ScannerName;
-            Ui.OkCancel(this, out Btn_Ok, out Btn_Cancel);
-            Btn_Ok.Click += (s, e) =>
+            Ui.Add(this, list, 10, 30, 360, 160);
+            foreach (string s in Detect()) list.Items.Add(s);
+            if (list.Items.Count == 0) Ui.Add(this, new Label(), 10, 196, 240, 20, "Aucun scanner détecté.");
+            list.SelectedItem = ScannerLib.Config.ScannerName;
+            Ui.OkCancel(this).Click += (s, e) =>
             {
-                if (Lst_Scanners.SelectedItem != null) ScannerLib.Config.ScannerName = (string)Lst_Scanners.SelectedItem;
+                if (list.SelectedItem != null) ScannerLib.Config.ScannerName = (string)list.SelectedItem;
                 ScannerLib.Config.Save(AppLib.SoftwareDesc.SoftName);
                 DialogResult = DialogResult.OK;
             };
@@ -1054,7 +1010,7 @@ namespace CommonForm.Dialog
         {
             int idFile = AppLib.AppData.Id_File;
             string saved = DataBaseLib.BDObject.GetStringValue(idFile, dataTag, "KeywordFields", defaultColumnsXml);
-            using (global::CommonForm.KeywordSearchSetting f = new global::CommonForm.KeywordSearchSetting(xmlFieldsModel, global::CommonForm.FieldsModel.Columns(saved)))
+            using (global::CommonForm.KeywordSearchSetting f = new global::CommonForm.KeywordSearchSetting(xmlFieldsModel, XmlLib.DataModel.GetNameList(saved)))
                 if (f.ShowDialog() == DialogResult.OK) DataBaseLib.BDObject.SetStringValue(idFile, dataTag, "KeywordFields", f.ColumnsXml);
         }
     }

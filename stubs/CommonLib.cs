@@ -13,17 +13,6 @@ using System.Windows.Forms;
 
 namespace CommonLib
 {
-    // The columns of a table of the open database.
-    internal static class Sql
-    {
-        public static List<string> Columns(string table)
-        {
-            List<string> cols = new List<string>();
-            foreach (object[] r in DataBaseLib.DB.Rows("PRAGMA table_info([" + table + "])")) cols.Add(r[1].ToString());
-            return cols;
-        }
-    }
-
     // Small modal dialogs built in code (named controls, so a test can answer them).
     internal static class Box
     {
@@ -73,14 +62,12 @@ namespace CommonLib
 
         public static string GetTitle(int id)
         {
-            object v = DataBaseLib.DB.Scalar("SELECT [Title] FROM [USERFILE] WHERE [Id]=@p0", id);
-            return (v == null || v == DBNull.Value) ? "" : v.ToString();
+            return Convert.ToString(DataBaseLib.DB.Scalar("SELECT [Title] FROM [USERFILE] WHERE [Id]=@p0", id));
         }
 
         public static int GetAutoOpenFile()
         {
-            object v = DataBaseLib.DB.Scalar("SELECT [Id] FROM [USERFILE] WHERE [AutoOpen]=1 ORDER BY [Id] LIMIT 1");
-            return (v == null || v == DBNull.Value) ? -1 : Convert.ToInt32(v);
+            return DataBaseLib.DB.ToId(DataBaseLib.DB.Scalar("SELECT [Id] FROM [USERFILE] WHERE [AutoOpen]=1 ORDER BY [Id] LIMIT 1"));
         }
 
         // True when the file exists and, if it has a password, the user types it correctly.
@@ -127,12 +114,9 @@ namespace CommonLib
             foreach (object[] r in DataBaseLib.DB.Rows("SELECT [Id] FROM [PEOPLE] WHERE [Id_File]=@p0", id))
                 files.Add(DataBaseLib.Location.ImageFileName(DataBaseLib.DataTags.People.ToString(), Convert.ToInt32(r[0]), false));
 
-            List<string> tables = new List<string>();
-            foreach (object[] r in DataBaseLib.DB.Rows("SELECT [name] FROM [sqlite_master] WHERE [type]='table' AND [name] NOT LIKE 'sqlite_%'"))
-                tables.Add(r[0].ToString());
-            foreach (string table in tables)
+            foreach (string table in DataBaseLib.DB.Tools.GetTableList())
             {
-                List<string> cols = Sql.Columns(table);
+                List<string> cols = DataBaseLib.DB.Tools.Columns(table);
                 if (cols.Exists(c => c.Equals("Id_File", StringComparison.OrdinalIgnoreCase)))
                     DataBaseLib.DB.Exec("DELETE FROM [" + table + "] WHERE [Id_File]=@p0", id);
                 else if (cols.Exists(c => c.Equals("USERID", StringComparison.OrdinalIgnoreCase)))

@@ -8,13 +8,11 @@ namespace CommonType
     {
         public enum Item { None, Yes, No }
 
-        // Parses Item.ToString() output ("None", "Yes", "No"); any other text gives None.
+        // Parses Item.ToString() output ("None", "Yes", "No"); "" gives None.
         public static Item FromString(string value)
         {
             Item result;
-            if (value != null && Enum.TryParse(value.Trim(), true, out result) && Enum.IsDefined(typeof(Item), result))
-                return result;
-            return Item.None;
+            return Enum.TryParse(value, true, out result) ? result : Item.None;
         }
     }
 }

@@ -29,7 +29,6 @@ namespace DataBaseLib.OLEDB
         {
             DbConnectionStringBuilder b = new DbConnectionStringBuilder { ConnectionString = DBString };
             string mdb = b["Data Source"].ToString().Replace('\\', '/');
-            if (!File.Exists(mdb)) throw new FileNotFoundException("Base Access introuvable", mdb);
             string key = mdb + "|" + File.GetLastWriteTimeUtc(mdb).Ticks + "|" + new FileInfo(mdb).Length;
             if (key != CachedKey)
             {
@@ -146,7 +145,7 @@ namespace DataBaseLib.OLEDB
         public int RecordCount() { return Table.Rows.Count; }
         public bool IsEmpty() { return Table.Rows.Count == 0; }
         public bool Eof { get { return Pos >= Table.Rows.Count; } }
-        public void Next() { if (Pos < Table.Rows.Count) Pos++; }
+        public void Next() { Pos++; }
         public object GetField(string _Field) { return Table.Rows[Pos][_Field]; }
         public void Close() { Table = new DataTable(); Pos = 0; }
         public void Dispose() { Close(); }

@@ -59,7 +59,7 @@ namespace DataBaseLib
 		internal static int Insert(string sql, params object[] args)
 		{
 			Exec(sql, args);
-			return Convert.ToInt32(Scalar("SELECT last_insert_rowid()"));
+			return (int)Connection.DBConnection.LastInsertRowId;
 		}
 		internal static int ToId(object v) { return v == null || v == DBNull.Value ? -1 : Convert.ToInt32(v); }
 		internal static List<object[]> Rows(string sql, params object[] args)
@@ -167,18 +167,13 @@ namespace DataBaseLib
 
 		public static class Tools
 		{
-			public static int AddNewEmptyRecord(string table)
-			{
-				Exec("INSERT INTO " + table + " DEFAULT VALUES");
-				return Convert.ToInt32(Connection.DBConnection.LastInsertRowId);
-			}
+			public static int AddNewEmptyRecord(string table) { return Insert("INSERT INTO " + table + " DEFAULT VALUES"); }
 
 			/// <summary>Copies every column except Id into a new row; returns its Id.</summary>
 			public static int DuplicateRecord(string table, int id)
 			{
 				string cols = string.Join(", ", Columns(table).Where(c => !c.Equals("Id", StringComparison.OrdinalIgnoreCase)).Select(c => "[" + c + "]"));
-				Exec("INSERT INTO " + table + " (" + cols + ") SELECT " + cols + " FROM " + table + " WHERE [Id]=@p0", id);
-				return Convert.ToInt32(Connection.DBConnection.LastInsertRowId);
+				return Insert("INSERT INTO " + table + " (" + cols + ") SELECT " + cols + " FROM " + table + " WHERE [Id]=@p0", id);
 			}
 
 			public static void CompactSQLiteDataBase(bool showMessage)
@@ -299,10 +294,9 @@ namespace DataBaseLib
 					if (r.RowState == DataRowState.Added)
 					{
 						cols = cols.Where(c => r[c] != DBNull.Value).ToList();
-						if (cols.Count == 0) Exec("INSERT INTO [" + _BaseTable + "] DEFAULT VALUES");
-						else Exec("INSERT INTO [" + _BaseTable + "] (" + string.Join(", ", cols.Select(c => "[" + _BaseColumns[c] + "]")) + ") VALUES ("
-							+ string.Join(", ", cols.Select((c, i) => "@p" + i)) + ")", cols.Select(c => r[c]).ToArray());
-						if (_IdColumn != null) r[_IdColumn] = Connection.DBConnection.LastInsertRowId;
+						int id = DB.Insert("INSERT INTO [" + _BaseTable + "] " + (cols.Count == 0 ? "DEFAULT VALUES" : "(" + string.Join(", ", cols.Select(c => "[" + _BaseColumns[c] + "]"))
+							+ ") VALUES (" + string.Join(", ", cols.Select((c, i) => "@p" + i)) + ")"), cols.Select(c => r[c]).ToArray());
+						if (_IdColumn != null) r[_IdColumn] = id;
 					}
 					else if (r.RowState == DataRowState.Modified && _IdColumn != null)
 					{
@@ -327,14 +321,14 @@ namespace DataBaseLib
 		static int ClassId(string cls, bool create)
 		{
 			int id = DB.ToId(DB.Scalar("SELECT [Id] FROM [OBJECT_CLASS] WHERE [Name]=@p0", cls));
-			if (id == -1 && create) { DB.Exec("INSERT INTO [OBJECT_CLASS] ([Name]) VALUES (@p0)", cls); id = (int)DB.Connection.DBConnection.LastInsertRowId; }
+			if (id == -1 && create) id = DB.Insert("INSERT INTO [OBJECT_CLASS] ([Name]) VALUES (@p0)", cls);
 			return id;
 		}
 
 		static int AttributeId(int idClass, string attr, bool create)
 		{
 			int id = DB.ToId(DB.Scalar("SELECT [Id] FROM [OBJECT_ATTRIBUTE] WHERE [ID_CLASS]=@p0 AND [Name]=@p1", idClass, attr));
-			if (id == -1 && create) { DB.Exec("INSERT INTO [OBJECT_ATTRIBUTE] ([ID_CLASS], [Name]) VALUES (@p0, @p1)", idClass, attr); id = (int)DB.Connection.DBConnection.LastInsertRowId; }
+			if (id == -1 && create) id = DB.Insert("INSERT INTO [OBJECT_ATTRIBUTE] ([ID_CLASS], [Name]) VALUES (@p0, @p1)", idClass, attr);
 			return id;
 		}
 
@@ -503,7 +497,6 @@ namespace DataBaseLib
 		public static void DefaultComboBoxData(string xmlFile)
 		{
 			_Defaults.Clear();
-			if (!File.Exists(xmlFile)) return;
 			XmlDocument doc = new XmlDocument();
 			doc.Load(xmlFile);
 			foreach (XmlElement col in doc.SelectNodes("//Column"))
@@ -643,7 +636,7 @@ namespace DataBaseLib
 		/// Replaces the database and the document files by those of the archive (read whole first, so a bad file
 		/// changes nothing), then reopens the database; the backup log of the replaced database is kept.
 		/// </summary>
-		public static void RestoreFile(string file)
+		static void RestoreFile(string file)
 		{
 			string data = AppLib.AppData.DataDirectory;
 			List<KeyValuePair<string, byte[]>> entries = new List<KeyValuePair<string, byte[]>>();

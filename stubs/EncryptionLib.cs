@@ -39,23 +39,17 @@ namespace EncryptionLib
             }
         }
 
-        /// <summary>Decrypts a text made by EnCrypt; "" stays "". Throws FormatException or
-        /// CryptographicException on a text EnCrypt did not make.</summary>
+        /// <summary>Decrypts a text made by EnCrypt; "" stays "". Throws on a text EnCrypt did not make.</summary>
         public static string UnCrypt(string text)
         {
             if (string.IsNullOrEmpty(text)) return "";
             byte[] all = Convert.FromBase64String(text);
             using (Aes aes = NewAes())
             {
-                if (all.Length < 32) throw new CryptographicException("Texte chiffré invalide.");
                 byte[] iv = new byte[16];
                 Array.Copy(all, iv, 16);
-                aes.IV = iv;
-                using (ICryptoTransform dec = aes.CreateDecryptor())
-                {
-                    byte[] plain = dec.TransformFinalBlock(all, 16, all.Length - 16);
-                    return Encoding.UTF8.GetString(plain);
-                }
+                using (ICryptoTransform dec = aes.CreateDecryptor(aes.Key, iv))
+                    return Encoding.UTF8.GetString(dec.TransformFinalBlock(all, 16, all.Length - 16));
             }
         }
     }

@@ -1,19 +1,13 @@
 // Replacement for the absent third-party FastReport library: the program only registers the SQLite data
 // connection type with it at start. FastReport is not served here and the report stand-in (ReportLib) reads
-// the database itself, so the registration is only kept in a list.
+// the database itself, so the registration has nothing to do.
 using System;
-using System.Collections.Generic;
 
 namespace FastReport.Utils
 {
     public static class RegisteredObjects
     {
-        public static readonly List<Type> Connections = new List<Type>();
-
-        public static void AddConnection(Type connectionType)
-        {
-            if (!Connections.Contains(connectionType)) Connections.Add(connectionType);
-        }
+        public static void AddConnection(Type connectionType) { }
     }
 }
 

@@ -1,30 +1,27 @@
 // Replacement for the maker's absent GfxLib library: display scale factor (1 on this display, the
 // forms scale themselves through AutoScaleMode) and colour <-> text conversion for stored colours.
-using System;
 using System.ComponentModel;
 using System.Drawing;
-using System.Globalization;
+using System.Linq;
 using System.Windows.Forms;
 
 namespace GfxLib
 {
     public static class Screen
     {
-        /// <summary>Sets the scale factor used by Scale.Factor; 1 here.</summary>
-        public static void InitScaleFactor() { Scale.Factor.Value = 1f; }
+        /// <summary>The scale factor is 1 here: nothing to measure.</summary>
+        public static void InitScaleFactor() { }
 
-        /// <summary>Turns a scaled pixel value back into an unscaled one.</summary>
-        public static int SetUnScaleFactor(int value) { return (int)Math.Round(value / Scale.Factor.Value); }
+        /// <summary>Turns a scaled pixel value back into an unscaled one (factor 1).</summary>
+        public static int SetUnScaleFactor(int value) { return value; }
 
         public static class Scale
         {
             public static class Factor
             {
-                public static float Value = 1f;
+                public static int ToInt(int value) { return value; }
 
-                public static int ToInt(int value) { return (int)Math.Round(value * Value); }
-
-                public static Size ToSize(Size size) { return new Size(ToInt(size.Width), ToInt(size.Height)); }
+                public static Size ToSize(Size size) { return size; }
 
                 public static class Controls
                 {
@@ -44,17 +41,11 @@ namespace GfxLib
             return color.A + "," + color.R + "," + color.G + "," + color.B;
         }
 
-        /// <summary>The reverse of ColorToARGBString; an unreadable text gives Color.Empty.</summary>
+        /// <summary>The reverse of ColorToARGBString.</summary>
         public static Color ARGBStringToColor(string text)
         {
-            string[] p = (text ?? "").Split(',');
-            int a, r, g, b;
-            if (p.Length == 4 && int.TryParse(p[0], NumberStyles.Integer, CultureInfo.InvariantCulture, out a)
-                && int.TryParse(p[1], NumberStyles.Integer, CultureInfo.InvariantCulture, out r)
-                && int.TryParse(p[2], NumberStyles.Integer, CultureInfo.InvariantCulture, out g)
-                && int.TryParse(p[3], NumberStyles.Integer, CultureInfo.InvariantCulture, out b))
-                return Color.FromArgb(a, r, g, b);
-            return Color.Empty;
+            int[] v = text.Split(',').Select(int.Parse).ToArray();
+            return Color.FromArgb(v[0], v[1], v[2], v[3]);
         }
     }
 }

@@ -46,7 +46,7 @@ namespace MiscCtrl
     public class ModPanel : Panel
     {
         public enum Appearances { None, BottomDialogBar }
-        public enum ShapeStyles { None, RoundRect }
+        public enum ShapeStyles { None }
         public Appearances Appearance { get; set; }
         public bool AutoHide { get; set; }
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Content)]
@@ -83,7 +83,6 @@ namespace MiscCtrl
     /// <summary>A page of TreePanelsCtrl.</summary>
     public class PageContainer : Panel
     {
-        public PageContainer() { }
         public PageContainer(IContainer container) { container?.Add(this); }
         public bool Active { get; set; } = true;
         public int Level { get; set; }
@@ -93,7 +92,7 @@ namespace MiscCtrl
     /// <summary>Tree of pages on the left, the selected PageContainer shown on the right.</summary>
     public class TreePanelsCtrl : UserControl
     {
-        public enum ControleType { WebFlatStringList, TreeView }
+        public enum ControleType { WebFlatStringList }
         private readonly System.Windows.Forms.TreeView tree = new System.Windows.Forms.TreeView();
         private bool built;
         public List<PageContainer> Pages { get; } = new List<PageContainer>();
@@ -526,13 +525,11 @@ namespace MiscCtrl
     public class TitledCtrl : UserControl
     {
         protected readonly Label TitleLabel = new Label();
-        protected Control Editor;
 
         public TitledCtrl() { SetStyle(ControlStyles.SupportsTransparentBackColor, true); }
 
         protected void SetEditor(Control editor)
         {
-            Editor = editor;
             editor.Dock = DockStyle.Top;
             TitleLabel.Dock = DockStyle.Top;
             TitleLabel.Height = 15;
@@ -586,10 +583,9 @@ namespace MiscCtrl
     /// <summary>Integer chooser MinValue..MaxValue; 0 shows ZeroItemText; any typed number is accepted.</summary>
     public class NumComboBox : TitledCombo
     {
-        public enum ItemPosType { AfterValue, BeforeValue }
+        public enum ItemPosType { AfterValue }
         private int minValue, maxValue = 12, value;
         private string itemText = "", zeroItemText = "";
-        private ItemPosType itemPos;
         private bool filling;
         public event EventHandler ValueChanged;
 
@@ -603,7 +599,7 @@ namespace MiscCtrl
         public string FirstItemText { get; set; } = "";
         public bool ShowFirstValue { get; set; }
         public string ItemPlural { get; set; } = "";
-        public ItemPosType ItemPos { get { return itemPos; } set { itemPos = value; Fill(); } }
+        public ItemPosType ItemPos { get; set; }
         public string ItemText { get { return itemText; } set { itemText = value ?? ""; Fill(); } }
         public string ZeroItemText { get { return zeroItemText; } set { zeroItemText = value ?? ""; Fill(); } }
         public int MinValue { get { return minValue; } set { minValue = value; Fill(); } }
@@ -629,8 +625,7 @@ namespace MiscCtrl
 
         private string ItemString(int v)
         {
-            if (v == 0 && zeroItemText != "") return zeroItemText;
-            return itemPos == ItemPosType.AfterValue ? v + itemText : itemText + v;
+            return v == 0 && zeroItemText != "" ? zeroItemText : v + itemText;
         }
 
         private void Fill()
@@ -893,7 +888,7 @@ namespace MiscCtrl
     /// <summary>Letter filter: "" (all) or one letter A-Z.</summary>
     public class CharTabsCtrl : UserControl
     {
-        public class CharTabEventArgs : EventArgs { public string Char { get; set; } = ""; }
+        public class CharTabEventArgs : EventArgs { }
         public delegate void CharTabEventHandler(object sender, CharTabEventArgs e);
         public event CharTabEventHandler CharTabChanged;
         private const string Letters = "*ABCDEFGHIJKLMNOPQRSTUVWXYZ";
@@ -945,7 +940,7 @@ namespace MiscCtrl
             if (i >= 0 && i < Letters.Length && i != index)
             {
                 CharTabIndex = i;
-                CharTabChanged?.Invoke(this, new CharTabEventArgs { Char = Char });
+                CharTabChanged?.Invoke(this, new CharTabEventArgs());
             }
             base.OnMouseClick(e);
         }
@@ -966,23 +961,13 @@ namespace MiscCtrl
         }
     }
 
-    // ------------------------------------------------------------------ data access of the controls
-    /// <summary>Parameterised SQL on the shared connection (@p0, @p1, ...).</summary>
-    internal static class Sql
+    // ------------------------------------------------------------------ pictures
+    internal static class Picture
     {
-        internal static bool IsOpen { get { return DataBaseLib.DB.Connection.DBIsOpen(); } }
-
-        /// <summary>Inserts a row and returns its Id.</summary>
-        internal static int Insert(string table, string[] columns, params object[] values)
+        /// <summary>A copy of the picture held in data (ArgumentException when it holds none).</summary>
+        internal static Image Load(byte[] data)
         {
-            string cols = string.Join(", ", Array.ConvertAll(columns, c => "[" + c + "]"));
-            string pars = string.Join(", ", Array.ConvertAll(columns, c => "@p" + Array.IndexOf(columns, c)));
-            return DataBaseLib.DB.Insert("INSERT INTO [" + table + "] (" + cols + ") VALUES (" + pars + ")", values);
-        }
-
-        internal static Image LoadImage(string file)
-        {
-            using (MemoryStream ms = new MemoryStream(File.ReadAllBytes(file)))
+            using (MemoryStream ms = new MemoryStream(data))
             using (Image img = Image.FromStream(ms))
                 return new Bitmap(img);
         }
@@ -1020,7 +1005,7 @@ namespace MiscCtrl
         /// <summary>Reloads the list from COMBOITEMS (file AppData.Id_File); the text is kept.</summary>
         public void RefreshItems()
         {
-            if (!Sql.IsOpen || string.IsNullOrEmpty(DataFieldName)) return;
+            if (!DataBaseLib.DB.Connection.DBIsOpen() || string.IsNullOrEmpty(DataFieldName)) return;
             string text = Combo.Text;
             string[] items;
             try { items = DataBaseLib.DBComboBox.GetItems(DataFieldName, AppLib.AppData.Id_File); }
@@ -1082,7 +1067,7 @@ namespace MiscCtrl
             Combo.BeginUpdate();
             Combo.Items.Clear();
             Combo.Items.Add(new Node { Id = -1 });
-            if (Sql.IsOpen)
+            if (DataBaseLib.DB.Connection.DBIsOpen())
                 try
                 {
                     foreach (DataRow r in DataBaseLib.DB.Table("SELECT [Id], [NodeTitle], [NodeLevel], [NodeFullPath] FROM [" + table + "] WHERE [Id_File]=@p0 ORDER BY [NodePos]", AppLib.AppData.Id_File).Rows)
@@ -1135,7 +1120,7 @@ namespace MiscCtrl
         public void RefreshCtrl()
         {
             for (int i = 0; i < 12; i++) fields[i].DataFieldName = dataTag == "" ? "" : dataTag + "_Misc" + (i + 1).ToString("00");
-            if (dataTag == "" || !Sql.IsOpen) return;
+            if (dataTag == "" || !DataBaseLib.DB.Connection.DBIsOpen()) return;
             try
             {
                 int idFile = DataBaseLib.DBCustomLab.UseFileId ? AppLib.AppData.Id_File : -1;
@@ -1196,13 +1181,6 @@ namespace MiscCtrl
         /// <summary>Images\Doc&lt;Id&gt;.jpg, Files\file&lt;Id&gt;.f or Pdf\&lt;Id&gt;.f (zip holding the file).</summary>
         internal string FileOf(int id) { return dir() + prefix + id + ext; }
 
-        internal List<int> Ids(int refId, int tag)
-        {
-            List<int> ids = new List<int>();
-            foreach (DataRow r in DataBaseLib.DB.Table("SELECT [Id] FROM [" + Table + "] WHERE [Id_Ref]=@p0 AND [Tag]=@p1 ORDER BY [Id]", refId, tag).Rows) ids.Add(Convert.ToInt32(r[0]));
-            return ids;
-        }
-
         internal DataTable List(int refId, int tag)
         {
             return DataBaseLib.DB.Table("SELECT * FROM [" + Table + "] WHERE [Id_Ref]=@p0 AND [Tag]=@p1 ORDER BY [Id]", refId, tag);
@@ -1211,12 +1189,11 @@ namespace MiscCtrl
         /// <summary>Stores the file path for record (tag, refId) of file idFile; returns the new row's Id.</summary>
         internal int Add(int idFile, int refId, int tag, string path)
         {
-            DateTime now = DateTime.Now;
-            Image img = IsImage ? Sql.LoadImage(path) : null;
+            Image img = IsImage ? Picture.Load(File.ReadAllBytes(path)) : null;
             try
             {
-                int id = Sql.Insert(Table, new[] { "Id_File", "Id_Ref", "Tag", "Title", "Add_Date", "Mod_Date" },
-                    idFile, refId, tag, System.IO.Path.GetFileNameWithoutExtension(path), now, now);
+                int id = DataBaseLib.DB.Insert("INSERT INTO [" + Table + "] ([Id_File], [Id_Ref], [Tag], [Title], [Add_Date], [Mod_Date]) VALUES (@p0, @p1, @p2, @p3, @p4, @p4)",
+                    idFile, refId, tag, System.IO.Path.GetFileNameWithoutExtension(path), DateTime.Now);
                 Directory.CreateDirectory(dir());
                 if (IsImage)
                 {
@@ -1250,20 +1227,20 @@ namespace MiscCtrl
         internal void DeleteOne(int id)
         {
             if (File.Exists(FileOf(id))) File.Delete(FileOf(id));
-            DataBaseLib.DB.Exec("DELETE FROM [" + Table + "] WHERE [Id]=@p0", id);
+            DataBaseLib.DB.Command.DeleteRecord("[" + Table + "]", id);
         }
 
         internal void Delete(int refId, int tag)
         {
-            foreach (int id in Ids(refId, tag)) DeleteOne(id);
+            foreach (DataRow r in List(refId, tag).Rows) DeleteOne(Convert.ToInt32(r["Id"]));
         }
 
         /// <summary>Copies the rows and files of record (tag, srcRefId) to record dstRefId.</summary>
         internal void Copy(int srcRefId, int dstRefId, int tag)
         {
-            foreach (int id in Ids(srcRefId, tag))
+            foreach (DataRow r in List(srcRefId, tag).Rows)
             {
-                int newId = DataBaseLib.DB.Tools.DuplicateRecord(Table, id);
+                int id = Convert.ToInt32(r["Id"]), newId = DataBaseLib.DB.Tools.DuplicateRecord(Table, id);
                 DataBaseLib.DB.Exec("UPDATE [" + Table + "] SET [Id_Ref]=@p0, [Add_Date]=@p1, [Mod_Date]=@p1 WHERE [Id]=@p2", dstRefId, DateTime.Now, newId);
                 if (File.Exists(FileOf(id))) File.Copy(FileOf(id), FileOf(newId), true);
             }
@@ -1273,16 +1250,12 @@ namespace MiscCtrl
     /// <summary>PDF documents of a record (DOCUMENTPDF, Pdf\&lt;Id&gt;.f).</summary>
     public static class Ged_Pdf
     {
-        public static int Add(int idFile, int refId, int tag, string path) { return GedStore.Pdf.Add(idFile, refId, tag, path); }
-        public static string Extract(int id) { return GedStore.Pdf.Extract(id); }
         public static void Delete(int refId, int tag) { GedStore.Pdf.Delete(refId, tag); }
         public static void Copy(int srcRefId, int dstRefId, int tag) { GedStore.Pdf.Copy(srcRefId, dstRefId, tag); }
     }
     /// <summary>Images of a record (DOCUMENTIMG, Images\Doc&lt;Id&gt;.jpg).</summary>
     public static class Ged_Images
     {
-        public static int Add(int idFile, int refId, int tag, string path) { return GedStore.Images.Add(idFile, refId, tag, path); }
-        public static string Extract(int id) { return GedStore.Images.Extract(id); }
         public static void Delete(int refId, int tag) { GedStore.Images.Delete(refId, tag); }
         public static void Copy(int srcRefId, int dstRefId, int tag) { GedStore.Images.Copy(srcRefId, dstRefId, tag); }
     }
@@ -1290,13 +1263,10 @@ namespace MiscCtrl
     public static class Ged_Images_
     {
         public static void Delete(int refId, int tag) { GedStore.Images.Delete(refId, tag); }
-        public static void Copy(int srcRefId, int dstRefId, int tag) { GedStore.Images.Copy(srcRefId, dstRefId, tag); }
     }
     /// <summary>Files of a record (DOCUMENTFILE, Files\file&lt;Id&gt;.f).</summary>
     public static class Ged_Files
     {
-        public static int Add(int idFile, int refId, int tag, string path) { return GedStore.Files.Add(idFile, refId, tag, path); }
-        public static string Extract(int id) { return GedStore.Files.Extract(id); }
         public static void Delete(int refId, int tag) { GedStore.Files.Delete(refId, tag); }
         public static void Copy(int srcRefId, int dstRefId, int tag) { GedStore.Files.Copy(srcRefId, dstRefId, tag); }
     }
@@ -1357,7 +1327,7 @@ namespace MiscCtrl
         public Alignment TabsAlignment { get { return tabs.Alignment == TabAlignment.Bottom ? Alignment.Bottom : Alignment.Top; } set { tabs.Alignment = value == Alignment.Bottom ? TabAlignment.Bottom : TabAlignment.Top; } }
         public bool TreeVisible { get; set; }
 
-        private bool HasRecord { get { return Id_Ref != -1 && Sql.IsOpen; } }
+        private bool HasRecord { get { return Id_Ref != -1 && DataBaseLib.DB.Connection.DBIsOpen(); } }
 
         private void ControlsState()
         {
@@ -1398,7 +1368,7 @@ namespace MiscCtrl
         private static Image ReadImage(byte[] data)
         {
             if (data == null) return null;
-            try { using (MemoryStream ms = new MemoryStream(data)) using (Image src = Image.FromStream(ms)) return new Bitmap(src); }
+            try { return Picture.Load(data); }
             catch (ArgumentException) { return null; }
         }
 
@@ -1417,7 +1387,7 @@ namespace MiscCtrl
             {
                 if (dlg.ShowDialog(this) != DialogResult.OK) return;
                 try { foreach (string f in dlg.FileNames) stores[k].Add(Id_File, Id_Ref, DataTag, f); }
-                catch (Exception ex) { MessageBox.Show("Erreur: " + ex.Message); }
+                catch (Exception ex) { CommonLib.Box.Info("Erreur", ex.Message, false); }
             }
             RefreshData();
         }
@@ -1429,17 +1399,17 @@ namespace MiscCtrl
             try
             {
                 string file = stores[k].Extract(id);
-                if (file == "") MessageBox.Show("Le fichier de ce document est introuvable.");
+                if (file == "") CommonLib.Box.Info("Erreur", "Le fichier de ce document est introuvable.", false);
                 else CommonLib.ProcessExe.Web(file);
             }
-            catch (Exception ex) { MessageBox.Show("Erreur: " + ex.Message); }
+            catch (Exception ex) { CommonLib.Box.Info("Erreur", ex.Message, false); }
         }
 
         private void DeleteSelected(int k)
         {
             int id = SelectedId(k);
             if (id == -1 || readOnly) return;
-            if (MessageBox.Show("Souhaitez-vous supprimer le document sélectionné ?", "Confirmation", MessageBoxButtons.YesNo, MessageBoxIcon.Question) != DialogResult.Yes) return;
+            if (!CommonLib.Dialog.ConfirmMsg("Confirmation", "Souhaitez-vous supprimer le document sélectionné ?")) return;
             stores[k].DeleteOne(id);
             RefreshData();
         }
@@ -1500,7 +1470,7 @@ namespace MiscCtrl
             set { foreach (ListViewItem i in list.Items) i.Selected = (int)i.Tag == value; }
         }
 
-        private bool HasRecord { get { return RefId != -1 && Sql.IsOpen; } }
+        private bool HasRecord { get { return RefId != -1 && DataBaseLib.DB.Connection.DBIsOpen(); } }
 
         private void ControlsState()
         {
@@ -1527,25 +1497,13 @@ namespace MiscCtrl
             ControlsState();
         }
 
-        /// <summary>Adds an entry to RefId in the open file; returns its Id.</summary>
-        public int AddEvent(DateTime date, string desc)
-        {
-            DateTime now = DateTime.Now;
-            return Sql.Insert("EVENTJOURNAL", new[] { "Id_File", "Id_Ref", "EventDate", "EventDesc", "Add_Date", "Mod_Date" }, AppLib.AppData.Id_File, RefId, date, desc ?? "", now, now);
-        }
-
-        public void UpdateEvent(int id, DateTime date, string desc)
-        {
-            DataBaseLib.DB.Exec("UPDATE [EVENTJOURNAL] SET [EventDate]=@p0, [EventDesc]=@p1, [Mod_Date]=@p2 WHERE [Id]=@p3", date, desc ?? "", DateTime.Now, id);
-        }
-
-        public void DeleteEvent(int id) { DataBaseLib.DB.Exec("DELETE FROM [EVENTJOURNAL] WHERE [Id]=@p0", id); }
-
         private void AddWithDialog()
         {
             if (!HasRecord) return;
             DateTime date = DateTime.Today; string desc = "";
-            if (EditDialog(ref date, ref desc)) RefreshList(AddEvent(date, desc));
+            if (EditDialog(ref date, ref desc))
+                RefreshList(DataBaseLib.DB.Insert("INSERT INTO [EVENTJOURNAL] ([Id_File], [Id_Ref], [EventDate], [EventDesc], [Add_Date], [Mod_Date]) VALUES (@p0, @p1, @p2, @p3, @p4, @p4)",
+                                                  AppLib.AppData.Id_File, RefId, date, desc, DateTime.Now));
         }
 
         private void EditWithDialog()
@@ -1556,15 +1514,17 @@ namespace MiscCtrl
             if (t.Rows.Count == 0) return;
             DateTime date = t.Rows[0][0] is DateTime ? (DateTime)t.Rows[0][0] : DateTime.Today;
             string desc = t.Rows[0][1].ToString();
-            if (EditDialog(ref date, ref desc)) { UpdateEvent(id, date, desc); RefreshList(id); }
+            if (!EditDialog(ref date, ref desc)) return;
+            DataBaseLib.DB.Exec("UPDATE [EVENTJOURNAL] SET [EventDate]=@p0, [EventDesc]=@p1, [Mod_Date]=@p2 WHERE [Id]=@p3", date, desc, DateTime.Now, id);
+            RefreshList(id);
         }
 
         private void DeleteSelected()
         {
             int id = Id;
             if (id == -1) return;
-            if (MessageBox.Show("Souhaitez-vous supprimer l'événement sélectionné ?", "Confirmation", MessageBoxButtons.YesNo, MessageBoxIcon.Question) != DialogResult.Yes) return;
-            DeleteEvent(id);
+            if (!CommonLib.Dialog.ConfirmMsg("Confirmation", "Souhaitez-vous supprimer l'événement sélectionné ?")) return;
+            DataBaseLib.DB.Command.DeleteRecord("[EVENTJOURNAL]", id);
             RefreshList(-1);
         }
 
@@ -1595,6 +1555,7 @@ namespace MiscCtrl
         private readonly DataGridView grid = new DataGridView { Dock = DockStyle.Fill, AllowUserToAddRows = true, AllowUserToDeleteRows = true, RowHeadersWidth = 24, AutoSizeColumnsMode = DataGridViewAutoSizeColumnsMode.Fill };
         private readonly DataGridViewComboBoxColumn fieldColumn = new DataGridViewComboBoxColumn { HeaderText = "Champ", DisplayMember = "Value", ValueMember = "Key" };
         private string xmlFields = "";
+        private List<KeyValuePair<string, string>> fields = new List<KeyValuePair<string, string>>();
         private bool loading;
 
         public EnterQueryListCtrl()
@@ -1620,27 +1581,14 @@ namespace MiscCtrl
             set
             {
                 xmlFields = value ?? "";
-                List<KeyValuePair<string, string>> fields = new List<KeyValuePair<string, string>>();
-                XmlDocument d = new XmlDocument();
-                try { if (xmlFields != "") d.LoadXml(xmlFields); } catch (XmlException) { }
-                if (d.DocumentElement != null)
-                    foreach (XmlNode n in d.DocumentElement.ChildNodes)
-                    {
-                        XmlElement e = n as XmlElement;
-                        if (e == null) continue;
-                        string name = Prop(e, "Name");
-                        if (name == "" || Prop(e, "Sql") == "") continue;
-                        string title = Prop(e, "Title");
-                        fields.Add(new KeyValuePair<string, string>(name, title != "" ? title : name));
-                    }
+                fields = new List<KeyValuePair<string, string>>();
+                foreach (XmlElement e in XmlLib.Doc.Children(XmlLib.Doc.Parse(xmlFields)))
+                {
+                    string name = XmlLib.Doc.Prop(e, "Name"), title = XmlLib.Doc.Prop(e, "Title");
+                    if (name != "" && XmlLib.Doc.Prop(e, "Sql") != "") fields.Add(new KeyValuePair<string, string>(name, title != "" ? title : name));
+                }
                 fieldColumn.DataSource = fields;
             }
-        }
-
-        private static string Prop(XmlElement e, string name)
-        {
-            if (e.HasAttribute(name)) return e.GetAttribute(name);
-            return e[name] != null ? e[name].InnerText : "";
         }
 
         private string Key { get { return string.IsNullOrEmpty(ObjAttribute) ? "Query" : ObjAttribute; } }
@@ -1651,15 +1599,8 @@ namespace MiscCtrl
             XmlQueryString = DataBaseLib.BDObject.GetStringValue(AppLib.AppData.Id_File, DataTagName, Key, DefaultValue ?? "");
             loading = true;
             grid.Rows.Clear();
-            XmlDocument d = new XmlDocument();
-            try { if (XmlQueryString != "") d.LoadXml(XmlQueryString); } catch (XmlException) { }
-            if (d.DocumentElement != null)
-                foreach (XmlElement c in d.DocumentElement.SelectNodes("Column"))
-                {
-                    bool known = false;
-                    foreach (KeyValuePair<string, string> f in (List<KeyValuePair<string, string>>)fieldColumn.DataSource ?? new List<KeyValuePair<string, string>>()) known |= f.Key == c.GetAttribute("name");
-                    if (known) grid.Rows.Add(c.GetAttribute("name"), c["Value"] != null ? c["Value"].InnerText : "");
-                }
+            foreach (string name in XmlLib.DataModel.GetNameList(XmlQueryString))
+                if (fields.Exists(f => f.Key == name)) grid.Rows.Add(name, XmlLib.DataModel.GetData(XmlQueryString, name, "Value"));
             loading = false;
         }
 
@@ -1711,28 +1652,25 @@ namespace MiscCtrl
         public int IdFile { get; set; } = -1;
         public string XmlComboItemDataModel { get; set; } = "";
 
-        private class Entry { public string Name, Title; public override string ToString() { return Title; } }
-
         /// <summary>Fills the list of lists from XmlComboItemDataModel and shows the first one.</summary>
         public void Set()
         {
             lists.Items.Clear();
-            XmlDocument d = new XmlDocument();
-            try { if (!string.IsNullOrEmpty(XmlComboItemDataModel)) d.LoadXml(XmlComboItemDataModel); } catch (XmlException) { }
-            if (d.DocumentElement != null)
-                foreach (XmlElement e in d.DocumentElement.SelectNodes("//*[@name]"))
+            XmlDocument d = XmlLib.Doc.Parse(XmlComboItemDataModel);
+            if (d != null)
+                foreach (XmlElement e in d.SelectNodes("//*[@name]"))
                 {
-                    string title = e.HasAttribute("Title") ? e.GetAttribute("Title") : e["Title"] != null ? e["Title"].InnerText : e.GetAttribute("name");
-                    lists.Items.Add(new Entry { Name = e.GetAttribute("name"), Title = title });
+                    string name = e.GetAttribute("name"), title = XmlLib.Doc.Prop(e, "Title");
+                    lists.Items.Add(new CommonForm.FieldItem(name, title != "" ? title : name));
                 }
             if (lists.Items.Count > 0) lists.SelectedIndex = 0;
         }
 
         private void ShowList()
         {
-            Entry e = lists.SelectedItem as Entry;
+            CommonForm.FieldItem e = lists.SelectedItem as CommonForm.FieldItem;
             current = e == null ? "" : e.Name;
-            string[] items = current != "" && Sql.IsOpen ? DataBaseLib.DBComboBox.GetItems(current, IdFile) : new string[0];
+            string[] items = current != "" && DataBaseLib.DB.Connection.DBIsOpen() ? DataBaseLib.DBComboBox.GetItems(current, IdFile) : new string[0];
             values.Text = string.Join(Environment.NewLine, items);
             dirty = false;
         }
@@ -1740,7 +1678,7 @@ namespace MiscCtrl
         /// <summary>Writes the edited list (empty lines dropped) into the file's COMBOITEMS row.</summary>
         private void SaveCurrent()
         {
-            if (!dirty || current == "" || !Sql.IsOpen) return;
+            if (!dirty || current == "" || !DataBaseLib.DB.Connection.DBIsOpen()) return;
             dirty = false;
             List<string> items = new List<string>();
             foreach (string line in values.Text.Replace("\r\n", "\n").Split('\n')) if (line.Trim() != "" && !items.Contains(line.Trim())) items.Add(line.Trim());
@@ -1755,7 +1693,7 @@ namespace MiscCtrl
     /// "-" removed by the user, otherwise the path of the newly chosen picture.</summary>
     public class Thumbs : UserControl
     {
-        public enum Appearances { WebFlat, Origin }
+        public enum Appearances { WebFlat }
         public event EventHandler BeforeRotation;
         public event EventHandler AfterRotation;
         private readonly PictureBox picture = new PictureBox { SizeMode = PictureBoxSizeMode.Zoom };
@@ -1767,7 +1705,7 @@ namespace MiscCtrl
         public Thumbs()
         {
             menu.Items.Add("Charger une image...", null, (s, e) => LoadWithDialog());
-            menu.Items.Add("Supprimer l'image", null, (s, e) => RemoveImage());
+            menu.Items.Add("Supprimer l'image", null, (s, e) => { Image = null; Tag = "-"; });
             rotateItem = (ToolStripMenuItem)menu.Items.Add("Rotation de 90°", null, (s, e) => RotateImage());
             picture.ContextMenuStrip = menu;
             picture.DoubleClick += (s, e) => LoadWithDialog();
@@ -1801,19 +1739,6 @@ namespace MiscCtrl
 
         protected override void OnResize(EventArgs e) { base.OnResize(e); Layout2(); }
 
-        /// <summary>Shows the picture file path and remembers it in Tag.</summary>
-        public void LoadImage(string path)
-        {
-            Image = Sql.LoadImage(path);
-            Tag = path;
-        }
-
-        public void RemoveImage()
-        {
-            Image = null;
-            Tag = "-";
-        }
-
         /// <summary>Turns the picture (and the full-size file ImgFileName when it exists) by 90°.</summary>
         public void RotateImage()
         {
@@ -1823,7 +1748,7 @@ namespace MiscCtrl
             Show();
             picture.Invalidate();
             if (!string.IsNullOrEmpty(ImgFileName) && File.Exists(ImgFileName))
-                using (Image full = Sql.LoadImage(ImgFileName))
+                using (Image full = Picture.Load(File.ReadAllBytes(ImgFileName)))
                 {
                     full.RotateFlip(RotateFlipType.Rotate90FlipNone);
                     full.Save(ImgFileName, ImageFormat.Jpeg);
@@ -1836,8 +1761,8 @@ namespace MiscCtrl
             using (OpenFileDialog dlg = new OpenFileDialog { Filter = "Images|*.jpg;*.jpeg;*.png;*.bmp;*.gif;*.tif;*.tiff", InitialDirectory = DefaultImagesDir ?? "" })
             {
                 if (dlg.ShowDialog(this) != DialogResult.OK) return;
-                try { LoadImage(dlg.FileName); }
-                catch (Exception ex) { MessageBox.Show("Erreur: " + ex.Message); }
+                try { Image = Picture.Load(File.ReadAllBytes(dlg.FileName)); Tag = dlg.FileName; }
+                catch (Exception ex) { CommonLib.Box.Info("Erreur", ex.Message, false); }
             }
         }
     }

@@ -7,30 +7,15 @@ namespace NetLib
 {
     public static class Internet
     {
-        /// <summary>Host and port probed by IsConnected: the setting "InternetProbe" ("host:port", registry value under
-        /// AppData.SoftwareRegKey, else the .config appSetting), by default www.example.com:80.</summary>
-        public static string Probe
-        {
-            get { return RegistryLib.Value.Read(AppLib.AppData.SoftwareRegKey, "InternetProbe", System.Configuration.ConfigurationManager.AppSettings["InternetProbe"] ?? "www.example.com:80"); }
-        }
-
-        /// <summary>True when a TCP connection to Probe opens within two seconds.</summary>
+        /// <summary>True when a TCP connection opens within two seconds to the setting "InternetProbe" ("host:port",
+        /// registry value under AppData.SoftwareRegKey, else the .config appSetting), by default www.example.com:80.</summary>
         public static bool IsConnected()
         {
-            TcpClient client = new TcpClient();
-            try
-            {
-                string[] probe = Probe.Split(':');
-                return client.ConnectAsync(probe[0], probe.Length > 1 ? int.Parse(probe[1]) : 80).Wait(2000) && client.Connected;
-            }
-            catch (Exception)
-            {
-                return false;
-            }
-            finally
-            {
-                try { client.Close(); } catch (Exception) { }
-            }
+            string[] probe = RegistryLib.Value.Read(AppLib.AppData.SoftwareRegKey, "InternetProbe",
+                System.Configuration.ConfigurationManager.AppSettings["InternetProbe"] ?? "www.example.com:80").Split(':');
+            using (TcpClient client = new TcpClient())
+                try { return client.ConnectAsync(probe[0], probe.Length > 1 ? int.Parse(probe[1]) : 80).Wait(2000) && client.Connected; }
+                catch (Exception) { return false; }
         }
     }
 

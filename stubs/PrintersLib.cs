@@ -1,6 +1,5 @@
 // Replacement for the maker's absent PrintersLib library (printer settings): a plain stand-in that
 // lets the user pick one of the printers the system reports and keeps the choice (RegistryLib settings).
-using System;
 using System.Drawing;
 using System.Drawing.Printing;
 using System.Windows.Forms;
@@ -12,7 +11,7 @@ namespace PrintersLib
         private static string RegKey { get { return AppLib.AppData.SoftwareRegKey + @"\Printer"; } }
 
         /// <summary>The chosen printer ("" = the system's default).</summary>
-        public static string PrinterName = "";
+        private static string PrinterName = "";
 
         /// <summary>Reads the kept choice.</summary>
         public static void Init()

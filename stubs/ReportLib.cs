@@ -14,7 +14,6 @@ using System.IO;
 using System.Net;
 using System.Net.Mail;
 using System.Text;
-using System.Text.RegularExpressions;
 using System.Windows.Forms;
 using System.Xml;
 
@@ -42,16 +41,10 @@ namespace ReportLib
 
         public MemoryDataExchange() { _Doc.AppendChild(_Doc.CreateElement("Reports")); }
 
-        private XmlElement Report(string report)
-        {
-            foreach (XmlElement e in _Doc.DocumentElement.SelectNodes("Report"))
-                if (e.GetAttribute("Name") == report) return e;
-            return null;
-        }
+        private XmlNode Report(string report) { return _Doc.DocumentElement.SelectSingleNode("Report[@Name='" + report + "']"); }
 
         public void AddReport(string report)
         {
-            if (Report(report) != null) return;
             XmlElement e = _Doc.CreateElement("Report");
             e.SetAttribute("Name", report);
             _Doc.DocumentElement.AppendChild(e);
@@ -59,7 +52,6 @@ namespace ReportLib
 
         public void AddInReport(string report, string kind, string name, string value)
         {
-            AddReport(report);
             XmlElement e = _Doc.CreateElement(kind == "DataSet" ? "DataSet" : "Item");
             if (kind != "DataSet") e.SetAttribute("Kind", kind);
             e.SetAttribute("Name", name);
@@ -67,16 +59,12 @@ namespace ReportLib
             Report(report).AppendChild(e);
         }
 
+        /// <summary>Adds key (WhereCommand, OrderByCommand) to the data set, which AddInReport added first.</summary>
         public void AddInDataSet(string report, string dataSet, string key, string value)
         {
-            AddReport(report);
-            XmlElement ds = null;
-            foreach (XmlElement e in Report(report).SelectNodes("DataSet"))
-                if (e.GetAttribute("Name") == dataSet) ds = e;
-            if (ds == null) { AddInReport(report, "DataSet", dataSet, ""); AddInDataSet(report, dataSet, key, value); return; }
             XmlElement k = _Doc.CreateElement(key);
-            k.InnerText = value ?? "";
-            ds.AppendChild(k);
+            k.InnerText = value;
+            Report(report).SelectSingleNode("DataSet[@Name='" + dataSet + "']").AppendChild(k);
         }
 
         public string XmlToString() { return _Doc.OuterXml; }
@@ -101,37 +89,30 @@ namespace ReportLib
             ShowText(ds.DataSetName, ToText(ds));
         }
 
+        /// <summary>Prints the report text; without a printer, shows it instead.</summary>
         public static void Print(string report, string paramsXml, PrinterSettings printerSettings)
         {
             DataSet ds = Build(report, paramsXml);
             string text = ToText(ds);
-            try
+            if (PrinterSettings.InstalledPrinters.Count == 0) { ShowText(ds.DataSetName + " (aucune imprimante)", text); return; }
+            using (PrintDocument doc = new PrintDocument())
             {
-                if (PrinterSettings.InstalledPrinters.Count > 0)
+                if (printerSettings != null) doc.PrinterSettings = printerSettings;
+                doc.DocumentName = ds.DataSetName;
+                string[] lines = text.Split('\n');
+                int next = 0;
+                doc.PrintPage += (s, e) =>
                 {
-                    using (PrintDocument doc = new PrintDocument())
+                    using (Font f = new Font(FontFamily.GenericMonospace, 9f))
                     {
-                        if (printerSettings != null) doc.PrinterSettings = printerSettings;
-                        doc.DocumentName = ds.DataSetName;
-                        string[] lines = text.Split('\n');
-                        int next = 0;
-                        doc.PrintPage += (s, e) =>
-                        {
-                            using (Font f = new Font(FontFamily.GenericMonospace, 9f))
-                            {
-                                float y = e.MarginBounds.Top, h = f.GetHeight(e.Graphics);
-                                while (next < lines.Length && y + h <= e.MarginBounds.Bottom)
-                                    e.Graphics.DrawString(lines[next++].TrimEnd('\r'), f, Brushes.Black, e.MarginBounds.Left, (y += h) - h);
-                                e.HasMorePages = next < lines.Length;
-                            }
-                        };
-                        doc.Print();
-                        return;
+                        float y = e.MarginBounds.Top, h = f.GetHeight(e.Graphics);
+                        while (next < lines.Length && y + h <= e.MarginBounds.Bottom)
+                            e.Graphics.DrawString(lines[next++].TrimEnd('\r'), f, Brushes.Black, e.MarginBounds.Left, (y += h) - h);
+                        e.HasMorePages = next < lines.Length;
                     }
-                }
+                };
+                doc.Print();
             }
-            catch (Exception) { }
-            ShowText(ds.DataSetName + " (aucune imprimante)", text);
         }
 
         public static void ToFile(string report, string paramsXml, string fileName, Export.Format format, bool saveDialog)
@@ -148,7 +129,7 @@ namespace ReportLib
                 }
             }
             string dir = Path.GetDirectoryName(fileName);
-            if (dir != "" && !Directory.Exists(dir)) Directory.CreateDirectory(dir);
+            if (dir != "") Directory.CreateDirectory(dir);
             string text = ToText(ds);
             if (format == Export.Format.Image) TextToJpeg(text, fileName);
             else File.WriteAllText(fileName, text, Encoding.UTF8);
@@ -211,7 +192,6 @@ namespace ReportLib
 
         private static string DataSetSql(string dsName, string frx)
         {
-            string table = dsName.StartsWith("ds") ? dsName.Substring(2) : dsName;
             if (dsName == "dsITEM")
             {
                 int level = frx.Contains("Light") ? 1 : frx.Contains("Medium") ? 2 : 3;
@@ -225,9 +205,8 @@ namespace ReportLib
                        "[PEOPLE].[Name] as [Nom], [PEOPLE].[ForeName] as [Prénom], [PEOPLE].[Address1] as [Adresse], [PEOPLE].[Address2] as [Adresse (suite)], " +
                        "[PEOPLE].[PostCode] as [Code postal], [PEOPLE].[City] as [Ville], [PEOPLE].[Country] as [Pays], [PEOPLE].[Phone1] as [Téléphone], " +
                        "[PEOPLE].[Phone2] as [Portable], [PEOPLE].[Email1] as [Courriel], [PEOPLE].[Comment] as [Commentaire] FROM [PEOPLE]";
-            if (dsName == "dsDOCUMENTFILE" || dsName == "dsDOCUMENTIMG")
-                return "SELECT [" + table + "].[Id], [" + table + "].[Title] as [Titre] FROM [" + table + "]";
-            return "SELECT * FROM [" + table + "]";
+            string table = dsName.Substring(2);   // dsDOCUMENTFILE, dsDOCUMENTIMG
+            return "SELECT [" + table + "].[Id], [" + table + "].[Title] as [Titre] FROM [" + table + "]";
         }
 
         /// <summary>Reads the report's settings and runs each of its data sets on the open database.</summary>
@@ -235,11 +214,8 @@ namespace ReportLib
         {
             XmlDocument doc = new XmlDocument();
             doc.LoadXml(paramsXml);
-            XmlElement rep = null;
-            foreach (XmlElement e in doc.DocumentElement.SelectNodes("Report"))
-                if (e.GetAttribute("Name") == report) rep = e;
+            XmlNode rep = doc.DocumentElement.SelectSingleNode("Report[@Name='" + report + "']");
             DataSet result = new DataSet(report);
-            if (rep == null) return LastData = result;
 
             string frx = "";
             Dictionary<string, string> replace = new Dictionary<string, string>();
@@ -252,10 +228,8 @@ namespace ReportLib
                     case "ReportName": if (result.DataSetName == report) result.DataSetName = name; break;
                     case "Parameter": result.ExtendedProperties[name] = value; if (name == "Title") result.DataSetName = value; break;
                     case "Replace": replace[name] = value; break;
-                    case "ImageFileName": result.ExtendedProperties[name] = value; break;
                 }
             }
-            result.ExtendedProperties["FrxFileName"] = frx;
 
             foreach (XmlElement dsNode in rep.SelectNodes("DataSet"))
             {
@@ -264,10 +238,8 @@ namespace ReportLib
                 foreach (var r in replace) sql = sql.Replace(r.Key, r.Value);
                 foreach (XmlElement k in dsNode.SelectNodes("WhereCommand")) sql += " " + k.InnerText;
                 foreach (XmlElement k in dsNode.SelectNodes("OrderByCommand")) sql += " " + k.InnerText;
-                DataTable t = new DataTable(dsName);
-                var cnx = DataBaseLib.DB.Connection.DBConnection;
-                if (cnx != null && cnx.State == ConnectionState.Open)
-                    using (var da = new System.Data.SQLite.SQLiteDataAdapter(sql, cnx)) da.Fill(t);
+                DataTable t = DataBaseLib.DB.Table(sql);
+                t.TableName = dsName;
                 result.Tables.Add(t);
             }
             return LastData = result;
@@ -275,12 +247,11 @@ namespace ReportLib
 
         private static string FormatValue(object v, string column, DataSet ds)
         {
-            if (v == null || v is DBNull) return "";
+            if (v is DBNull) return "";
             if (v is DateTime) return ((DateTime)v).ToString("dd/MM/yyyy");
             if (v is bool) return (bool)v ? "Oui" : "Non";
             if (v is decimal || v is double)
                 return Convert.ToDecimal(v).ToString("N2") + (column.StartsWith("Coût") ? " " + ds.ExtendedProperties["CurrencySymbol"] : "");
-            if (v is byte[]) return "";
             return v.ToString().Trim();
         }
 

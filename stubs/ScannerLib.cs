@@ -1,7 +1,5 @@
 // Replacement for the maker's absent ScannerLib library (scanner settings): a plain stand-in that
 // keeps the chosen scanner's name per product (RegistryLib settings).
-using System;
-
 namespace ScannerLib
 {
     public static class Config

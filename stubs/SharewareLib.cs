@@ -3,7 +3,6 @@
 // ever validates and Key.IsShareware() is always true. The trial limit (Data.Limitation) is enforced
 // by Demo.CanAdd, and the dialogs offer to order a licence or enter a key (which is kept and refused).
 using System;
-using System.Data.SQLite;
 using System.Drawing;
 using System.Drawing.Printing;
 using System.IO;
@@ -77,12 +76,7 @@ namespace SharewareLib
         /// <summary>Rows of the table in the open dossier (AppLib.AppData.Id_File).</summary>
         private static long CountRows(string table)
         {
-            if (!DataBaseLib.DB.Connection.DBIsOpen()) return 0;
-            using (SQLiteCommand cmd = new SQLiteCommand("SELECT COUNT(*) FROM [" + table + "] WHERE [Id_File]=@p0", DataBaseLib.DB.Connection.DBConnection))
-            {
-                cmd.Parameters.AddWithValue("@p0", AppLib.AppData.Id_File);
-                return Convert.ToInt64(cmd.ExecuteScalar());
-            }
+            return Convert.ToInt64(DataBaseLib.DB.Scalar("SELECT COUNT(*) FROM [" + table + "] WHERE [Id_File]=@p0", AppLib.AppData.Id_File));
         }
 
         public static void NotCanAddMsg()
@@ -126,6 +120,15 @@ namespace SharewareLib
             return b;
         }
 
+        /// <summary>Adds the Btn_Close button (Cancel) and shows the dialog.</summary>
+        private static void ShowWithClose(Form f, string text, int x, int y, int width)
+        {
+            Button close = AddButton(f, "Btn_Close", text, x, y, width);
+            close.DialogResult = DialogResult.Cancel;
+            f.CancelButton = close;
+            f.ShowDialog();
+        }
+
         /// <summary>The trial message: product, price, limits, and the ways to register.</summary>
         public static void Message()
         {
@@ -143,15 +146,12 @@ namespace SharewareLib
                 AddButton(f, "Btn_Online", "Commander en ligne", 12, 190, 130).Click += (s, e) => OnLine.Registration();
                 AddButton(f, "Btn_Order", "Bon de commande", 148, 190, 125).Click += (s, e) => Order();
                 AddButton(f, "Btn_Key", "Saisir une clé", 279, 190, 105).Click += (s, e) => SerialKey();
-                Button close = AddButton(f, "Btn_Close", "Continuer", 390, 190, 80);
-                close.DialogResult = DialogResult.Cancel;
-                f.CancelButton = close;
-                f.ShowDialog();
+                ShowWithClose(f, "Continuer", 390, 190, 80);
             }
         }
 
         /// <summary>The order text for a customer and a number of licences.</summary>
-        public static string OrderText(string customer, int quantity)
+        private static string OrderText(string customer, int quantity)
         {
             return "BON DE COMMANDE - " + Data.SoftwareName + " " + Data.SoftwareVersion + "\r\n\r\n"
                  + "Client :\r\n" + customer + "\r\n\r\n"
@@ -200,10 +200,7 @@ namespace SharewareLib
                     using (SaveFileDialog d = new SaveFileDialog { Filter = "Texte (*.txt)|*.txt", FileName = "Bon de commande.txt" })
                         if (d.ShowDialog() == DialogResult.OK) File.WriteAllText(d.FileName, OrderText(customer.Text, (int)qty.Value));
                 };
-                Button close = AddButton(f, "Btn_Close", "Fermer", 308, 260, 100);
-                close.DialogResult = DialogResult.Cancel;
-                f.CancelButton = close;
-                f.ShowDialog();
+                ShowWithClose(f, "Fermer", 308, 260, 100);
             }
         }
 
@@ -229,10 +226,7 @@ namespace SharewareLib
                         f.DialogResult = DialogResult.OK;
                 };
                 f.AcceptButton = ok;
-                Button close = AddButton(f, "Btn_Close", "Fermer", 298, 110, 90);
-                close.DialogResult = DialogResult.Cancel;
-                f.CancelButton = close;
-                f.ShowDialog();
+                ShowWithClose(f, "Fermer", 298, 110, 90);
             }
         }
     }

@@ -7,6 +7,7 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
 using System.Drawing.Text;
+using System.Linq;
 using System.Windows.Forms;
 
 namespace SmartTabsControls
@@ -49,23 +50,6 @@ namespace SmartTabsControls
         }
         public delegate void TabEventHandler(object sender, TabEventArgs e);
         public event TabEventHandler TabChanged;
-
-        /// <summary>Border settings (stored only).</summary>
-        public class BorderProperties
-        {
-            public Color BottomColor { get; set; }
-            public bool BottomVisible { get; set; }
-            public int BottomWidth { get; set; }
-            public Color LeftColor { get; set; }
-            public bool LeftVisible { get; set; }
-            public int LeftWidth { get; set; }
-            public Color RightColor { get; set; }
-            public bool RightVisible { get; set; }
-            public int RightWidth { get; set; }
-            public Color TopColor { get; set; }
-            public bool TopVisible { get; set; }
-            public int TopWidth { get; set; }
-        }
 
         /// <summary>Shadow settings (stored only).</summary>
         public class ShadowProperties
@@ -149,6 +133,17 @@ namespace SmartTabsControls
                     g.DrawLine(p, r.X, r.Bottom - 1, r.Right - 1, r.Bottom - 1);
         }
 
+        /// <summary>Index and rectangle of each visible tab, side by side from the left.</summary>
+        internal static IEnumerable<KeyValuePair<int, Rectangle>> TabRects(IEnumerable<bool> visible, Size s, int height)
+        {
+            int x = 0, i = 0;
+            foreach (bool v in visible)
+            {
+                if (v) { yield return new KeyValuePair<int, Rectangle>(i, new Rectangle(x, 0, s.Width, Math.Min(s.Height, height))); x += s.Width + 2; }
+                i++;
+            }
+        }
+
         private readonly List<TabProperties> _Tabs = new List<TabProperties>();
         private int _TabsIndex;
 
@@ -176,17 +171,7 @@ namespace SmartTabsControls
             }
         }
 
-        private IEnumerable<KeyValuePair<int, Rectangle>> TabRects()
-        {
-            int x = 0;
-            for (int i = 0; i < _Tabs.Count; i++)
-            {
-                if (!_Tabs[i].Visible) continue;
-                Size s = WebFlatAppearance.TabsSize;
-                yield return new KeyValuePair<int, Rectangle>(i, new Rectangle(x, 0, s.Width, Math.Min(s.Height, Height)));
-                x += s.Width + 2;
-            }
-        }
+        private IEnumerable<KeyValuePair<int, Rectangle>> TabRects() { return TabRects(_Tabs.Select(t => t.Visible), WebFlatAppearance.TabsSize, Height); }
 
         protected override void OnPaint(PaintEventArgs e)
         {
@@ -207,7 +192,7 @@ namespace SmartTabsControls
         }
 
         public Appearances Appearance { get; set; }
-        public BorderProperties Border { get; } = new BorderProperties();
+        public MiscCtrl.BordersProperties Border { get; } = new MiscCtrl.BordersProperties();
         public ShadowProperties Shadow { get; } = new ShadowProperties();
         public WebFlatProperties WebFlatAppearance { get; } = new WebFlatProperties();
         public int EmptySpaceWidth { get; set; }
@@ -234,7 +219,6 @@ namespace SmartTabsControls
     /// <summary>A page of TabsPanels; its tab shows TabText (and TabText2).</summary>
     public class PageTab : Panel
     {
-        public PageTab() { }
         public PageTab(IContainer container) { }
 
         private Padding _ContainerMargin;
@@ -330,18 +314,7 @@ namespace SmartTabsControls
             }
         }
 
-        private IEnumerable<KeyValuePair<int, Rectangle>> TabRects()
-        {
-            if (!ShowTabs) yield break;
-            int x = 0;
-            Size s = WebFlatAppearance.TabsSize;
-            for (int i = 0; i < PagesTabs.Count; i++)
-            {
-                if (!PagesTabs[i].TabVisible) continue;
-                yield return new KeyValuePair<int, Rectangle>(i, new Rectangle(x, 0, s.Width, Math.Min(s.Height, TabsWidth)));
-                x += s.Width + 2;
-            }
-        }
+        private IEnumerable<KeyValuePair<int, Rectangle>> TabRects() { return TabsCtrl.TabRects(PagesTabs.Select(p => ShowTabs && p.TabVisible), WebFlatAppearance.TabsSize, TabsWidth); }
 
         protected override void OnPaint(PaintEventArgs e)
         {
@@ -372,7 +345,7 @@ namespace SmartTabsControls
         public bool AutoTabsColor { get; set; }
         public int BlinkInterval { get; set; }
         public bool BlinkText { get; set; }
-        public TabsCtrl.BorderProperties Border { get; } = new TabsCtrl.BorderProperties();
+        public MiscCtrl.BordersProperties Border { get; } = new MiscCtrl.BordersProperties();
         public TabsCtrl.ShadowProperties Shadow { get; } = new TabsCtrl.ShadowProperties();
         public TabsCtrl.WebFlatProperties WebFlatAppearance { get; } = new TabsCtrl.WebFlatProperties();
         public int EmptySpaceWidth { get; set; }

@@ -2,30 +2,19 @@
 // progress gauge while fMain loads, and closes it. The splash runs on the calling (UI) thread and
 // repaints at each gauge step, since the loading work holds that thread.
 using System;
-using System.Windows.Forms;
 
 namespace SplashLib
 {
     public static class Splasher
     {
-        private static Form splash;
-        private static ProgressBar gauge;
+        private static CommonForm.Splash splash;
         private static int min, max = 100, value;
 
-        /// <summary>Builds a form of formType and shows it; its first ProgressBar is the gauge (one is
-        /// added at the bottom when it has none).</summary>
+        /// <summary>Builds a form of formType (CommonForm.Splash, whose Gauge is the gauge) and shows it.</summary>
         public static void Show(Type formType)
         {
             Close();
-            splash = (Form)Activator.CreateInstance(formType);
-            gauge = FindGauge(splash);
-            if (gauge == null)
-            {
-                gauge = new ProgressBar { Dock = DockStyle.Bottom, Height = 12 };
-                splash.Controls.Add(gauge);
-            }
-            splash.StartPosition = FormStartPosition.CenterScreen;
-            splash.ShowInTaskbar = false;
+            splash = (CommonForm.Splash)Activator.CreateInstance(formType);
             splash.Show();
             Update();
         }
@@ -41,25 +30,14 @@ namespace SplashLib
             splash.Close();
             splash.Dispose();
             splash = null;
-            gauge = null;
-        }
-
-        private static ProgressBar FindGauge(Control parent)
-        {
-            foreach (Control c in parent.Controls)
-            {
-                ProgressBar p = c as ProgressBar ?? FindGauge(c);
-                if (p != null) return p;
-            }
-            return null;
         }
 
         private static void Update()
         {
-            if (gauge == null || splash.IsDisposed) return;
-            gauge.Minimum = Math.Min(min, max);
-            gauge.Maximum = Math.Max(min, max);
-            gauge.Value = Math.Max(gauge.Minimum, Math.Min(gauge.Maximum, value));
+            if (splash == null) return;
+            splash.Gauge.Minimum = min;
+            splash.Gauge.Maximum = max;
+            splash.Gauge.Value = Math.Max(min, Math.Min(max, value));
             splash.Refresh();
         }
     }

@@ -12,17 +12,13 @@ namespace XmlLib
 {
     internal static class Doc
     {
-        /// <summary>Parses a text; "" or unreadable XML gives null.</summary>
+        /// <summary>Parses a text; "" gives null.</summary>
         internal static XmlDocument Parse(string xml)
         {
             if (string.IsNullOrEmpty(xml)) return null;
-            try
-            {
-                XmlDocument d = new XmlDocument();
-                d.LoadXml(xml);
-                return d;
-            }
-            catch (XmlException) { return null; }
+            XmlDocument d = new XmlDocument();
+            d.LoadXml(xml);
+            return d;
         }
 
         /// <summary>A property of an element: its attribute, else its child element's text, else "".</summary>
@@ -47,27 +43,19 @@ namespace XmlLib
         /// <summary>Text of the first node matching the XPath; "" when there is none.</summary>
         public static string GetNodeContent(XmlDocument doc, string xpath)
         {
-            try
-            {
-                XmlNode n = doc.SelectSingleNode(xpath);
-                return n != null ? n.InnerText : "";
-            }
-            catch (System.Xml.XPath.XPathException) { return ""; }
+            XmlNode n = doc.SelectSingleNode(xpath);
+            return n != null ? n.InnerText : "";
         }
 
         /// <summary>The name attribute of each node matching the XPath; null when none matches.</summary>
         public static string[] GetNodeNameList(XmlDocument doc, string xpath)
         {
-            try
-            {
-                XmlNodeList list = doc.SelectNodes(xpath);
-                if (list == null || list.Count == 0) return null;
-                List<string> names = new List<string>();
-                foreach (XmlNode n in list)
-                    if (n.Attributes != null && n.Attributes["name"] != null) names.Add(n.Attributes["name"].Value);
-                return names.ToArray();
-            }
-            catch (System.Xml.XPath.XPathException) { return null; }
+            XmlNodeList list = doc.SelectNodes(xpath);
+            if (list.Count == 0) return null;
+            List<string> names = new List<string>();
+            foreach (XmlElement e in list)
+                if (e.HasAttribute("name")) names.Add(e.GetAttribute("name"));
+            return names.ToArray();
         }
     }
 

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using DataBaseLib;
 using PeldeNex.Contrats;
@@ -13,40 +12,31 @@ namespace Tests
 	/// <summary>Contracts in the main window: the editor (EnterItemCtrl), the tree (MainTreeCtrl), categories, the trial limit; then the term and alarm rules.</summary>
 	public class ContractTests
 	{
-		static T Get<T>(object o, string name) { return (T)o.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(o); }
-		static void Click(object o, string handler) { o.GetType().GetMethod(handler, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(o, new object[] { null, EventArgs.Empty }); }
 		static object Field(int id, string column) { return DB.Command.ExeScalar("SELECT [" + column + "] FROM [ITEM] WHERE [Id]=" + id); }
-
-		// Fichier › Créer un dossier.
-		static void CreateFile(fMain main)
-		{
-			StartTests.Answer(f => { CommonForm.EnterUserFile d = (CommonForm.EnterUserFile)f; d.Ed_Title.Text = "Dossier"; d.Btn_Ok.PerformClick(); },
-			                  () => StartTests.Call(main, "Menu_File_Create_Click"));
-		}
 
 		// Ajouter, the fields typed, Enregistrer; returns the new contract's Id.
 		static int Enter(EnterItemCtrl ed, string title, int category, DateTime start, int months)
 		{
-			Click(ed, "Menu_Add_Click");
-			Get<MiscCtrl.DataComboBox>(ed, "Cb_Title").Text = title;
-			Get<MiscCtrl.SelectCategoryCtrl>(ed, "SelectCategoryCtrl").Id = category;
-			Get<MiscCtrl.ModDateTimePicker>(ed, "DateTime_StartDate").Value = start;
-			Get<MiscCtrl.NumComboBox>(ed, "cb_LengthMonth").Value = months;
-			Click(ed, "Menu_Post_Click");
+			TestEnv.Call(ed, "Menu_Add_Click");
+			TestEnv.Field<MiscCtrl.DataComboBox>(ed, "Cb_Title").Text = title;
+			TestEnv.Field<MiscCtrl.SelectCategoryCtrl>(ed, "SelectCategoryCtrl").Id = category;
+			TestEnv.Field<MiscCtrl.ModDateTimePicker>(ed, "DateTime_StartDate").Value = start;
+			TestEnv.Field<MiscCtrl.NumComboBox>(ed, "cb_LengthMonth").Value = months;
+			TestEnv.Call(ed, "Menu_Post_Click");
 			return ed.Id;
 		}
 
 		// Paramètres › Catégories: adds the titles, or deletes the nodes with these titles, then OK.
 		static void Categories(fMain main, string[] add, string[] delete)
 		{
-			StartTests.Answer(f =>
+			TestEnv.Answer(f =>
 			{
 				CommonForm.TreeManager t = f as CommonForm.TreeManager;
-				if (t == null) { ((Button)f.Controls.Find("Btn_Yes", true)[0]).PerformClick(); return; }
+				if (t == null) { TestEnv.Accept(f); return; }
 				foreach (string s in add) { t.Btn_Add.PerformClick(); t.Ed_Title.Text = s; }
 				foreach (string s in delete) { t.Tree.SelectedNode = t.Tree.Nodes.Cast<TreeNode>().First(n => n.Text == s); t.Btn_Delete.PerformClick(); }
 				t.Btn_Ok.PerformClick();
-			}, () => StartTests.Call(main, "Menu_Parameters_Category_Click"));
+			}, () => TestEnv.Call(main, "Menu_Parameters_Category_Click"));
 		}
 
 		static int CategoryId(string title) { return Convert.ToInt32(DB.Command.ExeScalar("SELECT [Id] FROM [TREE_CATEGORY] WHERE [NodeTitle]='" + title + "'")); }
@@ -54,7 +44,7 @@ namespace Tests
 		// The ids of the item nodes under the category node of that title ("" for none left).
 		static List<string> ItemsUnder(MainTreeCtrl tree, string title)
 		{
-			TreeNode root = Get<TreeView>(tree, "TreeView").Nodes.Cast<TreeNode>().First(n => n.Tag.ToString() == "category");
+			TreeNode root = TestEnv.Field<TreeView>(tree, "TreeView").Nodes.Cast<TreeNode>().First(n => n.Tag.ToString() == "category");
 			root.Collapse();
 			root.Expand();
 			TreeNode node = root.Nodes.Cast<TreeNode>().FirstOrDefault(n => n.Text == title);
@@ -64,10 +54,10 @@ namespace Tests
 		[Fact]
 		public void EnteredContractIsSavedWithItsTermThenDeletedWithItsJournal()
 		{
-			StartTests.WithMain(TestEnv.NewDataFolder(), main =>
+			TestEnv.WithMain(TestEnv.NewDataFolder(), main =>
 			{
-				CreateFile(main);
-				EnterItemCtrl ed = StartTests.Field<EnterItemCtrl>(main, "EnterItemCtrl");
+				TestEnv.CreateFile(main, "Dossier");
+				EnterItemCtrl ed = TestEnv.Field<EnterItemCtrl>(main, "EnterItemCtrl");
 				int id = Enter(ed, "Maintenance", -1, new DateTime(2024, 1, 31), 13);
 
 				Assert.Equal("Maintenance", Field(id, "Title"));
@@ -75,8 +65,8 @@ namespace Tests
 				Assert.Equal(new DateTime(2025, 2, 28), Convert.ToDateTime(Field(id, "TermDate")).Date);
 				Assert.Equal(AppLib.AppData.Id_File, Convert.ToInt32(Field(id, "Id_File")));
 
-				ListForm.Execute("INSERT INTO [EVENTJOURNAL] ([Id_File],[Id_Ref],[EventDesc]) VALUES (@p0,@p1,'Appel')", AppLib.AppData.Id_File, id);
-				StartTests.Answer(f => ((Button)f.Controls.Find("Btn_Yes", true)[0]).PerformClick(), () => Click(ed, "Menu_Delete_Click"));
+				TestEnv.Add("EVENTJOURNAL", "Id_Ref", id, "EventDesc", "Appel");
+				TestEnv.Answer(TestEnv.Accept, () => TestEnv.Call(ed, "Menu_Delete_Click"));
 
 				Assert.Null(Field(id, "Id"));
 				Assert.Equal(0L, DB.Command.ExeScalar("SELECT COUNT(*) FROM [EVENTJOURNAL] WHERE [Id_Ref]=" + id));
@@ -87,12 +77,12 @@ namespace Tests
 		[Fact]
 		public void TreeListsContractsUnderTheirCategoryAndDeletedCategoriesLeaveThemWithout()
 		{
-			StartTests.WithMain(TestEnv.NewDataFolder(), main =>
+			TestEnv.WithMain(TestEnv.NewDataFolder(), main =>
 			{
-				CreateFile(main);
+				TestEnv.CreateFile(main, "Dossier");
 				Categories(main, new[] { "Informatique", "Assurances", "Energie" }, new string[0]);
-				EnterItemCtrl ed = StartTests.Field<EnterItemCtrl>(main, "EnterItemCtrl");
-				MainTreeCtrl tree = StartTests.Field<MainTreeCtrl>(main, "MainTreeCtrl");
+				EnterItemCtrl ed = TestEnv.Field<EnterItemCtrl>(main, "EnterItemCtrl");
+				MainTreeCtrl tree = TestEnv.Field<MainTreeCtrl>(main, "MainTreeCtrl");
 				int a = Enter(ed, "A", CategoryId("Informatique"), DateTime.Today, 12);
 				int b = Enter(ed, "B", CategoryId("Assurances"), DateTime.Today, 12);
 				int c = Enter(ed, "C", CategoryId("Energie"), DateTime.Today, 12);
@@ -113,15 +103,15 @@ namespace Tests
 		[Fact]
 		public void TwentyFirstContractIsRefusedInTheTrial()
 		{
-			StartTests.WithMain(TestEnv.NewDataFolder(), main =>
+			TestEnv.WithMain(TestEnv.NewDataFolder(), main =>
 			{
-				CreateFile(main);
-				for (int i = 0; i < 20; i++) DB.Direct.SetField("ITEM", "Id_File", DB.Tools.AddNewEmptyRecord("ITEM"), AppLib.AppData.Id_File);
-				EnterItemCtrl ed = StartTests.Field<EnterItemCtrl>(main, "EnterItemCtrl");
+				TestEnv.CreateFile(main, "Dossier");
+				for (int i = 0; i < 20; i++) TestEnv.Add("ITEM");
+				EnterItemCtrl ed = TestEnv.Field<EnterItemCtrl>(main, "EnterItemCtrl");
 				List<string> shown = new List<string>();
-				StartTests.Answer(f => { shown.Add(f.Text); f.Close(); }, () => Click(ed, "Menu_Add_Click"));
+				TestEnv.Answer(f => { shown.Add(f.Text); f.Close(); }, () => TestEnv.Call(ed, "Menu_Add_Click"));
 
-				Assert.Equal(20L, DB.Command.ExeScalar("SELECT COUNT(*) FROM [ITEM] WHERE [Id_File]=" + AppLib.AppData.Id_File));
+				Assert.Equal(20, TestEnv.Count("ITEM", AppLib.AppData.Id_File));
 				Assert.Contains("Version d'évaluation", shown);
 			});
 		}

@@ -11,20 +11,7 @@ namespace Tests
 	{
 		static int AddItem(string title, int status, DateTime term, bool alarm)
 		{
-			int id = DB.Tools.AddNewEmptyRecord("ITEM");
-			DB.Direct.SetField("ITEM", "Id_File", id, AppLib.AppData.Id_File);
-			DB.Direct.SetField("ITEM", "Title", id, title);
-			DB.Direct.SetField("ITEM", "Id_Status", id, status);
-			DB.Direct.SetField("ITEM", "TermDate", id, term);
-			DB.Direct.SetField("ITEM", "Alarm_Active", id, alarm);
-			return id;
-		}
-
-		static int AddStatus(int tag)
-		{
-			int id = DB.Tools.AddNewEmptyRecord("STATUS");
-			DB.Direct.SetField("STATUS", "Tag", id, tag);
-			return id;
+			return TestEnv.Add("ITEM", "Title", title, "Id_Status", status, "TermDate", term, "Alarm_Active", alarm);
 		}
 
 		static List<string> Titles(string where)
@@ -42,7 +29,7 @@ namespace Tests
 		{
 			TestEnv.NewDataFolder();
 			TestEnv.NewFile("Dossier");
-			AddItem("Contrat", AddStatus(2), DateTime.Today, true);
+			TestEnv.Add("ITEM", "Title", "Contrat", "Id_Status", TestEnv.Add("STATUS", "Tag", 2));
 			BDObject.SetStringValue(AppLib.AppData.Id_File, "Item", "Prefix", "C");
 			string image = Location.DataImagesPath() + "Doc1.jpg";
 			File.WriteAllText(image, "x");
@@ -59,14 +46,14 @@ namespace Tests
 		{
 			TestEnv.NewDataFolder();
 			TestEnv.NewFile("Exemple de dossier");
-			AddItem("Contrat d'assurance multigarantie", -1, DateTime.Today, true);
-			int second = AddItem("Forfait internet", -1, DateTime.Today, true);
+			TestEnv.Add("ITEM", "Title", "Contrat d'assurance multigarantie");
+			int second = TestEnv.Add("ITEM", "Title", "Forfait internet");
 			Assert.True(Data.IsDemoDataBase());
 
 			DB.Direct.SetField("ITEM", "Title", second, "Autre");
 			Assert.False(Data.IsDemoDataBase());
 			DB.Direct.SetField("ITEM", "Title", second, "Forfait internet");
-			AddItem("Troisième", -1, DateTime.Today, true);
+			TestEnv.Add("ITEM", "Title", "Troisième");
 			Assert.False(Data.IsDemoDataBase());
 		}
 
@@ -88,7 +75,7 @@ namespace Tests
 		{
 			TestEnv.NewDataFolder();
 			int file = TestEnv.NewFile("Dossier");
-			int signed = AddStatus(2), project = AddStatus(1);
+			int signed = TestEnv.Add("STATUS", "Tag", 2), project = TestEnv.Add("STATUS", "Tag", 1);
 			AddItem("a-current", signed, DateTime.Today.AddDays(10), true);
 			AddItem("b-term", signed, DateTime.Today.AddDays(-5), true);
 			AddItem("c-alarm-off", signed, DateTime.Today.AddDays(10), false);

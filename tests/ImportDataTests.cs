@@ -1,7 +1,6 @@
 using System;
 using System.Data.SQLite;
 using System.IO;
-using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
 
@@ -10,8 +9,6 @@ namespace Tests
 	/// <summary>ImportData: the import of a v1.34 data folder (../shared/data, copied to a temporary folder) through MainForm's own code.</summary>
 	public class ImportDataTests
 	{
-		static object Call(object o, string name) { return o.GetType().GetMethod(name, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(o, null); }
-		static T Ctrl<T>(object o, string name) { return (T)o.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(o); }
 		static long Count(SQLiteConnection con, string sql) { using (var cmd = new SQLiteCommand(sql, con)) return Convert.ToInt64(cmd.ExecuteScalar()); }
 
 		[Fact]
@@ -33,12 +30,12 @@ namespace Tests
 			{
 				using (var form = new ImportAccess.MainForm())
 				{
-					Ctrl<TextBox>(form, "Ed_SourcePath").Text = src;
-					Ctrl<TextBox>(form, "Ed_DestinationPath").Text = dst;
-					Assert.True((bool)Call(form, "TestDataBase"));
-					Call(form, "OpenConnections");
-					Call(form, "Import_UserFile");
-					Call(form, "CloseConnections");
+					TestEnv.Field<TextBox>(form, "Ed_SourcePath").Text = src;
+					TestEnv.Field<TextBox>(form, "Ed_DestinationPath").Text = dst;
+					Assert.True((bool)TestEnv.Call(form, "TestDataBase"));
+					TestEnv.Call(form, "OpenConnections");
+					TestEnv.Call(form, "Import_UserFile");
+					TestEnv.Call(form, "CloseConnections");
 
 					using (var con = new SQLiteConnection("Data Source=" + Path.Combine(dst, "SQLite", "contrats.db")))
 					{
@@ -58,9 +55,9 @@ namespace Tests
 					Assert.True(File.Exists(Path.Combine(dst, "Images", "Doc1.jpg")) && File.Exists(Path.Combine(dst, "Files", "file1.f")));
 
 					File.Delete(Path.Combine(src, "Access", "contract.mdb"));
-					Assert.False((bool)Call(form, "TestDataBase"));
-					Assert.Contains("introuvable", Ctrl<Control>(form, "Lab_SourceCheck").Text);
-					Assert.False(Ctrl<Control>(form, "Btn_Start").Enabled);
+					Assert.False((bool)TestEnv.Call(form, "TestDataBase"));
+					Assert.Contains("introuvable", TestEnv.Field<Control>(form, "Lab_SourceCheck").Text);
+					Assert.False(TestEnv.Field<Control>(form, "Btn_Start").Enabled);
 				}
 			}
 			finally

@@ -1,4 +1,3 @@
-using System;
 using DataBaseLib;
 using PeldeNex.Contrats;
 using Xunit;
@@ -7,25 +6,20 @@ namespace Tests
 {
 	public class OwnClassesTests
 	{
-		static int StatusCount(int idFile)
-		{
-			return Convert.ToInt32(DB.Command.ExeScalar("SELECT COUNT(*) FROM [STATUS] WHERE [Id_File]=" + idFile));
-		}
-
 		[Fact]
 		public void TestAndAddDefault_AddsTheThreeStatusesOnlyToAFileWithout()
 		{
 			TestEnv.NewDataFolder();
 			int file = TestEnv.NewFile("A");
 			Status.TestAndAddDefault();
-			Assert.Equal(3, StatusCount(file));
+			Assert.Equal(3, TestEnv.Count("STATUS", file));
 			Assert.Equal(2L, DB.Command.ExeScalar("SELECT [Tag] FROM [STATUS] WHERE [Title]='SIGNE' AND [Id_File]=" + file));
 
 			int other = TestEnv.NewFile("B");
-			Status.Add("EN COURS", 2, "", System.Drawing.Color.Red, System.Drawing.Color.White);
+			TestEnv.Add("STATUS", "Title", "EN COURS", "Tag", 2);
 			Status.TestAndAddDefault();
-			Assert.Equal(1, StatusCount(other));
-			Assert.Equal(3, StatusCount(file));
+			Assert.Equal(1, TestEnv.Count("STATUS", other));
+			Assert.Equal(3, TestEnv.Count("STATUS", file));
 		}
 
 		[Fact]

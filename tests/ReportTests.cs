@@ -16,30 +16,22 @@ namespace Tests
 	/// <summary>Reports.cs through the ReportLib stand-in: the data each report carries, and the sheet sent by mail.</summary>
 	public class ReportTests
 	{
-		static int Add(string table, params object[] fieldValues)
-		{
-			int id = DB.Tools.AddNewEmptyRecord(table);
-			DB.Direct.SetField(table, "Id_File", id, AppLib.AppData.Id_File);
-			for (int i = 0; i < fieldValues.Length; i += 2) DB.Direct.SetField(table, (string)fieldValues[i], id, fieldValues[i + 1]);
-			return id;
-		}
-
 		// A file of three contracts and two people (a company and a person), and another file with one of each.
 		static int Fill()
 		{
 			TestEnv.NewDataFolder();
 			TestEnv.NewFile("Autre");
-			Add("ITEM", "Title", "Contrat d'un autre dossier");
-			Add("PEOPLE", "CompanyName", "Autre SA");
+			TestEnv.Add("ITEM", "Title", "Contrat d'un autre dossier");
+			TestEnv.Add("PEOPLE", "CompanyName", "Autre SA");
 			TestEnv.NewFile("Dossier");
-			int status = Add("STATUS", "Title", "En cours");
-			int acme = Add("PEOPLE", "CompanyName", "Acme");
-			int martin = Add("PEOPLE", "Name", "Martin", "ForeName", "Paul", "CompanyName", "");
-			int first = Add("ITEM", "Title", "Bail", "Id_Status", status);
-			Add("ITEMPEOPLELIST", "Id_Item", first, "Id_People", acme, "Pos", 0);
-			Add("ITEMPEOPLELIST", "Id_Item", first, "Id_People", martin, "Pos", 1);
-			Add("ITEM", "Title", "Assurance");
-			Add("ITEM", "Title", "Entretien");
+			int status = TestEnv.Add("STATUS", "Title", "En cours");
+			int acme = TestEnv.Add("PEOPLE", "CompanyName", "Acme");
+			int martin = TestEnv.Add("PEOPLE", "Name", "Martin", "ForeName", "Paul", "CompanyName", "");
+			int first = TestEnv.Add("ITEM", "Title", "Bail", "Id_Status", status);
+			TestEnv.Add("ITEMPEOPLELIST", "Id_Item", first, "Id_People", acme, "Pos", 0);
+			TestEnv.Add("ITEMPEOPLELIST", "Id_Item", first, "Id_People", martin, "Pos", 1);
+			TestEnv.Add("ITEM", "Title", "Assurance");
+			TestEnv.Add("ITEM", "Title", "Entretien");
 			return first;
 		}
 
@@ -112,22 +104,13 @@ namespace Tests
 			BDObject.SetStringValue(AppLib.AppData.Id_File, "SMTP", "UserName", "moi");
 			BDObject.SetStringValue(AppLib.AppData.Id_File, "SMTP", "PassWord", "secret");
 			// Answers the compose dialog (recipient, then Envoyer) and closes the message box that follows.
-			System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 200 };
-			timer.Tick += (s, e) =>
+			bool sent = false;
+			TestEnv.Answer(f =>
 			{
-				foreach (Form f in Application.OpenForms.Cast<Form>().ToArray())
-				{
-					if (f.Name == "EmailDialog")
-					{
-						f.Controls.Find("Ed_To", true)[0].Text = "client@test.local";
-						((Button)f.Controls.Find("Btn_Send", true)[0]).PerformClick();
-					}
-					else if (f.Modal) f.Close();
-				}
-			};
-			timer.Start();
-			bool sent = Item.SendByEmail(id, null);
-			timer.Stop();
+				if (f.Name != "EmailDialog") { f.Close(); return; }
+				f.Controls.Find("Ed_To", true)[0].Text = "client@test.local";
+				((Button)f.Controls.Find("Btn_Send", true)[0]).PerformClick();
+			}, () => sent = Item.SendByEmail(id, null));
 			server.Join(5000);
 			listener.Stop();
 			Assert.True(sent);

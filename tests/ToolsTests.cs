@@ -1,98 +1,79 @@
-using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
 using DataBaseLib;
 using PeldeNex.Contrats;
+using PeldeNex.Contrats.Components;
 using Xunit;
 
 namespace Tests
 {
-	/// <summary>Outils › Sauvegarde and Outils › Dupliquer, as fMain calls them, with their dialogs answered from a timer.</summary>
+	/// <summary>Outils › Sauvegarde and Outils › Dupliquer, through fMain's handlers, with their dialogs answered from a timer.</summary>
 	public class ToolsTests
 	{
 		static IEnumerable<Control> All(Control c) { foreach (Control x in c.Controls) { yield return x; foreach (Control y in All(x)) yield return y; } }
 
-		// Runs run while a timer answers every modal window: the file dialog gets file, the duplication dialog
-		// asks 2 copies with the parties only, any other window gets its default button (Oui / OK).
-		static void Answer(string file, Action run)
+		// Runs fMain's handler while every modal window is answered: the file dialog gets file, the duplication
+		// dialog asks 2 copies with the parties only, any other window gets its default button (Oui / OK).
+		static void Run(fMain main, string handler, string file = "")
 		{
-			Timer timer = new Timer { Interval = 200 };
-			timer.Tick += (s, e) =>
+			TestEnv.Answer(f =>
 			{
-				foreach (Form f in Application.OpenForms.Cast<Form>().Where(x => x.Modal).ToArray())
+				if (f is CommonForm.DuplicateRecord d)
 				{
-					if (f is CommonForm.DuplicateRecord d)
-					{
-						d.Ed_Count.Value = 2;
-						for (int i = 0; i < d.Lst_Items.Items.Count; i++) d.Lst_Items.SetItemChecked(i, i == 0);
-					}
-					ComboBox name = All(f).OfType<ComboBox>().LastOrDefault(c => c.GetType() == typeof(ComboBox));
-					if (name != null) name.Text = file;
-					if (f.AcceptButton is Button b) b.PerformClick(); else f.Close();
+					d.Ed_Count.Value = 2;
+					for (int i = 0; i < d.Lst_Items.Items.Count; i++) d.Lst_Items.SetItemChecked(i, i == 0);
 				}
-			};
-			timer.Start();
-			try { run(); } finally { timer.Dispose(); }
-		}
-
-		static int AddItem(string title)
-		{
-			int id = DB.Tools.AddNewEmptyRecord("ITEM");
-			DB.Direct.SetField("ITEM", "Id_File", id, AppLib.AppData.Id_File);
-			DB.Direct.SetField("ITEM", "Title", id, title);
-			return id;
+				ComboBox name = All(f).OfType<ComboBox>().LastOrDefault(c => c.GetType() == typeof(ComboBox));
+				if (name != null) name.Text = file;
+				TestEnv.Accept(f);
+			}, () => TestEnv.Call(main, handler));
 		}
 
 		[Fact]
 		public void RestoreBringsBackTheSavedContractAndFiles()
 		{
-			TestEnv.NewDataFolder();
-			TestEnv.NewFile("Dossier");
-			int id = AddItem("Avant");
-			string image = Location.DataImagesPath() + "Doc1.jpg", file = Location.DataBackupPath() + "TEST_BACKUP_1.bkp";
-			File.WriteAllText(image, "x");
-			Answer(file, () => Backup.BackupExe(file));
+			TestEnv.WithMain(TestEnv.NewDataFolder(), main =>
+			{
+				TestEnv.CreateFile(main, "Dossier");
+				int id = TestEnv.Add("ITEM", "Title", "Avant");
+				string image = Location.DataImagesPath() + "Doc1.jpg";
+				File.WriteAllText(image, "x");
+				Run(main, "Menu_Tools_Backup_Save_Click");
 
-			DB.Direct.SetField("ITEM", "Title", id, "Après");
-			File.Delete(image);
-			File.WriteAllText(Location.DataFilesPath() + "file9.f", "y");
-			bool restored = false;
-			Answer(file, () => restored = Backup.RestoreExe());
+				DB.Direct.SetField("ITEM", "Title", id, "Après");
+				File.Delete(image);
+				File.WriteAllText(Location.DataFilesPath() + "file9.f", "y");
+				Run(main, "Menu_Tools_Backup_Restore_Click", Directory.GetFiles(Location.DataBackupPath(), "*.bkp").Single());
 
-			Assert.True(restored);
-			Assert.Equal("Avant", DB.Direct.GetField("ITEM", "Title", id).ToString());
-			Assert.True(File.Exists(image));
-			Assert.False(File.Exists(Location.DataFilesPath() + "file9.f"));
-			Assert.Equal("Sauvegarde Restauration", DB.Command.ExeScalar("SELECT group_concat([Operation], ' ') FROM (SELECT [Operation] FROM [BACKUP] ORDER BY [Id])"));
+				Assert.Equal("Avant", DB.Direct.GetField("ITEM", "Title", id).ToString());
+				Assert.True(File.Exists(image));
+				Assert.False(File.Exists(Location.DataFilesPath() + "file9.f"));
+				Assert.Equal("Sauvegarde Restauration", DB.Command.ExeScalar("SELECT group_concat([Operation], ' ') FROM (SELECT [Operation] FROM [BACKUP] ORDER BY [Id])"));
+			});
 		}
 
 		[Fact]
 		public void DuplicateCopiesTheTickedPartsWithNewCodes()
 		{
-			TestEnv.NewDataFolder();
-			TestEnv.NewFile("Dossier");
-			int id = AddItem("Bail");
-			DB.Direct.SetField("ITEM", "Code", id, "DOC0");
-			DB.Direct.SetField("ITEMPEOPLELIST", "Id_Item", DB.Tools.AddNewEmptyRecord("ITEMPEOPLELIST"), id);
-			DB.Direct.SetField("EVENTJOURNAL", "Id_Ref", DB.Tools.AddNewEmptyRecord("EVENTJOURNAL"), id);
-
-			int[] copies = null;
-			Answer("", () =>
+			TestEnv.WithMain(TestEnv.NewDataFolder(), main =>
 			{
-				int count = 1;
-				bool withDocument = false;
-				Assert.True(CommonForm.Dialog.DuplicateRecord.Show("Duplication", ref Item.Data.Duplicate.XmlItemModel, ref count, ref withDocument));
-				copies = Item.Data.Duplicate.Start(id, Item.Data.Duplicate.XmlItemModel, count, withDocument);
-			});
+				TestEnv.CreateFile(main, "Dossier");
+				int id = TestEnv.Add("ITEM", "Title", "Bail", "Code", "DOC0");
+				TestEnv.Add("ITEMPEOPLELIST", "Id_Item", id);
+				TestEnv.Add("EVENTJOURNAL", "Id_Ref", id);
+				TestEnv.Field<EnterItemCtrl>(main, "EnterItemCtrl").Set(id, false);
+				Run(main, "Menu_Tools_Duplicate_Click");
 
-			Assert.Equal(2, copies.Length);
-			Assert.Equal(3, DB.Command.RecordCount("ITEMPEOPLELIST"));
-			Assert.Equal(1, DB.Command.RecordCount("EVENTJOURNAL"));
-			string[] codes = new[] { id }.Concat(copies).Select(c => DB.Direct.GetField("ITEM", "Code", c).ToString()).ToArray();
-			Assert.Equal(3, codes.Distinct().Count());
-			Assert.All(copies, c => Assert.Equal("Bail", DB.Direct.GetField("ITEM", "Title", c).ToString()));
+				int[] copies = ListForm.Table("SELECT [Id] FROM [ITEM] WHERE [Id]<>@p0", id).Rows.Cast<System.Data.DataRow>().Select(r => System.Convert.ToInt32(r[0])).ToArray();
+				Assert.Equal(2, copies.Length);
+				Assert.Equal(3, DB.Command.RecordCount("ITEMPEOPLELIST"));
+				Assert.Equal(1, DB.Command.RecordCount("EVENTJOURNAL"));
+				string[] codes = new[] { id }.Concat(copies).Select(c => DB.Direct.GetField("ITEM", "Code", c).ToString()).ToArray();
+				Assert.Equal(3, codes.Distinct().Count());
+				Assert.All(copies, c => Assert.Equal("Bail", DB.Direct.GetField("ITEM", "Title", c).ToString()));
+			});
 		}
 	}
 }

@@ -14,27 +14,21 @@ namespace PeldeNex.Contrats
         public bool Renewal = false;
 
         private Components.EnterItemCtrl ItemCtrl = new Components.EnterItemCtrl();
-        private Button Btn_Ok = new Button();
-        private Button Btn_Cancel = new Button();
+        private Button Btn_Ok = new Button { Text = "Ok" };
 
         public EnterItem()
         {
-            Panel bar = new Panel { Dock = DockStyle.Bottom, Height = 40 };
-            Btn_Ok.Text = "Ok";
-            Btn_Cancel.Text = "Annuler";
-            Btn_Cancel.DialogResult = DialogResult.Cancel;
-            Btn_Ok.SetBounds(bar.Width - 180, 8, 80, 25);
-            Btn_Cancel.SetBounds(bar.Width - 90, 8, 80, 25);
-            Btn_Ok.Anchor = Btn_Cancel.Anchor = AnchorStyles.Top | AnchorStyles.Right;
+            FlowLayoutPanel bar = new FlowLayoutPanel { Dock = DockStyle.Bottom, Height = 36, FlowDirection = FlowDirection.RightToLeft };
+            Button cancel = new Button { Text = "Annuler", DialogResult = DialogResult.Cancel };
             Btn_Ok.Click += Btn_Ok_Click;
-            bar.Controls.AddRange(new Control[] { Btn_Ok, Btn_Cancel });
+            bar.Controls.AddRange(new Control[] { cancel, Btn_Ok });
             ItemCtrl.Dock = DockStyle.Fill;
             Controls.Add(ItemCtrl);
             Controls.Add(bar);
             ClientSize = new Size(1000, 700);
             StartPosition = FormStartPosition.CenterParent;
             ShowInTaskbar = false;
-            CancelButton = Btn_Cancel;
+            CancelButton = cancel;
             Text = "Fiche d'un contrat";
         }
 

@@ -14,7 +14,7 @@ namespace PeldeNex.Contrats
         public int Id = -1;
         public ListForm.Type ListType = ListForm.Type.List;
 
-        private DataGridView Grid = new DataGridView();
+        private DataGridView Grid = ListForm.Grid();
         private Button Btn_Ok = new Button { Text = "Ok" };
 
         public EnterPeopleList()
@@ -23,13 +23,6 @@ namespace PeldeNex.Contrats
             ClientSize = new Size(760, 460);
             StartPosition = FormStartPosition.CenterParent;
             ShowInTaskbar = false;
-            Grid.Dock = DockStyle.Fill;
-            Grid.AutoGenerateColumns = false;
-            Grid.ReadOnly = true;
-            Grid.RowHeadersVisible = false;
-            Grid.AllowUserToAddRows = Grid.AllowUserToDeleteRows = false;
-            Grid.SelectionMode = DataGridViewSelectionMode.FullRowSelect;
-            Grid.MultiSelect = false;
             Grid.Columns.Add(new DataGridViewTextBoxColumn { DataPropertyName = "Code", HeaderText = "Code", Width = 80 });
             Grid.Columns.Add(new DataGridViewTextBoxColumn { DataPropertyName = "PeopleDesc", HeaderText = "Nom", AutoSizeMode = DataGridViewAutoSizeColumnMode.Fill });
             Grid.Columns.Add(new DataGridViewTextBoxColumn { DataPropertyName = "PeopleCityDesc", HeaderText = "Ville", Width = 160 });
@@ -39,16 +32,10 @@ namespace PeldeNex.Contrats
             FlowLayoutPanel bar = new FlowLayoutPanel { Dock = DockStyle.Bottom, Height = 36, FlowDirection = FlowDirection.RightToLeft };
             Button cancel = new Button { Text = "Annuler", DialogResult = DialogResult.Cancel };
             Btn_Ok.Click += Btn_Ok_Click;
-            bar.Controls.AddRange(new Control[] { cancel, Btn_Ok, Btn("Supprimer", (s, e) => Delete()), Btn("Modifier", (s, e) => Edit(SelectedId)), Btn("Ajouter", (s, e) => Edit(-1)) });
+            bar.Controls.AddRange(new Control[] { cancel, Btn_Ok, ListForm.Button("Supprimer", (s, e) => Delete()), ListForm.Button("Modifier", (s, e) => Edit(SelectedId)), ListForm.Button("Ajouter", (s, e) => Edit(-1)) });
             Controls.Add(Grid);
             Controls.Add(bar);
             CancelButton = cancel;
-        }
-        private static Button Btn(string _Text, EventHandler _Click)
-        {
-            Button b = new Button { Text = _Text };
-            b.Click += _Click;
-            return b;
         }
 
         private int SelectedId

@@ -12,7 +12,7 @@ namespace PeldeNex.Contrats
     /// </summary>
     public class EnterStatus : Form
     {
-        private DataGridView Grid = new DataGridView();
+        private DataGridView Grid = ListForm.Grid();
         private SQLiteDataAdapter Adapter;
         private DataTable Statuses = new DataTable();
 
@@ -22,11 +22,7 @@ namespace PeldeNex.Contrats
             ClientSize = new Size(640, 360);
             StartPosition = FormStartPosition.CenterParent;
             ShowInTaskbar = false;
-            Grid.Dock = DockStyle.Fill;
-            Grid.AutoGenerateColumns = false;
-            Grid.RowHeadersVisible = false;
-            Grid.AllowUserToAddRows = false;
-            Grid.SelectionMode = DataGridViewSelectionMode.FullRowSelect;
+            Grid.ReadOnly = false;
             Grid.Columns.Add(new DataGridViewTextBoxColumn { DataPropertyName = "Title", HeaderText = "Statut", Width = 150 });
             Grid.Columns.Add(new DataGridViewTextBoxColumn { DataPropertyName = "Tag", HeaderText = "Type (2 = alertes)", Width = 110 });
             Grid.Columns.Add(new DataGridViewTextBoxColumn { DataPropertyName = "Comment", HeaderText = "Commentaire", AutoSizeMode = DataGridViewAutoSizeColumnMode.Fill });
@@ -37,19 +33,13 @@ namespace PeldeNex.Contrats
             Button ok = new Button { Text = "Ok" }, cancel = new Button { Text = "Annuler", DialogResult = DialogResult.Cancel };
             ok.Click += Btn_Ok_Click;
             bar.Controls.AddRange(new Control[] { cancel, ok,
-                Btn("Supprimer", (s, e) => { if (Grid.CurrentRow != null) ((DataRowView)Grid.CurrentRow.DataBoundItem).Row.Delete(); }),
-                Btn("Couleur du texte", (s, e) => PickColor("TextColor")),
-                Btn("Couleur du fond", (s, e) => PickColor("BackGroundColor")),
-                Btn("Ajouter", (s, e) => Add()) });
+                ListForm.Button("Supprimer", (s, e) => { if (Grid.CurrentRow != null) ((DataRowView)Grid.CurrentRow.DataBoundItem).Row.Delete(); }),
+                ListForm.Button("Couleur du texte", (s, e) => PickColor("TextColor")),
+                ListForm.Button("Couleur du fond", (s, e) => PickColor("BackGroundColor")),
+                ListForm.Button("Ajouter", (s, e) => Add()) });
             Controls.Add(Grid);
             Controls.Add(bar);
             CancelButton = cancel;
-        }
-        private static Button Btn(string _Text, EventHandler _Click)
-        {
-            Button b = new Button { Text = _Text, AutoSize = true };
-            b.Click += _Click;
-            return b;
         }
 
         protected override void OnLoad(EventArgs e)

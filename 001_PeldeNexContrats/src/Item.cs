@@ -311,13 +311,6 @@ namespace PeldeNex.Contrats
                 {
                     BDObject.SetStringValue(AppLib.AppData.Id_File, "Item", "Keyword", _Value);
                 }
-                /// <summary>
-                /// The keyword fields chosen in KeywordSearchSetting (Columns XML), else the model's defaults.
-                /// </summary>
-                public static string Fields()
-                {
-                    return BDObject.GetStringValue(AppLib.AppData.Id_File, "Item", "KeywordFields", CommonLib.DataList.GetDefaultColumnsXml(Default()));
-                }
             }
             public class Query
             {

@@ -62,16 +62,17 @@ namespace PeldeNex.Contrats
                 /// One PEOPLE row per data line (line 0 holds the column titles); a line needs a company
                 /// name or a name, and with _DuplicationCheck a line whose code and names match a person of the file is skipped.
                 /// </summary>
-                public static int Start(string _XmlDataBaseFieldsModel, string _XmlImportModel, string[] _ImportData, string _Separator, bool _DuplicationCheck)
+                public static void Start(string _XmlDataBaseFieldsModel, string _XmlImportModel, string[] _ImportData, string _Separator, bool _DuplicationCheck)
                 {
                     int vImported = 0;
                     System.Xml.XmlDocument vDoc = new System.Xml.XmlDocument();
                     vDoc.LoadXml(_XmlImportModel);
-                    for (int vRow = 1; vRow < _ImportData.Length && XmlLib.Struc.GetNodeNameList(vDoc, "Columns/Column") != null; vRow++)
+                    string[] vColumns = XmlLib.Struc.GetNodeNameList(vDoc, "Columns/Column") ?? new string[0];
+                    for (int vRow = 1; vRow < _ImportData.Length; vRow++)
                     {
                         string[] vLine = _ImportData[vRow].Split(_Separator.ToCharArray());
                         string vXmlData = "";
-                        foreach (string vColumnAlias in XmlLib.Struc.GetNodeNameList(vDoc, "Columns/Column"))
+                        foreach (string vColumnAlias in vColumns)
                         {
                             string vFieldName = XmlLib.Struc.GetNodeContent(vDoc, "Columns/Column[@name='" + vColumnAlias + "']/FieldName");
                             int vColIndx = DataBaseLib.IO.Text.Import.GetColIndxInSource(_ImportData[0], XmlLib.Struc.GetNodeContent(vDoc, "Columns/Column[@name='" + vColumnAlias + "']/ImportColumnTitle"), _Separator);
@@ -108,7 +109,6 @@ namespace PeldeNex.Contrats
                         vImported++;
                     }
                     MessageBox.Show("Importation terminée.\r\n" + vImported.ToString() + " personnes ont été importées", "Information", MessageBoxButtons.OK, MessageBoxIcon.Information);
-                    return vImported;
                 }
             }
         }

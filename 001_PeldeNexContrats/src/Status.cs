@@ -18,7 +18,7 @@ namespace PeldeNex.Contrats
             Add("PROJET", 1, "Contrats à l'état de projets", Color.Gold, Color.White);
             Add("ARCHIVE", 3, "Contrats résiliés et archivés", Color.LightSteelBlue, Color.White);
         }
-        public static void Add(string _Title, int _Tag, string _Comment, Color _BackGroundColor, Color _TextColor)
+        private static void Add(string _Title, int _Tag, string _Comment, Color _BackGroundColor, Color _TextColor)
         {
             ListForm.Execute("INSERT INTO [STATUS] ([Add_Date],[Mod_Date],[Id_File],[Tag],[Title],[Comment],[BackGroundColor],[TextColor]) VALUES (@p0,@p0,@p1,@p2,@p3,@p4,@p5,@p6)",
                 DateTime.Now, AppLib.AppData.Id_File, _Tag, _Title, _Comment, GfxLib.Colors.ColorToARGBString(_BackGroundColor), GfxLib.Colors.ColorToARGBString(_TextColor));

@@ -397,25 +397,7 @@ namespace PeldeNex.Contrats
             this.Menu_Help_About.Name = "Menu_Help_About";
             this.Menu_Help_About.Text = "À propos...";
             this.Menu_Help_About.Click += new System.EventHandler(this.Menu_Help_About_Click);
-            this.Menu_Help_Update_Separator.Name = "Menu_Help_Update_Separator";
-            this.Menu_Sep_AutoOpen.Name = "Menu_Sep_AutoOpen";
-            this.Menu_Sep_File.Name = "Menu_Sep_File";
-            this.Menu_Tools_Data_SepLocation.Name = "Menu_Tools_Data_SepLocation";
-            this.Menu_Tools_Sep_ImportOldData.Name = "Menu_Tools_Sep_ImportOldData";
             this.Menu_Tools_Sep_ImportOldData.Visible = false;
-            this.toolStripMenuItem1.Name = "toolStripMenuItem1";
-            this.toolStripMenuItem10.Name = "toolStripMenuItem10";
-            this.toolStripMenuItem11.Name = "toolStripMenuItem11";
-            this.toolStripMenuItem14.Name = "toolStripMenuItem14";
-            this.toolStripMenuItem15.Name = "toolStripMenuItem15";
-            this.toolStripMenuItem2.Name = "toolStripMenuItem2";
-            this.toolStripMenuItem3.Name = "toolStripMenuItem3";
-            this.toolStripMenuItem4.Name = "toolStripMenuItem4";
-            this.toolStripMenuItem8.Name = "toolStripMenuItem8";
-            this.toolStripMenuItem9.Name = "toolStripMenuItem9";
-            this.toolStripSeparator1.Name = "toolStripSeparator1";
-            this.toolStripSeparator3.Name = "toolStripSeparator3";
-            this.toolStripSeparator5.Name = "toolStripSeparator5";
             // statusStrip1
             this.statusStrip1.Items.AddRange(new System.Windows.Forms.ToolStripItem[] { this.Lab_StatusBar_Copyright });
             this.statusStrip1.Name = "statusStrip1";
@@ -517,25 +499,21 @@ namespace PeldeNex.Contrats
             this.Btn_Item_Add.Name = "Btn_Item_Add";
             this.Btn_Item_Add.Size = new System.Drawing.Size(70, 30);
             this.Btn_Item_Add.Text = "Ajouter";
-            this.ToolTip_Std.SetToolTip(this.Btn_Item_Add, "Ajouter");
             // Btn_Item_Edit
             this.Btn_Item_Edit.Dock = System.Windows.Forms.DockStyle.Left;
             this.Btn_Item_Edit.Name = "Btn_Item_Edit";
             this.Btn_Item_Edit.Size = new System.Drawing.Size(70, 30);
             this.Btn_Item_Edit.Text = "Modifier";
-            this.ToolTip_Std.SetToolTip(this.Btn_Item_Edit, "Modifier");
             // Btn_Item_Save
             this.Btn_Item_Save.Dock = System.Windows.Forms.DockStyle.Left;
             this.Btn_Item_Save.Name = "Btn_Item_Save";
             this.Btn_Item_Save.Size = new System.Drawing.Size(88, 30);
             this.Btn_Item_Save.Text = "Enregistrer";
-            this.ToolTip_Std.SetToolTip(this.Btn_Item_Save, "Enregistrer");
             // Btn_Item_Delete
             this.Btn_Item_Delete.Dock = System.Windows.Forms.DockStyle.Left;
             this.Btn_Item_Delete.Name = "Btn_Item_Delete";
             this.Btn_Item_Delete.Size = new System.Drawing.Size(72, 30);
             this.Btn_Item_Delete.Text = "Supprimer";
-            this.ToolTip_Std.SetToolTip(this.Btn_Item_Delete, "Supprimer");
             // glassSeparator7
             this.glassSeparator7.Dock = System.Windows.Forms.DockStyle.Left;
             this.glassSeparator7.Name = "glassSeparator7";
@@ -545,25 +523,21 @@ namespace PeldeNex.Contrats
             this.Btn_Item_First.Name = "Btn_Item_First";
             this.Btn_Item_First.Size = new System.Drawing.Size(70, 30);
             this.Btn_Item_First.Text = "Premier";
-            this.ToolTip_Std.SetToolTip(this.Btn_Item_First, "Premier");
             // Btn_Item_Prior
             this.Btn_Item_Prior.Dock = System.Windows.Forms.DockStyle.Left;
             this.Btn_Item_Prior.Name = "Btn_Item_Prior";
             this.Btn_Item_Prior.Size = new System.Drawing.Size(72, 30);
             this.Btn_Item_Prior.Text = "Précédent";
-            this.ToolTip_Std.SetToolTip(this.Btn_Item_Prior, "Précédent");
             // Btn_Item_Next
             this.Btn_Item_Next.Dock = System.Windows.Forms.DockStyle.Left;
             this.Btn_Item_Next.Name = "Btn_Item_Next";
             this.Btn_Item_Next.Size = new System.Drawing.Size(70, 30);
             this.Btn_Item_Next.Text = "Suivant";
-            this.ToolTip_Std.SetToolTip(this.Btn_Item_Next, "Suivant");
             // Btn_Item_Last
             this.Btn_Item_Last.Dock = System.Windows.Forms.DockStyle.Left;
             this.Btn_Item_Last.Name = "Btn_Item_Last";
             this.Btn_Item_Last.Size = new System.Drawing.Size(70, 30);
             this.Btn_Item_Last.Text = "Dernier";
-            this.ToolTip_Std.SetToolTip(this.Btn_Item_Last, "Dernier");
             // glassSeparator8
             this.glassSeparator8.Dock = System.Windows.Forms.DockStyle.Left;
             this.glassSeparator8.Name = "glassSeparator8";
@@ -573,7 +547,6 @@ namespace PeldeNex.Contrats
             this.Btn_Item_Print_Fich.Name = "Btn_Item_Print_Fich";
             this.Btn_Item_Print_Fich.Size = new System.Drawing.Size(136, 30);
             this.Btn_Item_Print_Fich.Text = "Imprimer la fiche";
-            this.ToolTip_Std.SetToolTip(this.Btn_Item_Print_Fich, "Imprimer la fiche");
             this.Btn_Item_Edit.Visible = false;
             // EnterItemCtrl
             this.EnterItemCtrl.ButtonBarVisible = false;

@@ -29,7 +29,7 @@ namespace ImportAccess
 		private CommonLib.StringsList PeoplePhysicalIdList  = new CommonLib.StringsList();
 		private CommonLib.StringsList PeopleCorporationIdList = new CommonLib.StringsList();
 
-		// AccessDB (unused: the base is read through DataBaseLib.OLEDB; Mono cannot create an OleDbConnection and its finalizer ends the process)
+		// AccessDB (never opened, the base is read through DataBaseLib.OLEDB; an OleDbConnection would end the process under Mono)
 		private       SQLiteConnection AccessDB_Connection = new SQLiteConnection();
 		// SQLiteDB
         private       SQLiteConnection SqliteDB_Connection = new SQLiteConnection();

@@ -19,8 +19,11 @@ namespace PeldeNex.Contrats.Components
     {
         #region Variables
         #region Var Mod
+        Mod Mods;
+
         bool IsAdd = false;
         bool IsMod = false;
+        string ImgFileName = string.Empty;
         #endregion Var Mod
 
         #region Var DataBase

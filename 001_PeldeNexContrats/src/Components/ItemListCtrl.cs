@@ -30,7 +30,7 @@ namespace PeldeNex.Contrats.Components
             { "PeopleDesc", "Personnes" }, { "NoContract", "N° de contrat" }, { "SignDate", "Signé le" },
             { "StartDate", "Début" }, { "TermDate", "Echéance" }, { "ItemLengthMonthDesc", "Durée" }, { "AnnualCost", "Coût annuel" } };
 
-        private DataGridView Grid = new DataGridView();
+        private DataGridView Grid = ListForm.Grid();
         private FlowLayoutPanel Legend = new FlowLayoutPanel();
         private ContextMenuStrip ReportMenu = new ContextMenuStrip();
         private ContextMenuStrip GridMenu = new ContextMenuStrip();
@@ -48,7 +48,7 @@ namespace PeldeNex.Contrats.Components
         public bool SelectMode { get; set; }
         public bool EnableSortColumns { get; set; } = true;
         public bool ShowContextMenuStrip { get; set; } = true;
-        public string KeyWordFieldsList { get; set; }
+        public string KeyWordFieldsList { get; set; } // set by the forms, not read: the keyword fields are the file's setting (see Where)
         public string QueryList { get; set; }
         public string SortFieldsList { get; set; }
         public string SearchKeyWord { get; set; }
@@ -109,13 +109,6 @@ namespace PeldeNex.Contrats.Components
 
         public ItemListCtrl()
         {
-            Grid.Dock = DockStyle.Fill;
-            Grid.AutoGenerateColumns = false;
-            Grid.ReadOnly = true;
-            Grid.AllowUserToAddRows = Grid.AllowUserToDeleteRows = false;
-            Grid.SelectionMode = DataGridViewSelectionMode.FullRowSelect;
-            Grid.MultiSelect = false;
-            Grid.RowHeadersVisible = false;
             Grid.BackgroundColor = Color.White;
             Grid.ColumnHeadersHeightSizeMode = DataGridViewColumnHeadersHeightSizeMode.DisableResizing;
             Grid.CellDoubleClick += Grid_CellDoubleClick;
@@ -199,9 +192,9 @@ namespace PeldeNex.Contrats.Components
                 _Values.Add(AlphaCharFilter + "%");
                 where += " AND [ITEM].[" + AlphaCharFilterField + "] LIKE @p" + (_Values.Count - 1);
             }
-            // Each keyword must be found in one of the keyword fields: KeyWordFieldsList (Columns
-            // XML), else those of the fields model marked KeywordDefault.
-            string[] fields = XmlLib.DataModel.GetNameList(KeyWordFieldsList);
+            // Each keyword must be found in one of the keyword fields: those chosen in the file's
+            // KeywordSearchSetting (Columns XML), else those of the fields model marked KeywordDefault.
+            string[] fields = XmlLib.DataModel.GetNameList(DataBaseLib.BDObject.GetStringValue(AppLib.AppData.Id_File, "Item", "KeywordFields", ""));
             if (fields.Length == 0) fields = XmlLib.DataBaseModel.GetAliasList(XmlDataBaseFieldsModel, "KeywordDefault", "true");
             foreach (string word in (SearchKeyWord ?? "").Split(new char[] { ' ' }, StringSplitOptions.RemoveEmptyEntries))
             {
@@ -310,22 +303,14 @@ namespace PeldeNex.Contrats.Components
         private void ControlsState()
         {
             bool row = Id != -1;
-            State(ControlAdd, null, ControlAddState, true);
-            State(ControlEdit, Menu_Edit, ControlEditState, row);
-            State(ControlDelete, Menu_Delete, ControlDeleteState, row);
-            State(ControlRenewal, Menu_Renewal, ControlRenewalState, row);
-            State(ControlPrintFich, null, ControlPrintFichState, row);
-            State(ControlPrintListLight, null, ControlPrintListLightState, RowCount > 0);
-            State(ControlPrintListMedium, null, ControlPrintListMediumState, RowCount > 0);
-            State(ControlPrintListFull, null, ControlPrintListFullState, RowCount > 0);
-        }
-        private static void State(Component _Linked, ToolStripItem _Menu, ControlState _State, bool _Possible)
-        {
-            foreach (Component c in new Component[] { _Linked, _Menu })
-            {
-                if (c is Control) { ((Control)c).Enabled = _State.Enabled && _Possible; ((Control)c).Visible = _State.Visible; }
-                if (c is ToolStripItem) { ((ToolStripItem)c).Enabled = _State.Enabled && _Possible; ((ToolStripItem)c).Visible = _State.Visible; }
-            }
+            ListForm.State(ControlAdd, null, ControlAddState, true);
+            ListForm.State(ControlEdit, Menu_Edit, ControlEditState, row);
+            ListForm.State(ControlDelete, Menu_Delete, ControlDeleteState, row);
+            ListForm.State(ControlRenewal, Menu_Renewal, ControlRenewalState, row);
+            ListForm.State(ControlPrintFich, null, ControlPrintFichState, row);
+            ListForm.State(ControlPrintListLight, null, ControlPrintListLightState, RowCount > 0);
+            ListForm.State(ControlPrintListMedium, null, ControlPrintListMediumState, RowCount > 0);
+            ListForm.State(ControlPrintListFull, null, ControlPrintListFullState, RowCount > 0);
         }
 
         /// <summary>

@@ -20,7 +20,7 @@ namespace PeldeNex.Contrats.Components
         public event AfterEditHandler AfterEdit;
         public event AfterDeleteHandler AfterDelete;
 
-        private DataGridView Grid = new DataGridView();
+        private DataGridView Grid = ListForm.Grid();
         private Label Lab_Title = new Label { Dock = DockStyle.Top, Height = 16 };
         private ContextMenuStrip GridMenu = new ContextMenuStrip();
         private ToolStripMenuItem Menu_Add, Menu_Edit, Menu_Delete, Menu_MoveUp, Menu_MoveDown;
@@ -64,13 +64,7 @@ namespace PeldeNex.Contrats.Components
 
         public ItemPeopleListCtrl()
         {
-            Grid.Dock = DockStyle.Fill;
-            Grid.AutoGenerateColumns = false;
-            Grid.ReadOnly = true;
-            Grid.AllowUserToAddRows = Grid.AllowUserToDeleteRows = Grid.AllowUserToResizeRows = false;
-            Grid.RowHeadersVisible = Grid.ColumnHeadersVisible = false;
-            Grid.SelectionMode = DataGridViewSelectionMode.FullRowSelect;
-            Grid.MultiSelect = false;
+            Grid.AllowUserToResizeRows = Grid.ColumnHeadersVisible = false;
             Grid.BorderStyle = BorderStyle.None;
             Grid.DefaultCellStyle.SelectionForeColor = Color.Black;
             Grid.Columns.Add(new DataGridViewImageColumn { Name = "Img", Width = 24, DefaultCellStyle = { NullValue = null } });
@@ -156,21 +150,13 @@ namespace PeldeNex.Contrats.Components
         {
             bool row = Id != -1;
             int index = Grid.CurrentRow != null ? Grid.CurrentRow.Index : -1;
-            State(ControlAdd, Menu_Add, ControlAddState, ItemId != -1);
-            State(ControlEdit, Menu_Edit, ControlEditState, row);
-            State(ControlDelete, Menu_Delete, ControlDeleteState, row);
-            State(ControlMoveUp, Menu_MoveUp, ControlMoveUpState, index > 0);
-            State(ControlMoveDown, Menu_MoveDown, ControlMoveDownState, row && index < Grid.Rows.Count - 1);
-            State(ControlMenuPrintFich, null, ControlReportFichState, row);
-            State(ControlMenuPrintList, null, ControlReportListState, Grid.Rows.Count > 0);
-        }
-        private static void State(Component _Linked, ToolStripItem _Menu, ControlState _State, bool _Possible)
-        {
-            foreach (Component c in new Component[] { _Linked, _Menu })
-            {
-                if (c is Control) { ((Control)c).Enabled = _State.Enabled && _Possible; ((Control)c).Visible = _State.Visible; }
-                if (c is ToolStripItem) { ((ToolStripItem)c).Enabled = _State.Enabled && _Possible; ((ToolStripItem)c).Visible = _State.Visible; }
-            }
+            ListForm.State(ControlAdd, Menu_Add, ControlAddState, ItemId != -1);
+            ListForm.State(ControlEdit, Menu_Edit, ControlEditState, row);
+            ListForm.State(ControlDelete, Menu_Delete, ControlDeleteState, row);
+            ListForm.State(ControlMoveUp, Menu_MoveUp, ControlMoveUpState, index > 0);
+            ListForm.State(ControlMoveDown, Menu_MoveDown, ControlMoveDownState, row && index < Grid.Rows.Count - 1);
+            ListForm.State(ControlMenuPrintFich, null, ControlReportFichState, row);
+            ListForm.State(ControlMenuPrintList, null, ControlReportListState, Grid.Rows.Count > 0);
         }
     }
 }

@@ -422,7 +422,7 @@ namespace PeldeNex.Contrats.Components
 
                 // Item children not returned by this query are removed, so an item moved to
                 // another group leaves this one. Only nodes tagged item are checked; subgroups
-                // stay. The loop walks a copy, so a removal skips no neighbour.
+                // stay.
                 if( _Node != null )
                 {
                     foreach( TreeNode Tn in new System.Collections.ArrayList( _Node.Nodes ) )
