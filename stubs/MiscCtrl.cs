@@ -986,6 +986,8 @@ namespace MiscCtrl
             Combo.DropDownStyle = ComboBoxStyle.DropDown;
             Combo.TextChanged += (s, e) => { Change?.Invoke(this, e); ValueChanged?.Invoke(this, e); OnTextChanged(e); };
             Combo.DropDown += (s, e) => RefreshItems();
+            // Mono opens no list while it is empty, so the list is also read when the combo is created.
+            Combo.HandleCreated += (s, e) => RefreshItems();
         }
 
         public bool ActiveToolTip { get; set; }
@@ -1588,10 +1590,14 @@ namespace MiscCtrl
                     if (name != "" && XmlLib.Doc.Prop(e, "Sql") != "") fields.Add(new KeyValuePair<string, string>(name, title != "" ? title : name));
                 }
                 fieldColumn.DataSource = fields;
+                // Mono gives the column's list to the cells made later only: the grid's new row gets it here.
+                foreach (DataGridViewRow r in grid.Rows) ((DataGridViewComboBoxCell)r.Cells[0]).DataSource = fields;
             }
         }
 
         private string Key { get { return string.IsNullOrEmpty(ObjAttribute) ? "Query" : ObjAttribute; } }
+        // Mono's combo cell keeps the shown title as its value: it is turned back into the field's name.
+        private string FieldKey(string v) { foreach (KeyValuePair<string, string> f in fields) if (f.Value == v) return f.Key; return v; }
 
         /// <summary>Reads the saved criteria of the open file.</summary>
         public void LoadData()
@@ -1613,7 +1619,7 @@ namespace MiscCtrl
             {
                 if (r.IsNewRow || r.Cells[0].Value == null) continue;
                 string value = Convert.ToString(r.Cells[1].Value) ?? "";
-                if (value != "") root.Add(new XElement("Column", new XAttribute("name", r.Cells[0].Value.ToString()), new XElement("Value", value)));
+                if (value != "") root.Add(new XElement("Column", new XAttribute("name", FieldKey(r.Cells[0].Value.ToString())), new XElement("Value", value)));
             }
             XmlQueryString = root.HasElements ? root.ToString(SaveOptions.DisableFormatting) : "";
             DataBaseLib.BDObject.SetStringValue(AppLib.AppData.Id_File, DataTagName, Key, XmlQueryString);

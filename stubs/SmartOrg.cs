@@ -81,7 +81,7 @@ namespace SmartOrg.Dialog
             StartPosition = FormStartPosition.CenterScreen;
             ShowInTaskbar = false;
             MinimizeBox = false;
-            ClientSize = new Size(720, 480);
+            ClientSize = new Size(960, 480); // wide enough for the whole button bar on one line
             FlowLayoutPanel bar = new FlowLayoutPanel { Dock = DockStyle.Top, Height = 38, Padding = new Padding(4) };
             AddButton(bar, "Btn_Prior", "<", (s, e) => Step(-1));
             bar.Controls.Add(Lab_Period);

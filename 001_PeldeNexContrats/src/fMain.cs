@@ -966,6 +966,7 @@ namespace PeldeNex.Contrats
                 // underneath has changed.
                 if (Backup.RestoreExe())
                 {
+                    CloseFile();
                     InitializeFile();
                     BtnEraseDemoDataState();
                 }

@@ -295,8 +295,8 @@ namespace PeldeNex.Contrats.Components
       if (Id != -1 && Ed_Code.Text != "")
       {
         // Quotes are doubled for the SQL literal, so O'Neil becomes O''Neil. The current row is
-        // excluded by Id, so only another record with the same code shows the warning.
-        if (DataBaseLib.DB.Command.GetId("[ITEM]", "[ITEM].[Code]='" + Ed_Code.Text.Replace("'", "''") + "' AND [ITEM].[Id]!=" + Id.ToString()) != -1)
+        // excluded by Id, so only another record of the file with the same code shows the warning.
+        if (DataBaseLib.DB.Command.GetId("[ITEM]", "[ITEM].[Id_File]=" + AppData.Id_File.ToString() + " AND [ITEM].[Code]='" + Ed_Code.Text.Replace("'", "''") + "' AND [ITEM].[Id]!=" + Id.ToString()) != -1)
         {
           Ed_Code.BackColor = Color.OrangeRed;
           Lab_CodeWarning.Visible = true;
