@@ -110,7 +110,7 @@ namespace AppLib
 
 		/// <summary>
 		/// Creates the data folder and its sub-folders and, when the database file is absent, creates it from
-		/// DataModel/contrats.sql.
+		/// DataModel/contrats.sql with the sample dossier of DataModel/contrats_demo.sql.
 		/// </summary>
 		public static void Prepare()
 		{
@@ -124,7 +124,7 @@ namespace AppLib
 				con.Open();
 				using (var cmd = con.CreateCommand())
 				{
-					cmd.CommandText = File.ReadAllText(Path.DataModel() + "contrats.sql");
+					cmd.CommandText = File.ReadAllText(Path.DataModel() + "contrats.sql") + File.ReadAllText(Path.DataModel() + "contrats_demo.sql");
 					cmd.ExecuteNonQuery();
 				}
 			}

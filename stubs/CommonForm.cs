@@ -483,9 +483,11 @@ namespace CommonForm
             if (rest > 0) p.Add(Below1000(rest, true));
             return string.Join(" ", p);
         }
+        // The scales stop at "billion": from 10^15 on, a message instead of words.
         public static string ToWords(decimal value)
         {
             decimal v = Math.Round(Math.Abs(value), 2);
+            if (v >= 1000000000000000m) return "Nombre trop grand : au plus 999 999 999 999 999,99.";
             long euros = (long)Math.Truncate(v);
             int cents = (int)((v - euros) * 100);
             string s = "";

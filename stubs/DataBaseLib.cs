@@ -620,33 +620,40 @@ namespace DataBaseLib
 				DateTime.Now, operation, file, new FileInfo(file).Length);
 		}
 
-		/// <summary>Asks for a .bkp file and restores it; false when the user cancels.</summary>
+		/// <summary>Asks for a .bkp file and restores it; false when the user cancels or the file is not a backup.</summary>
 		public static bool RestoreExe()
 		{
 			using (OpenFileDialog dlg = new OpenFileDialog { Filter = "Sauvegardes (*.bkp)|*.bkp", InitialDirectory = Location.DataBackupPath() })
 			{
 				if (dlg.ShowDialog() != DialogResult.OK) return false;
 				if (MessageBox.Show("Les données actuelles seront remplacées par celles de la sauvegarde. Continuer ?", "Restauration", MessageBoxButtons.YesNo, MessageBoxIcon.Warning) != DialogResult.Yes) return false;
-				RestoreFile(dlg.FileName);
-				return true;
+				if (RestoreFile(dlg.FileName)) return true;
+				MessageBox.Show("Ce fichier n'est pas une sauvegarde lisible :\n" + dlg.FileName, "Restauration", MessageBoxButtons.OK, MessageBoxIcon.Error);
+				return false;
 			}
 		}
 
 		/// <summary>
 		/// Replaces the database and the document files by those of the archive (read whole first, so a bad file
 		/// changes nothing), then reopens the database; the backup log of the replaced database is kept.
+		/// False, nothing changed, when the file cannot be read as an archive holding the database.
 		/// </summary>
-		static void RestoreFile(string file)
+		static bool RestoreFile(string file)
 		{
 			string data = AppLib.AppData.DataDirectory;
 			List<KeyValuePair<string, byte[]>> entries = new List<KeyValuePair<string, byte[]>>();
-			using (BinaryReader r = new BinaryReader(new GZipStream(File.OpenRead(file), CompressionMode.Decompress)))
-				while (true)
-				{
-					string name;
-					try { name = r.ReadString(); } catch (EndOfStreamException) { break; }
-					entries.Add(new KeyValuePair<string, byte[]>(name, r.ReadBytes(r.ReadInt32())));
-				}
+			try
+			{
+				using (BinaryReader r = new BinaryReader(new GZipStream(File.OpenRead(file), CompressionMode.Decompress)))
+					while (true)
+					{
+						string name;
+						try { name = r.ReadString(); } catch (EndOfStreamException) { break; }
+						entries.Add(new KeyValuePair<string, byte[]>(name, r.ReadBytes(r.ReadInt32())));
+					}
+			}
+			catch (Exception) { return false; }
+			if (!entries.Exists(e => e.Key == "SQLite/" + AppLib.SoftwareDesc.DataBaseFileName)) return false;
 			const string logCols = "[Add_Date], [Mod_Date], [BackupDate], [Operation], [FileName], [FileSize], [Comment]";
 			List<object[]> log = DB.Rows("SELECT " + logCols + " FROM [BACKUP] ORDER BY [Id]");
 			DB.Connection.DBClose();
@@ -663,6 +670,7 @@ namespace DataBaseLib
 			DB.Exec("DELETE FROM [BACKUP]");
 			foreach (object[] row in log) DB.Exec("INSERT INTO [BACKUP] (" + logCols + ") VALUES (@p0, @p1, @p2, @p3, @p4, @p5, @p6)", row);
 			Log("Restauration", file);
+			return true;
 		}
 	}
 }

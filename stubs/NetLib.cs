@@ -1,5 +1,5 @@
 // Replacement for the maker's absent NetLib library: an internet reachability check (a TCP connection
-// to a host with a short timeout, so an offline machine answers false) and the SMTP host list.
+// to the host a setting names, with a short timeout, so an offline machine answers false) and the SMTP host list.
 using System;
 using System.Net.Sockets;
 
@@ -8,11 +8,13 @@ namespace NetLib
     public static class Internet
     {
         /// <summary>True when a TCP connection opens within two seconds to the setting "InternetProbe" ("host:port",
-        /// registry value under AppData.SoftwareRegKey, else the .config appSetting), by default www.example.com:80.</summary>
+        /// registry value under AppData.SoftwareRegKey, else the .config appSetting); without it, false and no connection.</summary>
         public static bool IsConnected()
         {
-            string[] probe = RegistryLib.Value.Read(AppLib.AppData.SoftwareRegKey, "InternetProbe",
-                System.Configuration.ConfigurationManager.AppSettings["InternetProbe"] ?? "www.example.com:80").Split(':');
+            string setting = RegistryLib.Value.Read(AppLib.AppData.SoftwareRegKey, "InternetProbe",
+                System.Configuration.ConfigurationManager.AppSettings["InternetProbe"] ?? "");
+            if (setting == "") return false;
+            string[] probe = setting.Split(':');
             using (TcpClient client = new TcpClient())
                 try { return client.ConnectAsync(probe[0], probe.Length > 1 ? int.Parse(probe[1]) : 80).Wait(2000) && client.Connected; }
                 catch (Exception) { return false; }

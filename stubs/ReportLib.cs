@@ -393,7 +393,9 @@ namespace ReportLib
         {
             try
             {
+                // Mono's MailMessage.Dispose leaves the attachments' files open: they are disposed here, sent or not.
                 using (MailMessage msg = new MailMessage())
+                using (msg.Attachments)
                 {
                     msg.From = new MailAddress(from);
                     AddAddresses(msg.To, to);

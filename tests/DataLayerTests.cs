@@ -44,16 +44,21 @@ namespace Tests
 		[Fact]
 		public void IsDemoDataBaseKnowsTheSampleOnly()
 		{
+			// A new database holds the sample, as Prepare writes it.
 			TestEnv.NewDataFolder();
-			TestEnv.NewFile("Exemple de dossier");
-			TestEnv.Add("ITEM", "Title", "Contrat d'assurance multigarantie");
-			int second = TestEnv.Add("ITEM", "Title", "Forfait internet");
 			Assert.True(Data.IsDemoDataBase());
 
-			DB.Direct.SetField("ITEM", "Title", second, "Autre");
+			DB.Direct.SetField("ITEM", "Title", 2, "Autre");
 			Assert.False(Data.IsDemoDataBase());
-			DB.Direct.SetField("ITEM", "Title", second, "Forfait internet");
-			TestEnv.Add("ITEM", "Title", "Troisième");
+			DB.Direct.SetField("ITEM", "Title", 2, "Forfait internet");
+			AppLib.AppData.Id_File = 1;
+			int third = TestEnv.Add("ITEM", "Title", "Troisième");
+			Assert.False(Data.IsDemoDataBase());
+			DB.Command.DeleteRecord("ITEM", third);
+			Assert.True(Data.IsDemoDataBase());
+
+			// What the button Effacer les données de démonstration runs.
+			Assert.True(Data.DeleteAll());
 			Assert.False(Data.IsDemoDataBase());
 		}
 

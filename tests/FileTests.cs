@@ -40,7 +40,7 @@ namespace Tests
 
 				Assert.Equal(-1, AppLib.AppData.Id_File);
 				Assert.DoesNotContain(" - ", main.Text);
-				Assert.Equal(1, CommonLib.UserFile.Count());
+				Assert.Equal("", CommonLib.UserFile.GetTitle(b));
 				Assert.Equal(0, TestEnv.Count("ITEM", b) + TestEnv.Count("STATUS", b));
 				Assert.Equal(1, TestEnv.Count("ITEM", a));
 				Assert.Equal(3, TestEnv.Count("STATUS", a));

@@ -33,6 +33,8 @@ namespace Tests
 					TestEnv.Field<TextBox>(form, "Ed_SourcePath").Text = src;
 					TestEnv.Field<TextBox>(form, "Ed_DestinationPath").Text = dst;
 					Assert.True((bool)TestEnv.Call(form, "TestDataBase"));
+					// The destination emptied first (its sample dossier), as Démarrer does when the user agrees.
+					TestEnv.Call(form, "DeleteDB");
 					TestEnv.Call(form, "OpenConnections");
 					TestEnv.Call(form, "Import_UserFile");
 					TestEnv.Call(form, "CloseConnections");

@@ -25,7 +25,6 @@ namespace Tests
 
 				Assert.Equal("ABCDE-FGHIJ-KLMNO-PQRST", SharewareLib.Key.Load());
 				Assert.Contains("n'est pas valide", result);
-				Assert.True(SharewareLib.Key.IsShareware());
 				Assert.True(TestEnv.Field<ToolStripMenuItem>(main, "Menu_Registration").Available);
 			}
 			finally

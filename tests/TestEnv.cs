@@ -115,7 +115,7 @@ namespace Tests
 					main.Show();
 					Call(main, "Timer_Start_Tick");
 				});
-				// The nag and the protection timers have their own tests.
+				// The nag and the protection timers are stopped: their dialogs would come up during the test.
 				Field<Timer>(main, "Timer_Shareware").Enabled = false;
 				Field<Timer>(main, "Timer_Test").Enabled = false;
 				test(main);

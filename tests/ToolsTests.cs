@@ -66,7 +66,7 @@ namespace Tests
 				TestEnv.Field<EnterItemCtrl>(main, "EnterItemCtrl").Set(id, false);
 				Run(main, "Menu_Tools_Duplicate_Click");
 
-				int[] copies = ListForm.Table("SELECT [Id] FROM [ITEM] WHERE [Id]<>@p0", id).Rows.Cast<System.Data.DataRow>().Select(r => System.Convert.ToInt32(r[0])).ToArray();
+				int[] copies = ListForm.Table("SELECT [Id] FROM [ITEM] WHERE [Id]<>@p0 AND [Id_File]=@p1", id, AppLib.AppData.Id_File).Rows.Cast<System.Data.DataRow>().Select(r => System.Convert.ToInt32(r[0])).ToArray();
 				Assert.Equal(2, copies.Length);
 				Assert.Equal(3, DB.Command.RecordCount("ITEMPEOPLELIST"));
 				Assert.Equal(1, DB.Command.RecordCount("EVENTJOURNAL"));
