@@ -101,6 +101,53 @@ namespace Tests
 		}
 
 		[Fact]
+		public void TreeDropsNeighbouringNodesThatLeaveTogether()
+		{
+			TestEnv.NewDataFolder();
+			TestEnv.NewFile("Dossier");
+			Status.TestAndAddDefault();
+			int signed = Status.GetIdFromTitle("SIGNE"), project = Status.GetIdFromTitle("PROJET");
+			int[] places = new[] { "Bureau", "Dépôt", "Usine" }.Select((t, i) => TestEnv.Add("TREE_LOCATION", "NodeTitle", t, "NodeLevel", 0, "NodePos", i)).ToArray();
+			int[] items = new[] { "A", "B", "C" }.Select(t => TestEnv.Add("ITEM", "Title", t, "Id_Status", signed)).ToArray();
+			foreach (string name in new[] { "Durand", "Martin", "Petit" })
+				TestEnv.Add("ITEMPEOPLELIST", "Id_Item", items[2], "Id_People", TestEnv.Add("PEOPLE", "Name", name));
+			using (Form host = new Form())
+			{
+				MainTreeCtrl tree = new MainTreeCtrl();
+				host.Controls.Add(tree);
+				host.Show();
+				tree.CreateTree();
+				TreeView view = TestEnv.Field<TreeView>(tree, "TreeView");
+				Func<string, TreeNode> root = tag => view.Nodes.Cast<TreeNode>().First(n => n.Tag.ToString() == tag);
+				Func<TreeNode, string[]> texts = node => node.Nodes.Cast<TreeNode>().Select(n => n.Text).ToArray();
+
+				// The branch commands with no node selected do nothing.
+				view.SelectedNode = null;
+				TestEnv.Call(tree, "MenuStrip_Expand_Click");
+				TestEnv.Call(tree, "MenuStrip_Collapse_Click");
+
+				root("status").Expand();
+				TreeNode signedNode = root("status").Nodes.Cast<TreeNode>().First(n => n.Text == "SIGNE");
+				Assert.Equal(3, signedNode.Nodes.Count);
+				Assert.Equal(new[] { "Durand", "Martin", "Petit" }, texts(root("people_physical")));
+
+				ListForm.Execute("UPDATE [ITEM] SET [Id_Status]=@p0 WHERE [Id]<>@p1", project, items[2]);
+				ListForm.Execute("DELETE FROM [ITEMPEOPLELIST] WHERE [Id_People] IN (SELECT [Id] FROM [PEOPLE] WHERE [Name]<>'Petit')");
+				tree.UpdateItemsInTree();
+				Assert.Equal(new[] { items[2].ToString() }, signedNode.Nodes.Cast<TreeNode>().Select(n => n.Name));
+				Assert.Equal(new[] { "Petit" }, texts(root("people_physical")));
+
+				ListForm.Execute("DELETE FROM [STATUS] WHERE [Id]<>@p0", signed);
+				tree.UpdateStatusNodes();
+				Assert.Equal(new[] { "SIGNE" }, texts(root("status")));
+
+				ListForm.Execute("DELETE FROM [TREE_LOCATION] WHERE [Id]<>@p0", places[2]);
+				tree.UpdateLocationNodes();
+				Assert.Equal(new[] { "Usine" }, texts(root("location")));
+			}
+		}
+
+		[Fact]
 		public void TwentyFirstContractIsRefusedInTheTrial()
 		{
 			TestEnv.WithMain(TestEnv.NewDataFolder(), main =>

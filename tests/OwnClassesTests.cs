@@ -23,6 +23,18 @@ namespace Tests
 		}
 
 		[Fact]
+		public void Config_KeepsTheChoiceNotToSaveTheWindowPosition()
+		{
+			Config.SaveMainFormPosition = false;
+			Config.Save();
+			Config.SaveMainFormPosition = true;
+			Config.Load();
+			Assert.False(Config.SaveMainFormPosition);
+			Config.SaveMainFormPosition = true;
+			Config.Save();
+		}
+
+		[Fact]
 		public void GetIdFromTitle_FindsTheTitleElseTheFirstStatus()
 		{
 			TestEnv.NewDataFolder();

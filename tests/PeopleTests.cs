@@ -19,7 +19,7 @@ namespace Tests
 		}
 
 		[Fact]
-		public void EnterPeople_SavesANewPersonWithTheProposedCode()
+		public void EnterPeople_SavesANewPersonWithTheProposedCodeAndTheRotatedPicture()
 		{
 			TestEnv.NewDataFolder();
 			int file = TestEnv.NewFile("A");
@@ -30,10 +30,14 @@ namespace Tests
 				code = TestEnv.Field<TextBox>(f, "Ed_Code").Text;
 				TestEnv.Field<TextBox>(f, "Ed_Name").Text = "Martin";
 				TestEnv.Field<TextBox>(f, "Ed_ForeName").Text = "Paul";
+				MiscCtrl.Thumbs picture = TestEnv.Field<MiscCtrl.Thumbs>(f, "Thumbs_Image");
+				picture.Image = new System.Drawing.Bitmap(40, 20);
+				picture.RotateImage();
 			}, () => Dialog.EnterPeople.Show(ref id));
 			Assert.NotEqual("", code);
 			DataRow row = ListForm.Table("SELECT * FROM [PEOPLE] WHERE [Id]=@p0", id).Rows[0];
 			Assert.Equal(new object[] { code, "Martin", "Paul", (long)file }, new[] { row["Code"], row["Name"], row["ForeName"], row["Id_File"] });
+			Assert.IsType<byte[]>(row["Img"]);
 		}
 
 		[Fact]
@@ -73,10 +77,20 @@ namespace Tests
 			TestEnv.NewDataFolder();
 			TestEnv.NewFile("A");
 			int company = TestEnv.Add("PEOPLE", "CompanyName", "ACME", "Name", "Durand", "ForeName", "Luc");
-			int person = TestEnv.Add("PEOPLE", "CompanyName", "", "Name", "Martin", "ForeName", "Paul");
+			int person = TestEnv.Add("PEOPLE", "CompanyName", "", "Name", "Martin", "ForeName", "Paul", "Phone1", "0102", "Email1", "paul@example.fr", "City", "Lyon");
 			string sql = "SELECT " + Sql.Expression.People.Desc.ToString(false) + " FROM [PEOPLE] WHERE [Id]=@p0";
 			Assert.Equal("ACME", ListForm.Scalar(sql, company));
 			Assert.Equal("Martin Paul", ListForm.Scalar(sql, person));
+
+			// The multi-line forms without their alias fit in a WHERE clause.
+			foreach (string lines in new[] { Sql.Expression.People.Desc.Phone.MultipleLines.ToString(false), Sql.Expression.People.Desc.Email.MultipleLines.ToString(false), Sql.Expression.People.Desc.City.MultipleLines.ToString(false) })
+				Assert.Equal(1L, ListForm.Scalar("SELECT COUNT(*) FROM [PEOPLE] WHERE " + lines + " != ''"));
+
+			// A contract's parties are listed by their position, not in the order they were linked.
+			int item = TestEnv.Add("ITEM");
+			TestEnv.Add("ITEMPEOPLELIST", "Id_Item", item, "Id_People", person, "Pos", 2);
+			TestEnv.Add("ITEMPEOPLELIST", "Id_Item", item, "Id_People", company, "Pos", 1);
+			Assert.Equal("ACME; Martin Paul", ListForm.Scalar("SELECT " + Sql.Expression.Item.People.Desc.ToString(false) + " FROM [ITEM] WHERE [Id]=@p0", item));
 		}
 	}
 }

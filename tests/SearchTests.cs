@@ -38,13 +38,20 @@ namespace Tests
 			int signed = TestEnv.Add("STATUS", "Title", "SIGNE", "Tag", 2), project = TestEnv.Add("STATUS", "Title", "PROJET", "Tag", 1);
 			TestEnv.Add("ITEM", "Title", "Bail bureaux", "Id_Status", signed, "TermDate", new DateTime(2027, 7, 2), "AnnualCost", 1200m, "Keyword", "loyer");
 			TestEnv.Add("ITEM", "Title", "Assurance", "Id_Status", project, "TermDate", new DateTime(2026, 1, 5), "AnnualCost", 850.5m, "Keyword", "vehicule");
+			TestEnv.Add("ITEM", "Title", "Eau & gaz", "Id_Status", project);
 
-			Assert.Equal(new[] { "Assurance", "Bail bureaux" }, Found(() => { }));
+			Assert.Equal(new[] { "Assurance", "Bail bureaux", "Eau & gaz" }, Found(() => { }));
 			Assert.Equal(new[] { "Bail bureaux" }, Found(() => Item.Data.Fields.Title = "Bail"));
-			Assert.Equal(new[] { "Assurance" }, Found(() => Item.Data.Fields.StatusId = project));
+			Assert.Equal(new[] { "Assurance", "Eau & gaz" }, Found(() => Item.Data.Fields.StatusId = project));
+			Assert.Equal(new[] { "Eau & gaz" }, Found(() => Item.Data.Fields.Title = "Eau &"));
 			Assert.Equal(new[] { "Bail bureaux" }, Found(() => Item.Data.Fields.TermDate = new DateTime(2027, 7, 2)));
 			Assert.Equal(new[] { "Assurance" }, Found(() => Item.Data.Fields.AnnualCost = 850.5m));
 			Assert.Equal(new[] { "Bail bureaux" }, Found(() => Item.Data.Keyword.Save("loyer")));
+
+			// Keywords are looked for in the fields the user chose only.
+			BDObject.SetStringValue(AppLib.AppData.Id_File, "Item", "KeywordFields", CommonLib.DataList.GetDefaultColumnsXml(new[] { "ItemTitle" }));
+			Assert.Empty(Found(() => Item.Data.Keyword.Save("loyer")));
+			Assert.Equal(new[] { "Bail bureaux" }, Found(() => Item.Data.Keyword.Save("bureaux")));
 		}
 
 		[Fact]

@@ -15,8 +15,8 @@ namespace Tests
 		static IEnumerable<Control> All(Control c) { foreach (Control x in c.Controls) { yield return x; foreach (Control y in All(x)) yield return y; } }
 
 		// Runs fMain's handler while every modal window is answered: the file dialog gets file, the duplication
-		// dialog asks 2 copies with the parties only, any other window gets its default button (Oui / OK).
-		static void Run(fMain main, string handler, string file = "")
+		// dialog asks 2 copies with the parties only (and new codes or not), any other window gets its default button (Oui / OK).
+		static void Run(fMain main, string handler, string file = "", bool newCodes = true)
 		{
 			TestEnv.Answer(f =>
 			{
@@ -24,6 +24,7 @@ namespace Tests
 				{
 					d.Ed_Count.Value = 2;
 					for (int i = 0; i < d.Lst_Items.Items.Count; i++) d.Lst_Items.SetItemChecked(i, i == 0);
+					d.Chk_IncCode.Checked = newCodes;
 				}
 				ComboBox name = All(f).OfType<ComboBox>().LastOrDefault(c => c.GetType() == typeof(ComboBox));
 				if (name != null) name.Text = file;
@@ -55,7 +56,7 @@ namespace Tests
 		}
 
 		[Fact]
-		public void DuplicateCopiesTheTickedPartsWithNewCodes()
+		public void DuplicateCopiesTheTickedPartsWithNewCodesOrNot()
 		{
 			TestEnv.WithMain(TestEnv.NewDataFolder(), main =>
 			{
@@ -73,6 +74,10 @@ namespace Tests
 				string[] codes = new[] { id }.Concat(copies).Select(c => DB.Direct.GetField("ITEM", "Code", c).ToString()).ToArray();
 				Assert.Equal(3, codes.Distinct().Count());
 				Assert.All(copies, c => Assert.Equal("Bail", DB.Direct.GetField("ITEM", "Title", c).ToString()));
+
+				// Without new codes, the copies keep the contract's code.
+				Run(main, "Menu_Tools_Duplicate_Click", "", false);
+				Assert.Equal(3L, ListForm.Scalar("SELECT COUNT(*) FROM [ITEM] WHERE [Code]='DOC0'"));
 			});
 		}
 	}

@@ -63,6 +63,7 @@ namespace PeldeNex.Contrats
 			RegistryLib.Value.Write( AppLib.AppData.SoftwareRegKey + @"\Config\MainForm", "Maximized", MainFormMaximized );
 			RegistryLib.Value.Write( AppLib.AppData.SoftwareRegKey + @"\Config\MainForm", "Height", MainFormHeight );
 			RegistryLib.Value.Write( AppLib.AppData.SoftwareRegKey + @"\Config\MainForm", "Width", MainFormWidth );
+			RegistryLib.Value.Write( AppLib.AppData.SoftwareRegKey + @"\Config\MainForm", "SavePosition", SaveMainFormPosition );
 		}
 	}
 }

@@ -266,11 +266,11 @@ namespace PeldeNex.Contrats
                 public static void Save()
                 {
                     string vXmlData = "<Columns>\n";
-                    vXmlData += "<Column name='ItemCode'>" + Code + "</Column>\n";
+                    vXmlData += "<Column name='ItemCode'>" + System.Security.SecurityElement.Escape(Code) + "</Column>\n";
                     vXmlData += "<Column name='ItemStatus'>" + StatusId.ToString() + "</Column>\n";
-                    vXmlData += "<Column name='ItemTitle'>" + Title + "</Column>\n";
-                    vXmlData += "<Column name='ItemNoContract'>" + NoContract + "</Column>\n";
-                    vXmlData += "<Column name='ItemReference'>" + Reference + "</Column>\n";
+                    vXmlData += "<Column name='ItemTitle'>" + System.Security.SecurityElement.Escape(Title) + "</Column>\n";
+                    vXmlData += "<Column name='ItemNoContract'>" + System.Security.SecurityElement.Escape(NoContract) + "</Column>\n";
+                    vXmlData += "<Column name='ItemReference'>" + System.Security.SecurityElement.Escape(Reference) + "</Column>\n";
                     vXmlData += "<Column name='ItemLengthMonth'>" + LengthMonth.ToString() + "</Column>\n";
                     // Dates are written with the current culture's short format and read back with
                     // Convert.ToDateTime, which uses the same culture. The stored text only reads
@@ -281,11 +281,11 @@ namespace PeldeNex.Contrats
                     vXmlData += "<Column name='ItemAlarmMonth'>" + AlarmMonth.ToString() + "</Column>\n";
                     vXmlData += "<Column name='ItemAnnualCost'>" + AnnualCost.ToString() + "</Column>\n";
                     vXmlData += "<Column name='ItemTacitRenewal'>" + TacitRenewal.ToString() + "</Column>\n";
-                    vXmlData += "<Column name='ItemMedium'>" + Medium + "</Column>\n";
+                    vXmlData += "<Column name='ItemMedium'>" + System.Security.SecurityElement.Escape(Medium) + "</Column>\n";
                     vXmlData += "<Column name='ItemCategory'>" + CategoryId.ToString() + "</Column>\n";
                     vXmlData += "<Column name='ItemLocation'>" + LocationId.ToString() + "</Column>\n";
-                    vXmlData += "<Column name='ItemDescription'>" + Description + "</Column>\n";
-                    vXmlData += "<Column name='ItemKeyword'>" + Keyword + "</Column>\n";
+                    vXmlData += "<Column name='ItemDescription'>" + System.Security.SecurityElement.Escape(Description) + "</Column>\n";
+                    vXmlData += "<Column name='ItemKeyword'>" + System.Security.SecurityElement.Escape(Keyword) + "</Column>\n";
                     vXmlData += "<Column name='ItemPeople'>" + PeopleId.ToString() + "</Column>\n";
                     vXmlData += "</Columns>";
                     BDObject.SetStringValue(AppLib.AppData.Id_File, "Item", "SearchFields", vXmlData);
@@ -753,8 +753,11 @@ namespace PeldeNex.Contrats
                                 vQuery.Dispose();
                             }
                             // Options : Code en fonction des codes des contrats du code des contrats
-                            DB.Direct.SetField("ITEM", "Code", vId, CodeCounter.CurrentString(PeldeNex.Contrats.Item.ToString()));
-                            CodeCounter.IncInDataBase(PeldeNex.Contrats.Item.ToString());
+                            if (_IncCode)
+                            {
+                                DB.Direct.SetField("ITEM", "Code", vId, CodeCounter.CurrentString(PeldeNex.Contrats.Item.ToString()));
+                                CodeCounter.IncInDataBase(PeldeNex.Contrats.Item.ToString());
+                            }
 
                             // Ajouter les Id des enregistrements dupliqué dans la liste à retourner
                             vNewIdList.Add(vId);
@@ -836,11 +839,11 @@ namespace PeldeNex.Contrats
                 if (_Value != System.DBNull.Value && _Value != null) _Return = Convert.ToBoolean(_Value);
                 return _Return;
             }
-            public static bool GetAlarmMonth(int _Id)
+            public static int GetAlarmMonth(int _Id)
             {
-                bool _Return = false;
+                int _Return = 0;
                 object _Value = DB.Command.ExeScalar("[Alarm_Month]", "FROM ITEM", "WHERE [ITEM].[Id]=" + _Id.ToString(), "");
-                if (_Value != System.DBNull.Value && _Value != null) _Return = Convert.ToBoolean(_Value);
+                if (_Value != System.DBNull.Value && _Value != null) _Return = Convert.ToInt32(_Value);
                 return _Return;
             }
             public static bool Check(int _Id)

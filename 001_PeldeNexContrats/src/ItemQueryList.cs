@@ -401,7 +401,7 @@ namespace PeldeNex.Contrats
         {
             // Set the search expression
             ItemListCtrl.SqlExpression = FielSearchSqlExpression();
-            ItemListCtrl.KeyWordFieldsList = Item.Data.Keyword.Load();
+            ItemListCtrl.KeyWordFieldsList = DataBaseLib.BDObject.GetStringValue(AppLib.AppData.Id_File, "Item", "KeywordFields", "");
             // Line breaks become spaces because the keyword list is space separated, so "a\r\nb"
             // is sent as "a b".
             ItemListCtrl.SearchKeyWord = Ed_KeyWordSearch.Text.Replace( "\r\n", " " );

@@ -203,7 +203,7 @@ namespace PeldeNex.Contrats
                 // Reuses the single-line phone expression with a newline separator, so the two
                 // numbers appear on separate lines. The alias is resolved here and then handed to
                 // the inner builder.
-                return Sql.Expression.People.Desc.Phone.ToString(true, _Alias ? (_AliasName != string.Empty ? _AliasName : " as PeoplePhoneMultipleLinesDesc") : "", "\n");
+                return Sql.Expression.People.Desc.Phone.ToString(_Alias, _Alias ? (_AliasName != string.Empty ? _AliasName : " as PeoplePhoneMultipleLinesDesc") : "", "\n");
               }
 
               public MultipleLines() {}
@@ -330,7 +330,7 @@ namespace PeldeNex.Contrats
               {
                 // Reuses the single-line email expression with a newline between the two
                 // addresses.
-                return Sql.Expression.People.Desc.Email.ToString(true, _Alias ? (_AliasName != string.Empty ? _AliasName : " as PeopleEmailMultipleLinesDesc") : "", "\n");
+                return Sql.Expression.People.Desc.Email.ToString(_Alias, _Alias ? (_AliasName != string.Empty ? _AliasName : " as PeopleEmailMultipleLinesDesc") : "", "\n");
               }
 
               public MultipleLines() {}
@@ -524,7 +524,7 @@ namespace PeldeNex.Contrats
               public static string ToString(bool _Alias, string _AliasName)
               {
                 // Reuses the city expression with a newline before the parenthesised country.
-                return Sql.Expression.People.Desc.City.ToString(true, _Alias ? (_AliasName != string.Empty ? _AliasName : " as PeopleCityMultipleLinesDesc") : "", "\n");
+                return Sql.Expression.People.Desc.City.ToString(_Alias, _Alias ? (_AliasName != string.Empty ? _AliasName : " as PeopleCityMultipleLinesDesc") : "", "\n");
               }
 
               public MultipleLines() {}
@@ -874,8 +874,9 @@ namespace PeldeNex.Contrats
             {
               // This correlated subquery needs an outer [ITEM] row. It lists all parties of that
               // contract in one text, joined by the separator, for example "Acme; Martin Paul".
-              // Each name follows the same company-first rule as the single party description.
-              string szRet = "(SELECT GROUP_CONCAT(CASE WHEN CompanyName != '' THEN CompanyName ELSE trim(Civility || ' ' || Name || ' ' || ForeName) END, '" + _Separator + "') FROM [ITEMPEOPLELIST] LEFT JOIN [PEOPLE] ON [PEOPLE].[Id]=[ITEMPEOPLELIST].[Id_People] WHERE [ITEMPEOPLELIST].[Id_Item]=[ITEM].[Id] ORDER BY [ITEMPEOPLELIST].[Pos])";
+              // Each name follows the same company-first rule as the single party description. The
+              // names are ordered by position in an inner query, before they are joined.
+              string szRet = "(SELECT GROUP_CONCAT([PeopleName], '" + _Separator + "') FROM (SELECT CASE WHEN CompanyName != '' THEN CompanyName ELSE trim(Civility || ' ' || Name || ' ' || ForeName) END AS [PeopleName] FROM [ITEMPEOPLELIST] LEFT JOIN [PEOPLE] ON [PEOPLE].[Id]=[ITEMPEOPLELIST].[Id_People] WHERE [ITEMPEOPLELIST].[Id_Item]=[ITEM].[Id] ORDER BY [ITEMPEOPLELIST].[Pos]))";
               szRet += _Alias ? (_AliasName != string.Empty ? _AliasName : " as PeopleDesc") : "";
 
               return szRet;

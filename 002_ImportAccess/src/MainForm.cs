@@ -418,6 +418,7 @@ namespace ImportAccess
 
 		private void Import_UserFile()
 		{
+			TimeAction = DateTime.Now;
 			Action_Add(TimeAction.ToLongTimeString() + " => Début de l'importation des données");
 			Action_Add("");
 
@@ -500,6 +501,7 @@ namespace ImportAccess
 			new_userfile.Close(); new_userfile.Dispose();
 
 			Action_Add("");
+			TimeAction = DateTime.Now;
 			Action_Add(TimeAction.ToLongTimeString() + " => Fin de l'importation des données"); 
 			Action_Add("-----------------------------------------------------------");
 			Chrono = DateTime.Now - StartTime_;
@@ -903,14 +905,14 @@ namespace ImportAccess
 						// Old paths are normalised to the tree's form: "/" becomes "\" and spaces
 						// next to a separator are removed. Example: "Bureau / Assurances" becomes
 						// "Bureau\Assurances". A null Category keeps Id_Category at -1.
-						string CategoryPath = old_contract.GetField("Category").ToString().Replace("/","\\").Replace("  \\","\\").Replace(" \\","\\").Replace("\\ ","\\").Replace("\\  ","\\").Trim();
+						string CategoryPath = old_contract.GetField("Category").ToString().Replace("/","\\").Replace("  \\","\\").Replace(" \\","\\").Replace("\\  ","\\").Replace("\\ ","\\").Trim();
 						CategoryId = CommonLib.Tree.GetIdFromPath(SqliteIdFile, "TREE_CATEGORY", CategoryPath);
 					}
 
 					int LocationId = -1;
 					if (old_contract.GetField("Location") != DBNull.Value)
 					{  
-						string LocationPath = old_contract.GetField("Location").ToString().Replace("/","\\").Replace("  \\","\\").Replace(" \\","\\").Replace("\\ ","\\").Replace("\\  ","\\").Trim();
+						string LocationPath = old_contract.GetField("Location").ToString().Replace("/","\\").Replace("  \\","\\").Replace(" \\","\\").Replace("\\  ","\\").Replace("\\ ","\\").Trim();
 						LocationId = CommonLib.Tree.GetIdFromPath(SqliteIdFile, "TREE_LOCATION", LocationPath);
 					}
 					
@@ -1212,13 +1214,15 @@ namespace ImportAccess
                         {
                             // The old attachment is a CAB archive; it is unpacked into the temp
                             // folder and the result is re-stored below under the new Id. An unpack
-                            // error is swallowed, so no new file is written and the DOCUMENTFILE
-                            // row stays without its file.
+                            // error is shown, no new file is written and the DOCUMENTFILE row
+                            // stays without its file.
                             Microsoft.Deployment.Compression.Cab.CabInfo cab = new Microsoft.Deployment.Compression.Cab.CabInfo(Ed_SourcePath.Text + @"\Files\File" + OldFileId.ToString() + ".f");
                             cab.Unpack(TempDir);
                         }
-                        catch (Exception)
-                        { }
+                        catch (Exception err)
+                        {
+                            MessageBox.Show("Erreur: " + NewFileName + " : " + err.Message);
+                        }
                         // Renomme le fichier décomprimé File.Tmp
                         if ((File.Exists(TempDir + @"File.Tmp")) && (!File.Exists(TempDir + NewFileName)))
                         { 
@@ -1547,6 +1551,7 @@ namespace ImportAccess
 			}catch(Exception err)
 			{
 				MessageBox.Show("Erreur: " + err.Message);
+				CloseConnections();
 			}finally{ 
 				Timer_Chrono.Enabled = false;
 				MessageBox.Show("Importation terminée.", "Information", MessageBoxButtons.OK, MessageBoxIcon.Information);

@@ -507,9 +507,15 @@ namespace PeldeNex.Contrats.Components
                     // message instead of building Query_Enter.
                     QueryDataSet TestQry = new QueryDataSet();
                     TestQry.Sql.Lines.Add("SELECT [Id],[Add_Date],[Mod_Date],[Title],[Password],[Comment],[Img],[AutoOpen],[Misc01],[Misc02],[Misc03],[Misc04],[Misc05],[Misc06],[Misc07],[Misc08],[Misc09],[Misc10],[Misc11],[Misc12] FROM USERFILE");
-                    TestQry.Open();
-                    TestQry.Close();
-                    TestQry.Dispose();
+                    try
+                    {
+                        TestQry.Open();
+                    }
+                    finally
+                    {
+                        TestQry.Close();
+                        TestQry.Dispose();
+                    }
 
                     DownTable.Create("FILE");
 
@@ -842,12 +848,14 @@ namespace PeldeNex.Contrats.Components
                     else
                         DateTime_TermDate.ReadOnlyCtrlBackColor = Color.Red;
 
-                    DateTime_TermDate.ReadOnlyCtrlFont = new Font("Arial", (float)8.25, FontStyle.Bold);
+                    if (!DateTime_TermDate.ReadOnlyCtrlFont.Bold)
+                        DateTime_TermDate.ReadOnlyCtrlFont = new Font("Arial", (float)8.25, FontStyle.Bold);
                 }
                 else
                 {
                     DateTime_TermDate.ReadOnlyCtrlBackColor = Color.WhiteSmoke;
-                    DateTime_TermDate.ReadOnlyCtrlFont = new Font("Arial", (float)8.25, FontStyle.Regular);
+                    if (DateTime_TermDate.ReadOnlyCtrlFont.Bold)
+                        DateTime_TermDate.ReadOnlyCtrlFont = new Font("Arial", (float)8.25, FontStyle.Regular);
                 }
             }
             else if (DateTime_TermDate.Value == null || DateTime_TermDate.Date == DateTime.MinValue)

@@ -48,7 +48,7 @@ namespace PeldeNex.Contrats.Components
         public bool SelectMode { get; set; }
         public bool EnableSortColumns { get; set; } = true;
         public bool ShowContextMenuStrip { get; set; } = true;
-        public string KeyWordFieldsList { get; set; } // set by the forms, not read: the keyword fields are the file's setting (see Where)
+        public string KeyWordFieldsList { get; set; } // Columns XML of the keyword fields (see Where)
         public string QueryList { get; set; }
         public string SortFieldsList { get; set; }
         public string SearchKeyWord { get; set; }
@@ -192,9 +192,9 @@ namespace PeldeNex.Contrats.Components
                 _Values.Add(AlphaCharFilter + "%");
                 where += " AND [ITEM].[" + AlphaCharFilterField + "] LIKE @p" + (_Values.Count - 1);
             }
-            // Each keyword must be found in one of the keyword fields: those chosen in the file's
-            // KeywordSearchSetting (Columns XML), else those of the fields model marked KeywordDefault.
-            string[] fields = XmlLib.DataModel.GetNameList(DataBaseLib.BDObject.GetStringValue(AppLib.AppData.Id_File, "Item", "KeywordFields", ""));
+            // Each keyword must be found in one of the keyword fields: those of KeyWordFieldsList,
+            // else those of the fields model marked KeywordDefault.
+            string[] fields = XmlLib.DataModel.GetNameList(KeyWordFieldsList ?? "");
             if (fields.Length == 0) fields = XmlLib.DataBaseModel.GetAliasList(XmlDataBaseFieldsModel, "KeywordDefault", "true");
             foreach (string word in (SearchKeyWord ?? "").Split(new char[] { ' ' }, StringSplitOptions.RemoveEmptyEntries))
             {

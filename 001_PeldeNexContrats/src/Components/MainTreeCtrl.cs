@@ -170,12 +170,14 @@ namespace PeldeNex.Contrats.Components
         #region Expande/Réduit tout l'arbre ou une branche
         private void MenuStrip_Expand_Click( object sender, EventArgs e )
         {
-            TreeView.SelectedNode.ExpandAll();
+            if( TreeView.SelectedNode != null )
+                TreeView.SelectedNode.ExpandAll();
         }
 
         private void MenuStrip_Collapse_Click( object sender, EventArgs e )
         {
-            TreeView.SelectedNode.Collapse();
+            if( TreeView.SelectedNode != null )
+                TreeView.SelectedNode.Collapse();
         }
 
         private void MenuStrip_ExpandAll_Click( object sender, EventArgs e )
