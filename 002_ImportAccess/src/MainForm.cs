@@ -1,7 +1,4 @@
 using System;
-using System.Collections.Generic;
-using System.ComponentModel;
-using System.Data.OleDb;
 using System.Data.SQLite;
 using System.Diagnostics;
 using System.Drawing;
@@ -16,9 +13,9 @@ namespace ImportAccess
 		/// This is static and set when the type loads. Btn_Start_Click resets it, so timings count
 		/// from the start of the import.
 		/// </summary>
-		private static DateTime StartTime_ = DateTime.Now;
+		private static DateTime StartTime = DateTime.Now;
 		private static DateTime TimeAction = DateTime.Now;
-		private TimeSpan Chrono = DateTime.Now - StartTime_;
+		private TimeSpan Chrono = DateTime.Now - StartTime;
 		private int      PeopleCodeCount = 1;
 
 		/// <summary>
@@ -68,7 +65,7 @@ namespace ImportAccess
         public MainForm()
         {
             InitializeComponent();
-			FormClosing += new FormClosingEventHandler(this.OnFormClosing);
+			FormClosing += new FormClosingEventHandler(this.MainForm_FormClosing);
         }
 
         private void MainForm_Load(object sender, EventArgs e)
@@ -116,11 +113,11 @@ namespace ImportAccess
 			}
 			catch (Exception err)
 			{
-				MessageBox.Show("Analyse de la base de données impossible !!" + err.Message.ToString(), "ERREUR !!", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+				MessageBox.Show("Analyse de la base de données impossible !!" + err.Message, "ERREUR !!", MessageBoxButtons.OK, MessageBoxIcon.Hand);
 			}
         }
 
-		private void OnFormClosing(System.Object sender, EventArgs e)
+		private void MainForm_FormClosing(System.Object sender, EventArgs e)
 		{
 			ItemIdList.Dispose();
 		}
@@ -144,7 +141,7 @@ namespace ImportAccess
 				OldDataBaseIsOk = false;
 				Lab_SourceCheck.Text = "Le fichier de base de données est introuvable.\r\nSélectionnez un répertoire contenant les données de la version " + OldVersionNo + ".";
 			}
-			else if (File.Exists(Ed_SourcePath.Text + @"\Access\" + OldVersionDataBaseFileName))
+			else
 			{ 
 				// Ouvre la base de données de la version 1.3X
 				DataBaseLib.OLEDB.Connection.SetDBString("Provider=Microsoft.Jet.OLEDB.4.0;Data Source=" + Ed_SourcePath.Text + @"\Access\" + OldVersionDataBaseFileName);
@@ -192,13 +189,13 @@ namespace ImportAccess
 				else
 				{ 
 					// Vérifie la version
-					object obj;
+					object VersionValue;
 					string VersionNo = "";
 					// The version is stored in the OBJECT_VAL_STR row whose ID_CLASS, ID_ATTRIBUTE
 					// and USERID are all -99. A missing row or a null value gives "", which never
 					// matches OldVersionNo.
-					obj = DataBaseLib.OLEDB.Command.ExeScalar("[OBJECT_VAL_STR].[Value]", "[OBJECT_VAL_STR]", "[OBJECT_VAL_STR].[ID_CLASS]=-99 AND [OBJECT_VAL_STR].[ID_ATTRIBUTE]=-99 AND [OBJECT_VAL_STR].[USERID]=-99", "");
-					if ((obj != System.DBNull.Value) && (obj != null)) VersionNo = obj.ToString();
+					VersionValue = DataBaseLib.OLEDB.Command.ExeScalar("[OBJECT_VAL_STR].[Value]", "[OBJECT_VAL_STR]", "[OBJECT_VAL_STR].[ID_CLASS]=-99 AND [OBJECT_VAL_STR].[ID_ATTRIBUTE]=-99 AND [OBJECT_VAL_STR].[USERID]=-99", "");
+					if ((VersionValue != System.DBNull.Value) && (VersionValue != null)) VersionNo = VersionValue.ToString();
 					// The version must equal OldVersionNo exactly. Any other value, older or
 					// newer, blocks the import and turns the label into a link to the update.
 					if (VersionNo != OldVersionNo)
@@ -281,7 +278,7 @@ namespace ImportAccess
 			Img_DestinationCheck.ImageBlink = !NewDataBaseIsOk;
 			Img_DestinationCheck.Image      = (Bitmap)CommonLib.Resources.GetImageResource("Resources.Images." + (NewDataBaseIsOk ? "Check":"Warning")+".png");
 
-			if ((OldDataBaseIsOk) && (NewDataBaseIsOk)) Result = true; else Result = false;
+			Result = OldDataBaseIsOk && NewDataBaseIsOk;
 			Btn_Start.Enabled = Result;
 
 			return Result;
@@ -336,8 +333,8 @@ namespace ImportAccess
 			DataBaseLib.OLEDB.Connection.DBOpen();
 
 			// COUNT on the Id column skips rows whose Id is null.
-			object obj = DataBaseLib.OLEDB.Command.ExeScalar("COUNT([" + ATable + "].[Id])", "[" + ATable + "]", AWhere, "");
-			if ((obj != DBNull.Value) && (obj != null)) Result = Convert.ToInt32(obj);
+			object CountValue = DataBaseLib.OLEDB.Command.ExeScalar("COUNT([" + ATable + "].[Id])", "[" + ATable + "]", AWhere, "");
+			if ((CountValue != DBNull.Value) && (CountValue != null)) Result = Convert.ToInt32(CountValue);
 			
 			DataBaseLib.OLEDB.Connection.DBClose();
 			AccessDB_Connection.Dispose();
@@ -464,7 +461,7 @@ namespace ImportAccess
 					new_userfile.SetField("Comment", ""); // Pas dans la V1
 					new_userfile.SetField("Img", null);   // Pas dans la V1
 					// Only the first imported folder gets AutoOpen.
-					new_userfile.SetField("AutoOpen", ((RecordCount == 1) ? 1 : 0) == 1);
+					new_userfile.SetField("AutoOpen", RecordCount == 1);
 					new_userfile.Post();
 					new_userfile.Refresh();
 
@@ -504,7 +501,7 @@ namespace ImportAccess
 			TimeAction = DateTime.Now;
 			Action_Add(TimeAction.ToLongTimeString() + " => Fin de l'importation des données"); 
 			Action_Add("-----------------------------------------------------------");
-			Chrono = DateTime.Now - StartTime_;
+			Chrono = DateTime.Now - StartTime;
 			Action_Add("Temps de la procédure d'importation : " + Chrono.ToString()); 
 		}
 
@@ -735,8 +732,7 @@ namespace ImportAccess
 
 					// Ajoute la ligne Ancien Id 'Id_Ref, Nouvel Id 'Id'
 					int OldId = Convert.ToInt32(old_company.GetField("Id"));
-					int NewId2 = NewId;
-					PeopleCorporationIdList.Lines.Add(OldId.ToString() + "=" + NewId2.ToString());
+					PeopleCorporationIdList.Lines.Add(OldId.ToString() + "=" + NewId.ToString());
 
 					// Affiche le compteur
 					Lab_ProgressBar_Data.Text = "Personnes morales (" + ProgressBar_Data.Value.ToString() + "/" + ProgressBar_Data.Maximum.ToString() + ")";
@@ -846,8 +842,7 @@ namespace ImportAccess
 
 					// Ajoute la ligne Ancien Id 'Id_Ref, Nouvel Id 'Id'
 					int OldId = Convert.ToInt32(old_people.GetField("Id"));
-					int NewId2 = NewId;
-					PeoplePhysicalIdList.Lines.Add(OldId.ToString() + "=" + NewId2.ToString());
+					PeoplePhysicalIdList.Lines.Add(OldId.ToString() + "=" + NewId.ToString());
 
 					// Affiche le compteur
 					Lab_ProgressBar_Data.Text = "Personnes physiques (" + ProgressBar_Data.Value.ToString() + "/" + ProgressBar_Data.Maximum.ToString() + ")";
@@ -986,15 +981,14 @@ namespace ImportAccess
 
 					// Ajoute la ligne Ancien Id 'Id_Ref, Nouvel Id 'Id'
 					int OldId = Convert.ToInt32(old_contract.GetField("Id"));
-					int NewId2 = NewId;
-					ItemIdList.Lines.Add(OldId.ToString() + "=" + NewId2.ToString());
+					ItemIdList.Lines.Add(OldId.ToString() + "=" + NewId.ToString());
 
 					// One counter runs across both calls, so Pos numbers the whole list. For
 					// example, 2 companies and 1 person get Pos 1, 2, 3, with the Party1 rows
 					// first.
 					int PeopleOrder = 1;
-					Import_ItemPeople(AccessIdFile, SqliteIdFile, OldId, NewId2, PeopleType.Party1, ref PeopleOrder);
-					Import_ItemPeople(AccessIdFile, SqliteIdFile, OldId, NewId2, PeopleType.Party2, ref PeopleOrder);
+					Import_ItemPeople(AccessIdFile, SqliteIdFile, OldId, NewId, PeopleType.Party1, ref PeopleOrder);
+					Import_ItemPeople(AccessIdFile, SqliteIdFile, OldId, NewId, PeopleType.Party2, ref PeopleOrder);
 
 					// Affiche le compteur
 					Lab_ProgressBar_Data.Text = "Contrats (" + ProgressBar_Data.Value.ToString() + "/" + ProgressBar_Data.Maximum.ToString() + ")";
@@ -1033,21 +1027,21 @@ namespace ImportAccess
 				do
 				{
 					int PeopleId = -1;
-					string NewItemId = "";
+					string NewPeopleId = "";
 					switch (_PeopleType)
 					{ 
 						case PeopleType.Party1:
 							if (old_list.GetField("Id_Company") != DBNull.Value)
-								NewItemId = PeopleCorporationIdList.GetValue(Convert.ToInt32(old_list.GetField("Id_Company")).ToString());
+								NewPeopleId = PeopleCorporationIdList.GetValue(Convert.ToInt32(old_list.GetField("Id_Company")).ToString());
 							break;
 						case PeopleType.Party2	: 
 							if (old_list.GetField("Id_People") != DBNull.Value)
-								NewItemId = 	PeoplePhysicalIdList.GetValue(Convert.ToInt32(old_list.GetField("Id_People")).ToString());
+								NewPeopleId = 	PeoplePhysicalIdList.GetValue(Convert.ToInt32(old_list.GetField("Id_People")).ToString());
 							break;
 					}
 					// When the old person has no numeric entry in the map, the link row is still
 					// written, with Id_People -1.
-					if (CommonLib.Strings.IsNumeric(NewItemId)) PeopleId = Convert.ToInt32(NewItemId);
+					if (CommonLib.Strings.IsNumeric(NewPeopleId)) PeopleId = Convert.ToInt32(NewPeopleId);
 
 					int NewId = DataBaseLib.DB.Tools.AddNewEmptyRecord("ITEMPEOPLELIST");
                     new_list.Sql.Lines[0] = "SELECT * FROM [ITEMPEOPLELIST] WHERE [ITEMPEOPLELIST].[Id]=" + NewId.ToString();
@@ -1059,7 +1053,7 @@ namespace ImportAccess
 					new_list.SetField("Add_Date", DateTime.Now);
 					new_list.SetField("Mod_Date", DateTime.Now);
 					// The enum value is stored: None 0, Party1 1, Party2 2.
-					new_list.SetField("PeopleType", Convert.ToInt32(_PeopleType));
+					new_list.SetField("PeopleType", (int)_PeopleType);
 					new_list.SetField("Description", old_list.GetField("Category"));
 					new_list.SetField("Comment", old_list.GetField("Remark1"));
 					_PeopleOrder++;
@@ -1295,8 +1289,8 @@ namespace ImportAccess
 					new_journal.SetField("EventDesc", old_journal.GetField("Description"));
 					new_journal.Post();
 					new_journal.Refresh();
-					int OldDocId = Convert.ToInt32(old_journal.GetField("Id"));
-					int NewDocId = Convert.ToInt32(new_journal.GetField("Id"));
+					int OldEventId = Convert.ToInt32(old_journal.GetField("Id"));
+					int NewEventId = Convert.ToInt32(new_journal.GetField("Id"));
 
 					old_journal.Next();
 				} while(!old_journal.Eof);
@@ -1512,8 +1506,8 @@ namespace ImportAccess
 			// The match is on the exact title among the file's statuses. Quotes are doubled for the
 			// SQL literal: l'état becomes 'l''état'. When nothing matches, the first STATUS Id of
 			// the file is kept.
-			object obj = DataBaseLib.DB.Command.ExeScalar("[STATUS].[Id]", "[STATUS]", "[STATUS].[Title]='" + _Title.ToString().Replace("'", "''") + "' AND [STATUS].[Id_File]=" + AppLib.AppData.Id_File.ToString(), "");
-			if ((obj != null) && (obj != DBNull.Value)) Result = Convert.ToInt32(obj);
+			object StatusIdValue = DataBaseLib.DB.Command.ExeScalar("[STATUS].[Id]", "[STATUS]", "[STATUS].[Title]='" + _Title.Replace("'", "''") + "' AND [STATUS].[Id_File]=" + AppLib.AppData.Id_File.ToString(), "");
+			if ((StatusIdValue != null) && (StatusIdValue != DBNull.Value)) Result = Convert.ToInt32(StatusIdValue);
 			
 			return Result;
 		}
@@ -1538,7 +1532,7 @@ namespace ImportAccess
 			{
 				// Restarting the clock here makes the timer display and the final duration count
 				// from the click, not from form load.
-				StartTime_ = DateTime.Now;
+				StartTime = DateTime.Now;
 				Timer_Chrono.Enabled = true;
 				((Control)sender).Enabled = false;
 
@@ -1560,7 +1554,7 @@ namespace ImportAccess
 
 		private void Timer_Chrono_Tick(object sender, System.EventArgs e)
 		{
-			Chrono = DateTime.Now - StartTime_;
+			Chrono = DateTime.Now - StartTime;
 			Lab_Chrono.Text = Chrono.Hours.ToString("00") + ":" + Chrono.Minutes.ToString("00") + ":" + Chrono.Seconds.ToString("00");
 		}
 		// --------------
