@@ -280,7 +280,7 @@ namespace PeldeNex.Contrats.Components
     {
       Reports.Item.Fich(Id);
     }
-    private void Ed_Title_TextChanged(object sender, System.EventArgs e)
+    private void Cb_Designation_Change(object sender, System.EventArgs e)
     {
       Ed_TextChanged(sender, e);
     }

@@ -67,7 +67,7 @@ namespace PeldeNex.Contrats.Components
             this.Lab_Reference = new System.Windows.Forms.Label();
             this.Ed_NoContract = new System.Windows.Forms.TextBox();
             this.Lab_NoContract = new System.Windows.Forms.Label();
-            this.Cb_t = new MiscCtrl.DataComboBox();
+            this.Cb_Designation = new MiscCtrl.DataComboBox();
             this.StatusCtrl = new SelectStatusCtrl();
             this.Cb_Author = new MiscCtrl.DataComboBox();
             this.Ed_Comment = new System.Windows.Forms.TextBox();
@@ -1292,7 +1292,7 @@ namespace PeldeNex.Contrats.Components
             this.Tab_Main.Controls.Add(this.Lab_Reference);
             this.Tab_Main.Controls.Add(this.Ed_NoContract);
             this.Tab_Main.Controls.Add(this.Lab_NoContract);
-            this.Tab_Main.Controls.Add(this.Cb_t);
+            this.Tab_Main.Controls.Add(this.Cb_Designation);
             this.Tab_Main.Controls.Add(this.StatusCtrl);
             this.Tab_Main.Controls.Add(this.Cb_Author);
             this.Tab_Main.Controls.Add(this.Ed_Comment);
@@ -1694,35 +1694,35 @@ namespace PeldeNex.Contrats.Components
             this.Lab_NoContract.Text = "N° de contrat";
             this.Lab_NoContract.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             // 
-            // Cb_t
+            // Cb_Designation
             // 
-            this.Cb_t.ActiveToolTip = false;
-            this.Cb_t.Appearance = MiscCtrl.DataComboBox.Appearances.OwnerDraw;
-            this.Cb_t.CanEdit = true;
-            this.Cb_t.ComboBoxDrawMode = System.Windows.Forms.DrawMode.OwnerDrawFixed;
-            this.Cb_t.ComboBoxDropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDown;
-            this.Cb_t.ComboBoxFlatStyle = System.Windows.Forms.FlatStyle.Standard;
-            this.Cb_t.ComboBoxFont = new System.Drawing.Font("Arial", 8.25F);
-            this.Cb_t.ComboBoxItemHeight = 14;
-            this.Cb_t.DataBaseBuildListField = "";
-            this.Cb_t.DataFieldName = "Item_Designation";
-            this.Cb_t.Font = new System.Drawing.Font("Arial", 8.25F);
-            this.Cb_t.ForeColor = System.Drawing.Color.Black;
-            this.Cb_t.HideLabel = false;
-            this.Cb_t.IsFlat = false;
-            this.Cb_t.Location = new System.Drawing.Point(543, 297);
-            this.Cb_t.Name = "Cb_t";
-            this.Cb_t.NoSelectionText = "Sélectionnez ...";
-            this.Cb_t.NoSelectionTextColor = System.Drawing.Color.FromArgb(((int)(((byte)(80)))), ((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0)))));
-            this.Cb_t.NoSelectionVisible = false;
-            this.Cb_t.ReadOnly = false;
-            this.Cb_t.Size = new System.Drawing.Size(336, 35);
-            this.Cb_t.Sorted = true;
-            this.Cb_t.TabIndex = 1;
-            this.Cb_t.Title = "Désignation";
-            this.Cb_t.UseFileId = true;
-            this.Cb_t.Visible = false;
-            this.Cb_t.Change += new MiscCtrl.DataComboBox.ChangeHandler(this.Ed_Title_TextChanged);
+            this.Cb_Designation.ActiveToolTip = false;
+            this.Cb_Designation.Appearance = MiscCtrl.DataComboBox.Appearances.OwnerDraw;
+            this.Cb_Designation.CanEdit = true;
+            this.Cb_Designation.ComboBoxDrawMode = System.Windows.Forms.DrawMode.OwnerDrawFixed;
+            this.Cb_Designation.ComboBoxDropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDown;
+            this.Cb_Designation.ComboBoxFlatStyle = System.Windows.Forms.FlatStyle.Standard;
+            this.Cb_Designation.ComboBoxFont = new System.Drawing.Font("Arial", 8.25F);
+            this.Cb_Designation.ComboBoxItemHeight = 14;
+            this.Cb_Designation.DataBaseBuildListField = "";
+            this.Cb_Designation.DataFieldName = "Item_Designation";
+            this.Cb_Designation.Font = new System.Drawing.Font("Arial", 8.25F);
+            this.Cb_Designation.ForeColor = System.Drawing.Color.Black;
+            this.Cb_Designation.HideLabel = false;
+            this.Cb_Designation.IsFlat = false;
+            this.Cb_Designation.Location = new System.Drawing.Point(543, 297);
+            this.Cb_Designation.Name = "Cb_Designation";
+            this.Cb_Designation.NoSelectionText = "Sélectionnez ...";
+            this.Cb_Designation.NoSelectionTextColor = System.Drawing.Color.FromArgb(((int)(((byte)(80)))), ((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0)))));
+            this.Cb_Designation.NoSelectionVisible = false;
+            this.Cb_Designation.ReadOnly = false;
+            this.Cb_Designation.Size = new System.Drawing.Size(336, 35);
+            this.Cb_Designation.Sorted = true;
+            this.Cb_Designation.TabIndex = 1;
+            this.Cb_Designation.Title = "Désignation";
+            this.Cb_Designation.UseFileId = true;
+            this.Cb_Designation.Visible = false;
+            this.Cb_Designation.Change += new MiscCtrl.DataComboBox.ChangeHandler(this.Cb_Designation_Change);
             // 
             // StatusCtrl
             // 

@@ -111,7 +111,7 @@ namespace PeldeNex.Contrats.Components
         private MiscCtrl.LabelPlus Lab_Title;
         private MiscCtrl.SelectCategoryCtrl SelectCategoryCtrl;
         private MiscCtrl.SelectLocationCtrl SelectLocationCtrl;
-        private MiscCtrl.DataComboBox Cb_t;
+        private MiscCtrl.DataComboBox Cb_Designation;
         private MiscCtrl.EventJournalListCtrl EventJournalListCtrl;
         private MiscCtrl.LabelPlus Lab_CodeWarning;
         private Label label12;
@@ -399,7 +399,7 @@ namespace PeldeNex.Contrats.Components
 
             // Start date, length and term date split the title width three ways after two 10 pixel
             // gaps. For example, a 620 wide title gives three fields of 200.
-            DateTime_StartDate.Width = (int)((Cb_Title.Width - Screen.Scale.Factor.ToInt(20)) / (decimal)3);
+            DateTime_StartDate.Width = (Cb_Title.Width - Screen.Scale.Factor.ToInt(20)) / 3;
             DateTime_StartDate.Left = DateTime_SignDate.Left + DateTime_SignDate.Width + Screen.Scale.Factor.ToInt(10);
 
             cb_LengthMonth.Width = DateTime_StartDate.Width;
@@ -432,7 +432,7 @@ namespace PeldeNex.Contrats.Components
             // Category and location split the attachments tab width in two around a 10 pixel gap.
             // The people list, description and keyword boxes reuse this width, so it must be set
             // before them.
-            SelectCategoryCtrl.Width = (int)((GedTabsCtrl.Width - Screen.Scale.Factor.ToInt(10)) / (decimal)2);
+            SelectCategoryCtrl.Width = (GedTabsCtrl.Width - Screen.Scale.Factor.ToInt(10)) / 2;
 
             SelectLocationCtrl.Width = SelectCategoryCtrl.Width;
             SelectLocationCtrl.Left = SelectCategoryCtrl.Left + SelectCategoryCtrl.Width + Screen.Scale.Factor.ToInt(10);
@@ -463,7 +463,7 @@ namespace PeldeNex.Contrats.Components
             // Description and keyword boxes share the people list height. For example, a 300 pixel
             // list with a 20 pixel gap gives two boxes of 140. This overrides the fixed 180 set
             // just above.
-            Ed_Description.Height = (int)((ItemPeopleListCtrl.Height - Screen.Scale.Factor.ToInt(20)) / (decimal)2);
+            Ed_Description.Height = (ItemPeopleListCtrl.Height - Screen.Scale.Factor.ToInt(20)) / 2;
             Ed_Description.Left = Lab_Description.Left;
 
             Lab_Keyword.Top = Ed_Description.Top + Ed_Description.Height + Screen.Scale.Factor.ToInt(5);
@@ -582,9 +582,9 @@ namespace PeldeNex.Contrats.Components
 
             Query_Enter.Open();
             Query_Enter.SetField("Id_File", AppData.Id_File);
-            Query_Enter.SetField("Id_Category", (int)-1);
-            Query_Enter.SetField("Id_Location", (int)-1);
-            Query_Enter.SetField("Id_Status", (int)-1);
+            Query_Enter.SetField("Id_Category", -1);
+            Query_Enter.SetField("Id_Location", -1);
+            Query_Enter.SetField("Id_Status", -1);
             Query_Enter.SetField("Add_Date", DateTime.Now);
             Query_Enter.SetField("Mod_Date", DateTime.Now);
             // These defaults match ClearData: 12 months length, a 1 month alarm, zero cost, tacit
@@ -618,7 +618,7 @@ namespace PeldeNex.Contrats.Components
             {
                 // The title shows "code - designation" and drops the code part when it is empty.
                 // With no record loaded (Id -1), the title is blank.
-                Lab_Title.Text = (Ed_Code.Text != String.Empty ? Ed_Code.Text + " - " : "") + (Cb_t.Text != String.Empty ? Cb_t.Text : "Désignation inconnue");
+                Lab_Title.Text = (Ed_Code.Text != String.Empty ? Ed_Code.Text + " - " : "") + (Cb_Designation.Text != String.Empty ? Cb_Designation.Text : "Désignation inconnue");
             }
             else
             {
@@ -849,13 +849,13 @@ namespace PeldeNex.Contrats.Components
                         DateTime_TermDate.ReadOnlyCtrlBackColor = Color.Red;
 
                     if (!DateTime_TermDate.ReadOnlyCtrlFont.Bold)
-                        DateTime_TermDate.ReadOnlyCtrlFont = new Font("Arial", (float)8.25, FontStyle.Bold);
+                        DateTime_TermDate.ReadOnlyCtrlFont = new Font("Arial", 8.25f, FontStyle.Bold);
                 }
                 else
                 {
                     DateTime_TermDate.ReadOnlyCtrlBackColor = Color.WhiteSmoke;
                     if (DateTime_TermDate.ReadOnlyCtrlFont.Bold)
-                        DateTime_TermDate.ReadOnlyCtrlFont = new Font("Arial", (float)8.25, FontStyle.Regular);
+                        DateTime_TermDate.ReadOnlyCtrlFont = new Font("Arial", 8.25f, FontStyle.Regular);
                 }
             }
             else if (DateTime_TermDate.Value == null || DateTime_TermDate.Date == DateTime.MinValue)

@@ -302,12 +302,12 @@ namespace PeldeNex.Contrats.Components
 
         private void ControlsState()
         {
-            bool row = Id != -1;
+            bool hasRow = Id != -1;
             ListForm.State(ControlAdd, null, ControlAddState, true);
-            ListForm.State(ControlEdit, Menu_Edit, ControlEditState, row);
-            ListForm.State(ControlDelete, Menu_Delete, ControlDeleteState, row);
-            ListForm.State(ControlRenewal, Menu_Renewal, ControlRenewalState, row);
-            ListForm.State(ControlPrintFich, null, ControlPrintFichState, row);
+            ListForm.State(ControlEdit, Menu_Edit, ControlEditState, hasRow);
+            ListForm.State(ControlDelete, Menu_Delete, ControlDeleteState, hasRow);
+            ListForm.State(ControlRenewal, Menu_Renewal, ControlRenewalState, hasRow);
+            ListForm.State(ControlPrintFich, null, ControlPrintFichState, hasRow);
             ListForm.State(ControlPrintListLight, null, ControlPrintListLightState, RowCount > 0);
             ListForm.State(ControlPrintListMedium, null, ControlPrintListMediumState, RowCount > 0);
             ListForm.State(ControlPrintListFull, null, ControlPrintListFullState, RowCount > 0);

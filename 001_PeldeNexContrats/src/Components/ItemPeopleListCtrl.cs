@@ -148,14 +148,14 @@ namespace PeldeNex.Contrats.Components
 
         private void ControlsState()
         {
-            bool row = Id != -1;
+            bool hasRow = Id != -1;
             int index = Grid.CurrentRow != null ? Grid.CurrentRow.Index : -1;
             ListForm.State(ControlAdd, Menu_Add, ControlAddState, ItemId != -1);
-            ListForm.State(ControlEdit, Menu_Edit, ControlEditState, row);
-            ListForm.State(ControlDelete, Menu_Delete, ControlDeleteState, row);
+            ListForm.State(ControlEdit, Menu_Edit, ControlEditState, hasRow);
+            ListForm.State(ControlDelete, Menu_Delete, ControlDeleteState, hasRow);
             ListForm.State(ControlMoveUp, Menu_MoveUp, ControlMoveUpState, index > 0);
-            ListForm.State(ControlMoveDown, Menu_MoveDown, ControlMoveDownState, row && index < Grid.Rows.Count - 1);
-            ListForm.State(ControlMenuPrintFich, null, ControlReportFichState, row);
+            ListForm.State(ControlMoveDown, Menu_MoveDown, ControlMoveDownState, hasRow && index < Grid.Rows.Count - 1);
+            ListForm.State(ControlMenuPrintFich, null, ControlReportFichState, hasRow);
             ListForm.State(ControlMenuPrintList, null, ControlReportListState, Grid.Rows.Count > 0);
         }
     }

@@ -551,9 +551,9 @@ namespace PeldeNex.Contrats.Components
         /// Recursive over the whole branch. A match needs both the Id in Name and the item tag,
         /// because a group node may carry the same number.
         /// </summary>
-        private void RefreshItemInNodes( TreeNode _Nodes, int _ItemId, string _Code, string _Designation )
+        private void RefreshItemInNodes( TreeNode _Node, int _ItemId, string _Code, string _Designation )
         {
-            foreach( TreeNode tNode in _Nodes.Nodes )
+            foreach( TreeNode tNode in _Node.Nodes )
             {
                 if( tNode.Name == _ItemId.ToString() && tNode.Tag.ToString() == "item" )
                 {
@@ -620,12 +620,10 @@ namespace PeldeNex.Contrats.Components
         /// Removes every item node with this Id in the branch. The tag check keeps a group node
         /// that has the same number.
         /// </summary>
-        private void DeleteItemInNodes( TreeNode _Nodes, int _ItemId )
+        private void DeleteItemInNodes( TreeNode _Node, int _ItemId )
         {
-            foreach( TreeNode tNode in new System.Collections.ArrayList( _Nodes.Nodes ) )
+            foreach( TreeNode tNode in new System.Collections.ArrayList( _Node.Nodes ) )
             {
-                bool Deleted = false;
-
                 if( tNode != null )
                     if( tNode.Tag != null )
                         if( tNode.Tag.ToString() == "item" )
@@ -633,7 +631,7 @@ namespace PeldeNex.Contrats.Components
                     {
                         tNode.Remove();
                     }
-                if( tNode != null && tNode.Nodes != null && Deleted == false ) DeleteItemInNodes( tNode, _ItemId );
+                if( tNode != null && tNode.Nodes != null ) DeleteItemInNodes( tNode, _ItemId );
             }
         }
 
@@ -670,34 +668,34 @@ namespace PeldeNex.Contrats.Components
             ImgList_Icon.Images[ ImgList_Icon.Images.IndexOfKey( "location_level_5" ) ] = BDObject.GetImageValue( AppLib.AppData.Id_File, "LocationTreeLabel", "Level_5", CommonLib.Resources.GetImageResource( "Resources.Images.Tree.container.png" ) );
         }
 
-        private TreeNode AddLocationNode( TreeNode _ParentNode, TreeNode _Node, string _Key, string _Text, string _Tag, int _Index, int _ImgIndx )
+        private TreeNode AddLocationNode( TreeNode _RootNode, TreeNode _ParentNode, string _Key, string _Text, string _Tag, int _Index, int _ImgIndx )
         {
             TreeNode Result = null;
 
             // The lookup is given the group root rather than the target parent. An existing node
             // is therefore found wherever it sits, and it is moved rather than created again when
             // its parent or position changed.
-            TreeNode Node = CommonLib.Tree.SearchInNodes( _ParentNode, _Key, _Tag, true );
+            TreeNode Node = CommonLib.Tree.SearchInNodes( _RootNode, _Key, _Tag, true );
             if( Node == null )
             {
-                Result = _Node.Nodes.Add( _Key, _Text, _ImgIndx, _ImgIndx );
+                Result = _ParentNode.Nodes.Add( _Key, _Text, _ImgIndx, _ImgIndx );
                 Result.Tag = _Tag;
             }
             else
             {
                 // Parents are compared by Name, which holds the database Id. A changed parent
                 // moves the node together with its subtree.
-                if( Node.Parent.Name != _Node.Name )
+                if( Node.Parent.Name != _ParentNode.Name )
                 {
                     Node.Remove();
-                    _Node.Nodes.Add( Node );
+                    _ParentNode.Nodes.Add( Node );
                 }
                 // Moves the node to its stored sibling index. New nodes are only appended, so
                 // their order comes from the [NodePos] sequence.
                 if( Node.Index != _Index )
                 {
                     Node.Remove();
-                    _Node.Nodes.Insert( _Index, Node );
+                    _ParentNode.Nodes.Insert( _Index, Node );
                 }
                 Result = Node;
 
@@ -708,11 +706,11 @@ namespace PeldeNex.Contrats.Components
             return Result;
         }
 
-        private void DeleteLocationInNodes( TreeNode _Nodes, List<int> _IdList )
+        private void DeleteLocationInNodes( TreeNode _Node, List<int> _IdList )
         {
             // Recursive prune. A location node whose Id is absent from _IdList is removed and its
             // subtree is not visited. Location node names must be numeric for the parse.
-            foreach( TreeNode tNode in new System.Collections.ArrayList( _Nodes.Nodes ) )
+            foreach( TreeNode tNode in new System.Collections.ArrayList( _Node.Nodes ) )
             {
                 bool Deleted = false;
                 if( tNode != null ) 
@@ -752,14 +750,14 @@ namespace PeldeNex.Contrats.Components
                 {
                     while( dr.Read() )
                     {
-                        int ItemId = -1;
+                        int LocationId = -1;
                         string Title = "";
                         int Level = -1;
                         int Index = -1;
                         int ImgIndx = -1;
 
                         if( dr[ "Id" ] != DBNull.Value )
-                            ItemId = Convert.ToInt32( dr[ "Id" ] );
+                            LocationId = Convert.ToInt32( dr[ "Id" ] );
 
                         if( dr[ "NodeTitle" ] != DBNull.Value )
                             Title = dr[ "NodeTitle" ].ToString();
@@ -782,7 +780,7 @@ namespace PeldeNex.Contrats.Components
                             ImgIndx = ImgList_Icon.Images.IndexOfKey( "location_level_" + Level.ToString() );
 
 
-                        IdList.Add( ItemId );
+                        IdList.Add( LocationId );
 
                         // Rows arrive in [NodePos] order, parent before children, and each is
                         // placed relative to the previous node mNode. The first row must be level
@@ -790,17 +788,17 @@ namespace PeldeNex.Contrats.Components
                         // branches use it.
                         if( Level == 1 )
                         {
-                            mNode = AddLocationNode( node, node, ItemId.ToString(), Title, Tag, Index, ImgIndx );
+                            mNode = AddLocationNode( node, node, LocationId.ToString(), Title, Tag, Index, ImgIndx );
                             NodeLevel = 1;
                         }
                         else if( Level == NodeLevel )
                         {
-                            mNode = AddLocationNode( node, mNode.Parent, ItemId.ToString(), Title, Tag, Index, ImgIndx );
+                            mNode = AddLocationNode( node, mNode.Parent, LocationId.ToString(), Title, Tag, Index, ImgIndx );
                             NodeLevel = mNode.Level;
                         }
                         else if( Level > NodeLevel )
                         {
-                            mNode = AddLocationNode( node, mNode, ItemId.ToString(), Title, Tag, Index, ImgIndx );
+                            mNode = AddLocationNode( node, mNode, LocationId.ToString(), Title, Tag, Index, ImgIndx );
                             NodeLevel = mNode.Level;
                         }
                         else if( Level < NodeLevel )
@@ -813,7 +811,7 @@ namespace PeldeNex.Contrats.Components
                                 mNode = mNode.Parent;
                                 NodeLevel = mNode.Level;
                             }
-                            mNode = AddLocationNode( node, mNode, ItemId.ToString(), Title, Tag, Index, ImgIndx );
+                            mNode = AddLocationNode( node, mNode, LocationId.ToString(), Title, Tag, Index, ImgIndx );
                             NodeLevel = mNode.Level;
                         }
                     }
@@ -829,27 +827,27 @@ namespace PeldeNex.Contrats.Components
             }
         }
 
-        private TreeNode AddCategoryNode( TreeNode _ParentNode, TreeNode _Node, string _Key, string _Text, string _Tag, int _Index, int _ImgIndx )
+        private TreeNode AddCategoryNode( TreeNode _RootNode, TreeNode _ParentNode, string _Key, string _Text, string _Tag, int _Index, int _ImgIndx )
         {
             TreeNode Result = null;
 
-            TreeNode node = CommonLib.Tree.SearchInNodes( _ParentNode, _Key, _Tag, true );
+            TreeNode node = CommonLib.Tree.SearchInNodes( _RootNode, _Key, _Tag, true );
             if( node == null )
             {
-                Result = _Node.Nodes.Add( _Key, _Text, _ImgIndx, _ImgIndx );
+                Result = _ParentNode.Nodes.Add( _Key, _Text, _ImgIndx, _ImgIndx );
                 Result.Tag = _Tag;
             }
             else
             {
-                if( node.Parent.Name != _Node.Name )
+                if( node.Parent.Name != _ParentNode.Name )
                 {
                     node.Remove();
-                    _Node.Nodes.Add( node );
+                    _ParentNode.Nodes.Add( node );
                 }
                 if( node.Index != _Index )
                 {
                     node.Remove();
-                    _Node.Nodes.Insert( _Index, node );
+                    _ParentNode.Nodes.Insert( _Index, node );
                 }
                 Result = node;
                 Result.Text = _Text;
@@ -859,9 +857,9 @@ namespace PeldeNex.Contrats.Components
             return Result;
         }
 
-        private void DeleteCategoryInNodes( TreeNode _Nodes, List<int> _IdList )
+        private void DeleteCategoryInNodes( TreeNode _Node, List<int> _IdList )
         {
-            foreach( TreeNode tNode in new System.Collections.ArrayList( _Nodes.Nodes ) )
+            foreach( TreeNode tNode in new System.Collections.ArrayList( _Node.Nodes ) )
             {
                 bool Deleted = false;
                 if( tNode.Tag != null )
@@ -897,13 +895,13 @@ namespace PeldeNex.Contrats.Components
                 {
                     while( dr.Read() )
                     {
-                        int ItemId = -1;
+                        int CategoryId = -1;
                         string Title = "";
                         int Level = -1;
                         int Index = -1;
 
                         if( dr[ "Id" ] != DBNull.Value )
-                            ItemId = Convert.ToInt32( dr[ "Id" ] );
+                            CategoryId = Convert.ToInt32( dr[ "Id" ] );
 
                         if( dr[ "NodeTitle" ] != DBNull.Value )
                             Title = dr[ "NodeTitle" ].ToString();
@@ -916,21 +914,21 @@ namespace PeldeNex.Contrats.Components
 
                         int ImgIndx = ImgList_Icon.Images.IndexOfKey( "category" );
 
-                        IdList.Add( ItemId );
+                        IdList.Add( CategoryId );
 
                         if( Level == 1 )
                         {
-                            mNode = AddCategoryNode( node, node, ItemId.ToString(), Title, Tag, Index, ImgIndx );
+                            mNode = AddCategoryNode( node, node, CategoryId.ToString(), Title, Tag, Index, ImgIndx );
                             NodeLevel = 1;
                         }
                         else if( Level == NodeLevel )
                         {
-                            mNode = AddCategoryNode( node, mNode.Parent, ItemId.ToString(), Title, Tag, Index, ImgIndx );
+                            mNode = AddCategoryNode( node, mNode.Parent, CategoryId.ToString(), Title, Tag, Index, ImgIndx );
                             NodeLevel = mNode.Level;
                         }
                         else if( Level > NodeLevel )
                         {
-                            mNode = AddCategoryNode( node, mNode, ItemId.ToString(), Title, Tag, Index, ImgIndx );
+                            mNode = AddCategoryNode( node, mNode, CategoryId.ToString(), Title, Tag, Index, ImgIndx );
                             NodeLevel = mNode.Level;
                         }
                         else if( Level < NodeLevel )
@@ -940,7 +938,7 @@ namespace PeldeNex.Contrats.Components
                                 mNode = mNode.Parent;
                                 NodeLevel = mNode.Level;
                             }
-                            mNode = AddCategoryNode( node, mNode, ItemId.ToString(), Title, Tag, Index, ImgIndx );
+                            mNode = AddCategoryNode( node, mNode, CategoryId.ToString(), Title, Tag, Index, ImgIndx );
                             NodeLevel = mNode.Level;
                         }
                     }
@@ -1057,7 +1055,7 @@ namespace PeldeNex.Contrats.Components
                 System.DateTime t1 = DateTime.Now;
 
 
-                int PersonId = 0;
+                int StatusId = 0;
                 string Text = "";
                 string Tag = "status";
 
@@ -1076,17 +1074,17 @@ namespace PeldeNex.Contrats.Components
                     while( dr.Read() )
                     {
                         if( dr[ "Id" ] != DBNull.Value )
-                            PersonId = Convert.ToInt32( dr[ "Id" ] );
+                            StatusId = Convert.ToInt32( dr[ "Id" ] );
 
                         string StatusDesc = "";
                         if( dr[ "Title" ] != DBNull.Value )
                             StatusDesc = dr[ "Title" ].ToString();
                         Text = StatusDesc;
 
-                        IdList.Add( PersonId );
-                        TreeNode Tn = CommonLib.Tree.SearchInNodes( parent, PersonId.ToString(), Tag, false );
+                        IdList.Add( StatusId );
+                        TreeNode Tn = CommonLib.Tree.SearchInNodes( parent, StatusId.ToString(), Tag, false );
                         if( Tn == null )
-                            AddNode( parent.Nodes, PersonId.ToString(), Text, Tag, ImgIndx );
+                            AddNode( parent.Nodes, StatusId.ToString(), Text, Tag, ImgIndx );
                         else
                             Tn.Text = Text;
                     }
