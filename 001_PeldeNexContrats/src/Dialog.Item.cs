@@ -46,8 +46,7 @@ namespace PeldeNex.Contrats
                 /// </summary>
                 public static bool Show(int _Id)
                 {
-                    int id = _Id;
-                    return Dialog.EnterItem.Show(ref id, true);
+                    return Dialog.EnterItem.Show(ref _Id, true);
                 }
             }
         }

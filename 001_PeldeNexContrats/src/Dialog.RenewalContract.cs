@@ -1,4 +1,3 @@
-using PeldeNex.Contrats;
 using System.Windows.Forms;
 
 namespace PeldeNex.Contrats

@@ -54,7 +54,7 @@ public class EnterItemPeople : Form
 	public EnterItemPeople()
 	{
 		InitializeComponent();
-		GfxLib.Screen.Scale.Factor.Controls.Set(base.Controls, components);
+		GfxLib.Screen.Scale.Factor.Controls.Set(Controls, components);
 	}
 
 	private void Enter_Load(object sender, EventArgs e)
@@ -96,7 +96,7 @@ public class EnterItemPeople : Form
 	{
 		// A link added by this dialog exists in the table from load onward, so any close other
 		// than Ok, including the title-bar button, deletes it again.
-		if (base.DialogResult != DialogResult.OK && Add)
+		if (DialogResult != DialogResult.OK && Add)
 		{
 			Item.Peoples.Delete(Id);
 		}
@@ -105,7 +105,7 @@ public class EnterItemPeople : Form
 
 	private void Btn_Cancel_Click(object sender, EventArgs e)
 	{
-		base.DialogResult = DialogResult.Cancel;
+		DialogResult = DialogResult.Cancel;
 	}
 
 	private void Btn_Ok_Click(object sender, EventArgs e)
@@ -114,7 +114,7 @@ public class EnterItemPeople : Form
 		// Fields must be copied into the row before Post writes it.
 		SaveData();
 		Query_Enter.Post();
-		base.DialogResult = DialogResult.OK;
+		DialogResult = DialogResult.OK;
 	}
 
 	private void ControlsState()
@@ -492,27 +492,27 @@ public class EnterItemPeople : Form
 		Cb_Description.UseFileId = true;
 		Cb_Description.Change += new MiscCtrl.DataComboBox.ChangeHandler(Ed_TextChanged);
 
-		base.AutoScaleDimensions = new SizeF(96f, 96f);
-		base.AutoScaleMode = AutoScaleMode.Dpi;
+		AutoScaleDimensions = new SizeF(96f, 96f);
+		AutoScaleMode = AutoScaleMode.Dpi;
 		BackColor = Color.WhiteSmoke;
-		base.ClientSize = new Size(420, 329);
-		base.Controls.Add(SelectPeopleCtrl);
-		base.Controls.Add(modPanel1);
-		base.Controls.Add(Cb_Description);
-		base.Controls.Add(Lab_Comment);
-		base.Controls.Add(Ed_Comment);
-		base.FormBorderStyle = FormBorderStyle.FixedDialog;
-		base.KeyPreview = true;
-		base.MaximizeBox = false;
-		base.MinimizeBox = false;
-		base.Name = "EnterItemPeople";
-		base.ShowIcon = false;
-		base.ShowInTaskbar = false;
-		base.StartPosition = FormStartPosition.CenterParent;
+		ClientSize = new Size(420, 329);
+		Controls.Add(SelectPeopleCtrl);
+		Controls.Add(modPanel1);
+		Controls.Add(Cb_Description);
+		Controls.Add(Lab_Comment);
+		Controls.Add(Ed_Comment);
+		FormBorderStyle = FormBorderStyle.FixedDialog;
+		KeyPreview = true;
+		MaximizeBox = false;
+		MinimizeBox = false;
+		Name = "EnterItemPeople";
+		ShowIcon = false;
+		ShowInTaskbar = false;
+		StartPosition = FormStartPosition.CenterParent;
 		Text = "Sélection d'un personne (physique ou morale)";
-		base.Activated += Enter_Activated;
-		base.FormClosing += Enter_FormClosing;
-		base.Load += Enter_Load;
+		Activated += Enter_Activated;
+		FormClosing += Enter_FormClosing;
+		Load += Enter_Load;
 		modPanel1.ResumeLayout(false);
 		ResumeLayout(false);
 		PerformLayout();

@@ -92,7 +92,7 @@ namespace PeldeNex.Contrats
 		private System.Windows.Forms.Label label32;
 		private System.Windows.Forms.TextBox Ed_DeliveryCompanyName;
 		private System.Windows.Forms.TextBox Ed_DeliveryComment;
-		private SmartTabsControls.PageTab xxx;
+		private SmartTabsControls.PageTab history;
 		private string ImgFileName = string.Empty;
 		private System.Windows.Forms.Label label20;
 		private MiscCtrl.CustomFieldsPanel CustomFieldsPanel;
@@ -112,7 +112,7 @@ namespace PeldeNex.Contrats
 		private GlassCtrl.GlassBtn Btn_Close;
 		private System.Windows.Forms.ContextMenuStrip Menu_Report;
 		public System.Windows.Forms.ToolStripMenuItem Menu_Report_Fich;
-		private SmartTabsControls.PageTab xx;
+		private SmartTabsControls.PageTab bookdocument;
 		private MiscCtrl.LabelPlus Lab_Info;
 		private MiscCtrl.LabelPlus Lab_MandatoryFields;
 		private MiscCtrl.MandatoryFieldsCtrl mandatoryFieldsCtrl1;
@@ -591,9 +591,9 @@ namespace PeldeNex.Contrats
 			this.Cb_DeliveryCivility = new MiscCtrl.DataComboBox();
 			this.Cb_DeliveryCity = new MiscCtrl.DataComboBox();
 			this.Cb_DeliveryCountry = new MiscCtrl.DataComboBox();
-			this.xx = new SmartTabsControls.PageTab(this.components);
+			this.bookdocument = new SmartTabsControls.PageTab(this.components);
 			this.GroupBox_BookDocumentList = new System.Windows.Forms.GroupBox();
-			this.xxx = new SmartTabsControls.PageTab(this.components);
+			this.history = new SmartTabsControls.PageTab(this.components);
 			this.groupBox1 = new System.Windows.Forms.GroupBox();
 			this.Pan_BottomDlg = new MiscCtrl.ModPanel();
 			this.Btn_Print = new MiscCtrl.ImageBtn();
@@ -607,8 +607,8 @@ namespace PeldeNex.Contrats
 			this.document.SuspendLayout();
 			this.custom.SuspendLayout();
 			this.delivery.SuspendLayout();
-			this.xx.SuspendLayout();
-			this.xxx.SuspendLayout();
+			this.bookdocument.SuspendLayout();
+			this.history.SuspendLayout();
 			this.Pan_BottomDlg.SuspendLayout();
 			this.SuspendLayout();
 			// 
@@ -656,8 +656,8 @@ namespace PeldeNex.Contrats
 			this.TabsPanelsCtrl.Controls.Add(this.document);
 			this.TabsPanelsCtrl.Controls.Add(this.custom);
 			this.TabsPanelsCtrl.Controls.Add(this.delivery);
-			this.TabsPanelsCtrl.Controls.Add(this.xx);
-			this.TabsPanelsCtrl.Controls.Add(this.xxx);
+			this.TabsPanelsCtrl.Controls.Add(this.bookdocument);
+			this.TabsPanelsCtrl.Controls.Add(this.history);
 			this.TabsPanelsCtrl.Cursor = System.Windows.Forms.Cursors.Default;
 			this.TabsPanelsCtrl.Dock = System.Windows.Forms.DockStyle.Fill;
 			this.TabsPanelsCtrl.EmptySpaceWidth = 0;
@@ -671,8 +671,8 @@ namespace PeldeNex.Contrats
 			this.TabsPanelsCtrl.PagesTabs.Add(this.custom);
 			this.TabsPanelsCtrl.PagesTabs.Add(this.document);
 			this.TabsPanelsCtrl.PagesTabs.Add(this.delivery);
-			this.TabsPanelsCtrl.PagesTabs.Add(this.xx);
-			this.TabsPanelsCtrl.PagesTabs.Add(this.xxx);
+			this.TabsPanelsCtrl.PagesTabs.Add(this.bookdocument);
+			this.TabsPanelsCtrl.PagesTabs.Add(this.history);
 			this.TabsPanelsCtrl.Shadow.BottomImage = ((System.Drawing.Bitmap)(resources.GetObject("resource.BottomImage")));
 			this.TabsPanelsCtrl.Shadow.BottomIntensity = 0;
 			this.TabsPanelsCtrl.Shadow.BottomLeftImage = ((System.Drawing.Bitmap)(resources.GetObject("resource.BottomLeftImage")));
@@ -1943,24 +1943,24 @@ namespace PeldeNex.Contrats
 			this.Cb_DeliveryCountry.Title = "Pays";
 			this.Cb_DeliveryCountry.UseFileId = false;
 			// 
-			// xx
+			// bookdocument
 			// 
-			this.xx.ContainerMargin = new System.Windows.Forms.Padding(0);
-			this.xx.Controls.Add(this.GroupBox_BookDocumentList);
-			this.xx.Location = new System.Drawing.Point(0, 40);
-			this.xx.Name = "xx";
-			this.xx.Padding = new System.Windows.Forms.Padding(10, 0, 10, 10);
-			this.xx.Size = new System.Drawing.Size(710, 441);
-			this.xx.TabColor = System.Drawing.Color.White;
-			this.xx.TabIndex = 0;
-			this.xx.TabText = "xx";
-			this.xx.TabText2 = "";
-			this.xx.TabText2Color = System.Drawing.Color.Black;
-			this.xx.TabText2Font = new System.Drawing.Font("Arial", 10F);
-			this.xx.TabTextColor = System.Drawing.Color.Black;
-			this.xx.TabTextFont = new System.Drawing.Font("Arial", 10F);
-			this.xx.TabVisible = false;
-			this.xx.Text = "Pièces";
+			this.bookdocument.ContainerMargin = new System.Windows.Forms.Padding(0);
+			this.bookdocument.Controls.Add(this.GroupBox_BookDocumentList);
+			this.bookdocument.Location = new System.Drawing.Point(0, 40);
+			this.bookdocument.Name = "bookdocument";
+			this.bookdocument.Padding = new System.Windows.Forms.Padding(10, 0, 10, 10);
+			this.bookdocument.Size = new System.Drawing.Size(710, 441);
+			this.bookdocument.TabColor = System.Drawing.Color.White;
+			this.bookdocument.TabIndex = 0;
+			this.bookdocument.TabText = "xx";
+			this.bookdocument.TabText2 = "";
+			this.bookdocument.TabText2Color = System.Drawing.Color.Black;
+			this.bookdocument.TabText2Font = new System.Drawing.Font("Arial", 10F);
+			this.bookdocument.TabTextColor = System.Drawing.Color.Black;
+			this.bookdocument.TabTextFont = new System.Drawing.Font("Arial", 10F);
+			this.bookdocument.TabVisible = false;
+			this.bookdocument.Text = "Pièces";
 			// 
 			// GroupBox_BookDocumentList
 			// 
@@ -1970,24 +1970,24 @@ namespace PeldeNex.Contrats
 			this.GroupBox_BookDocumentList.TabIndex = 0;
 			this.GroupBox_BookDocumentList.TabStop = false;
 			// 
-			// xxx
+			// history
 			// 
-			this.xxx.ContainerMargin = new System.Windows.Forms.Padding(0);
-			this.xxx.Controls.Add(this.groupBox1);
-			this.xxx.Location = new System.Drawing.Point(0, 40);
-			this.xxx.Name = "xxx";
-			this.xxx.Padding = new System.Windows.Forms.Padding(10, 0, 10, 10);
-			this.xxx.Size = new System.Drawing.Size(710, 441);
-			this.xxx.TabColor = System.Drawing.Color.FromArgb(((int)(((byte)(210)))), ((int)(((byte)(210)))), ((int)(((byte)(255)))));
-			this.xxx.TabIndex = 0;
-			this.xxx.TabText = "xx";
-			this.xxx.TabText2 = "";
-			this.xxx.TabText2Color = System.Drawing.Color.Black;
-			this.xxx.TabText2Font = new System.Drawing.Font("Arial", 10F);
-			this.xxx.TabTextColor = System.Drawing.Color.Black;
-			this.xxx.TabTextFont = new System.Drawing.Font("Arial", 10F);
-			this.xxx.TabVisible = false;
-			this.xxx.Text = "Historiques";
+			this.history.ContainerMargin = new System.Windows.Forms.Padding(0);
+			this.history.Controls.Add(this.groupBox1);
+			this.history.Location = new System.Drawing.Point(0, 40);
+			this.history.Name = "history";
+			this.history.Padding = new System.Windows.Forms.Padding(10, 0, 10, 10);
+			this.history.Size = new System.Drawing.Size(710, 441);
+			this.history.TabColor = System.Drawing.Color.FromArgb(((int)(((byte)(210)))), ((int)(((byte)(210)))), ((int)(((byte)(255)))));
+			this.history.TabIndex = 0;
+			this.history.TabText = "xx";
+			this.history.TabText2 = "";
+			this.history.TabText2Color = System.Drawing.Color.Black;
+			this.history.TabText2Font = new System.Drawing.Font("Arial", 10F);
+			this.history.TabTextColor = System.Drawing.Color.Black;
+			this.history.TabTextFont = new System.Drawing.Font("Arial", 10F);
+			this.history.TabVisible = false;
+			this.history.Text = "Historiques";
 			// 
 			// groupBox1
 			// 
@@ -2284,8 +2284,8 @@ namespace PeldeNex.Contrats
 			this.custom.ResumeLayout(false);
 			this.delivery.ResumeLayout(false);
 			this.delivery.PerformLayout();
-			this.xx.ResumeLayout(false);
-			this.xxx.ResumeLayout(false);
+			this.bookdocument.ResumeLayout(false);
+			this.history.ResumeLayout(false);
 			this.Pan_BottomDlg.ResumeLayout(false);
 			this.ResumeLayout(false);
 

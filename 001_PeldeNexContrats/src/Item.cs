@@ -168,7 +168,7 @@ namespace PeldeNex.Contrats
         /// ("C1", "Bail", "", "X") gives "C1 - Bail (X)". ("", "", "", "") gives "Désignation
         /// inconnue".
         /// </summary>
-        public static string GetDesignation_(string aCode, string aTitle, string aBrand, string aModel)
+        public static string GetDesignation(string aCode, string aTitle, string aBrand, string aModel)
         {
             string vValue = aCode;
             if (vValue != string.Empty) vValue += " - ";
@@ -374,24 +374,24 @@ namespace PeldeNex.Contrats
                         return _Return;
                     }
                 }
-                public static bool ImportPeople(string _XmlDataBaseFieldsModel, string _XmlImportFields, int _Count, ref int _Id)
+                public static bool ImportPeople(string _XmlDataBaseFieldsModel, string _XmlImportFields, int _PeopleNumber, ref int _Id)
                 {
                     bool _ReturnData = true;
 
                     // ImportPeople receives a bare list of column nodes; this wrapper makes it a
                     // document the XmlLib readers can query.
-                    string aXmlData = "<Columns>\n" + _XmlImportFields + "</Columns>\n";
+                    string vXmlData = "<Columns>\n" + _XmlImportFields + "</Columns>\n";
                     // Tester si les champs nom et format ne sont pas vide
-                    if (XmlLib.DataModel.GetData(aXmlData, "ContractingPeople#CompanyName".Replace("#", _Count.ToString()), "Value") == string.Empty &&
-                       XmlLib.DataModel.GetData(aXmlData, "ContractingPeople#Name".Replace("#", _Count.ToString()), "Value") == string.Empty) _ReturnData = false;
+                    if (XmlLib.DataModel.GetData(vXmlData, "ContractingPeople#CompanyName".Replace("#", _PeopleNumber.ToString()), "Value") == string.Empty &&
+                       XmlLib.DataModel.GetData(vXmlData, "ContractingPeople#Name".Replace("#", _PeopleNumber.ToString()), "Value") == string.Empty) _ReturnData = false;
 
                     // Préparer la chaine pour le test de doublon
-                    string vDoubleTestStr = DataBaseLib.IO.Text.Import.GetDoubleTestQueryStr(_XmlDataBaseFieldsModel, aXmlData,
-                        new string[] { "ContractingPeople#Code".Replace("#", _Count.ToString()),
-                                       "ContractingPeople#CompanyName".Replace("#", _Count.ToString()),
-                                       "ContractingPeople#Civility".Replace("#", _Count.ToString()),
-                                       "ContractingPeople#Name".Replace("#", _Count.ToString()),
-                                       "ContractingPeople#ForeName".Replace("#", _Count.ToString()) });
+                    string vDoubleTestStr = DataBaseLib.IO.Text.Import.GetDoubleTestQueryStr(_XmlDataBaseFieldsModel, vXmlData,
+                        new string[] { "ContractingPeople#Code".Replace("#", _PeopleNumber.ToString()),
+                                       "ContractingPeople#CompanyName".Replace("#", _PeopleNumber.ToString()),
+                                       "ContractingPeople#Civility".Replace("#", _PeopleNumber.ToString()),
+                                       "ContractingPeople#Name".Replace("#", _PeopleNumber.ToString()),
+                                       "ContractingPeople#ForeName".Replace("#", _PeopleNumber.ToString()) });
 
                     // Tester si la personne existe pas
                     if (vDoubleTestStr != string.Empty) _Id = DB.Command.GetId("[PEOPLE]", "[PEOPLE].[Id_File]=" + AppLib.AppData.Id_File.ToString() + " AND " + vDoubleTestStr);
@@ -403,7 +403,7 @@ namespace PeldeNex.Contrats
                     {
                         DB.QueryDataSet vQuery = new DB.QueryDataSet();
                         string vSql = "SELECT [PEOPLE].[Id], [PEOPLE].[Id_File], [PEOPLE].[Add_Date], [PEOPLE].[Mod_Date], [PEOPLE].[Img]";
-                        foreach (string vFieldName in XmlLib.DataBaseModel.GetDataList(_XmlDataBaseFieldsModel, "Name", "CONTRACTINGPEOPLE" + _Count.ToString(), "Import"))
+                        foreach (string vFieldName in XmlLib.DataBaseModel.GetDataList(_XmlDataBaseFieldsModel, "Name", "CONTRACTINGPEOPLE" + _PeopleNumber.ToString(), "Import"))
                             vSql += ", " + XmlLib.DataBaseModel.GetData(_XmlDataBaseFieldsModel, "Name", "Sql", vFieldName) + " as " + vFieldName;
                         vQuery.Sql.Lines.Add(vSql);
                         vQuery.Sql.Lines.Add("FROM [PEOPLE]");
@@ -422,9 +422,9 @@ namespace PeldeNex.Contrats
                         vQuery.SetField("Add_Date", DateTime.Now);
                         vQuery.SetField("Mod_Date", DateTime.Now);
                         // Récupérer les champs à importer
-                        foreach (string FieldName in XmlLib.DataModel.GetNameList(aXmlData))
+                        foreach (string FieldName in XmlLib.DataModel.GetNameList(vXmlData))
                         {
-                            string FieldValue = XmlLib.DataModel.GetData(aXmlData, FieldName, "Value");
+                            string FieldValue = XmlLib.DataModel.GetData(vXmlData, FieldName, "Value");
                             vQuery.SetField(FieldName, FieldValue);
                             // Récupère les valeurs des champs automatique
                             DataBaseLib.IO.Text.Import.UpDateComboBox(XmlLib.DataBaseModel.GetData(_XmlDataBaseFieldsModel, "Name", "ComboBoxFieldName", FieldName), FieldName, FieldValue, AppLib.AppData.Id_File);
@@ -494,27 +494,27 @@ namespace PeldeNex.Contrats
                                 int vColIndx = DataBaseLib.IO.Text.Import.GetColIndxInSource(_ImportData[0], vColumnName, _Separator);
                                 // Récupération des données dans le modèle de la base de données
                                 string vSql = XmlLib.DataBaseModel.GetData(_XmlDataBaseFieldsModel, "Name", "Sql", vFieldName);
-                                string _SrqGroup = XmlLib.DataBaseModel.GetData(_XmlDataBaseFieldsModel, "Name", "Group", vFieldName);
+                                string vFieldGroup = XmlLib.DataBaseModel.GetData(_XmlDataBaseFieldsModel, "Name", "Group", vFieldName);
 
                                 //Importation
                                 if (vColIndx > -1 && vColIndx < vCurrentImportedLine.Length)
                                 {
-                                    string vFieldTypeValue = vCurrentImportedLine[vColIndx];
+                                    string vFieldValue = vCurrentImportedLine[vColIndx];
                                     Type vFieldType = Common.StrTypeToDataType(XmlLib.DataBaseModel.GetData(_XmlDataBaseFieldsModel, "Name", "DataType", vFieldName));
-                                    if (DataBaseLib.IO.Text.Import.CheckDataType(vFieldType, vFieldTypeValue) == true)
+                                    if (DataBaseLib.IO.Text.Import.CheckDataType(vFieldType, vFieldValue) == true)
                                     {
                                         // Fields in the "ITEM" group go to the contract;
                                         // "CONTRACTINGPEOPLEn" fields go to person n. A value that
                                         // fails the data-type check is dropped, so it keeps the
                                         // default set further down.
-                                        if (_SrqGroup == PeldeNex.Contrats.Item.ToString().ToUpper()) vCurrentItemXmlData += DataBaseLib.IO.Text.Import.GetXmlValueExpression(vFieldName, vFieldTypeValue);
-                                        if (_SrqGroup.IndexOf("CONTRACTINGPEOPLE") != -1)
+                                        if (vFieldGroup == PeldeNex.Contrats.Item.ToString().ToUpper()) vCurrentItemXmlData += DataBaseLib.IO.Text.Import.GetXmlValueExpression(vFieldName, vFieldValue);
+                                        if (vFieldGroup.IndexOf("CONTRACTINGPEOPLE") != -1)
                                         {
                                             // The group name ends in the person's number, e.g.
                                             // "CONTRACTINGPEOPLE2" gives 2 and fills slot 1. Only
                                             // numbers 1 to 3 fit the three-slot array.
-                                            int vPeopleIndex = System.Convert.ToInt32(_SrqGroup.Replace("CONTRACTINGPEOPLE", ""));
-                                            vCurrentPeopleXmlData[vPeopleIndex - 1] += DataBaseLib.IO.Text.Import.GetXmlValueExpression(vFieldName, vFieldTypeValue);
+                                            int vPeopleIndex = System.Convert.ToInt32(vFieldGroup.Replace("CONTRACTINGPEOPLE", ""));
+                                            vCurrentPeopleXmlData[vPeopleIndex - 1] += DataBaseLib.IO.Text.Import.GetXmlValueExpression(vFieldName, vFieldValue);
                                         }
                                     }
                                 }
@@ -744,8 +744,8 @@ namespace PeldeNex.Contrats
                                 {
                                     do
                                     {
-                                        int vNewEventId = DB.Tools.DuplicateRecord("ITEMPEOPLELIST", Convert.ToInt32(vQuery.GetField("Id")));
-                                        DB.Direct.SetField("ITEMPEOPLELIST", "Id_Item", vNewEventId, vId);
+                                        int vNewLinkId = DB.Tools.DuplicateRecord("ITEMPEOPLELIST", Convert.ToInt32(vQuery.GetField("Id")));
+                                        DB.Direct.SetField("ITEMPEOPLELIST", "Id_Item", vNewLinkId, vId);
                                         vQuery.Next();
                                     } while (vQuery.Eof == false);
                                 }

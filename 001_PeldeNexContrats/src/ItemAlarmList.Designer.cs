@@ -1,7 +1,3 @@
-using Colors = CommonLib.Colors;
-using Strings = CommonLib.Strings;
-using Numeric = CommonLib.Numeric;
-using Color = System.Drawing.Color;
 using System.Windows.Forms;
 using CommonLib;
 

@@ -282,7 +282,7 @@ namespace PeldeNex.Contrats
         /// <summary>
         /// Constuit l'expression SQL de recherche
         /// </summary>
-        private String FielSearchSqlExpression()
+        private String FieldSearchSqlExpression()
         {
             // Returns either an empty string (no field filter) or a chain of clauses that each
             // start with " AND ", so it must be appended after an existing condition. For example,
@@ -400,7 +400,7 @@ namespace PeldeNex.Contrats
         private void Search()
         {
             // Set the search expression
-            ItemListCtrl.SqlExpression = FielSearchSqlExpression();
+            ItemListCtrl.SqlExpression = FieldSearchSqlExpression();
             ItemListCtrl.KeyWordFieldsList = DataBaseLib.BDObject.GetStringValue(AppLib.AppData.Id_File, "Item", "KeywordFields", "");
             // Line breaks become spaces because the keyword list is space separated, so "a\r\nb"
             // is sent as "a b".

@@ -39,8 +39,7 @@ namespace PeldeNex.Contrats
             // Windows Forms throws an InvalidOperationException.
             System.Windows.Forms.Application.SetCompatibleTextRenderingDefault(false);
             SplashLib.Splasher.Show(typeof(CommonForm.Splash));
-            fMain f = new fMain();
-            System.Windows.Forms.Application.Run(f);
+            System.Windows.Forms.Application.Run(new fMain());
         }
     }
 }

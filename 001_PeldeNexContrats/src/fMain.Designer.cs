@@ -265,17 +265,17 @@ namespace PeldeNex.Contrats
             // Menu_Reports_Item_List_Light
             this.Menu_Reports_Item_List_Light.Name = "Menu_Reports_Item_List_Light";
             this.Menu_Reports_Item_List_Light.Text = "Liste simplifiée";
-            this.Menu_Reports_Item_List_Light.Tag = 1;
+            this.Menu_Reports_Item_List_Light.Tag = (int)Reports.Item.ListType.Light;
             this.Menu_Reports_Item_List_Light.Click += new System.EventHandler(this.Menu_Reports_Item_Click);
             // Menu_Reports_Item_List_Medium
             this.Menu_Reports_Item_List_Medium.Name = "Menu_Reports_Item_List_Medium";
             this.Menu_Reports_Item_List_Medium.Text = "Liste intermédiaire";
-            this.Menu_Reports_Item_List_Medium.Tag = 2;
+            this.Menu_Reports_Item_List_Medium.Tag = (int)Reports.Item.ListType.Medium;
             this.Menu_Reports_Item_List_Medium.Click += new System.EventHandler(this.Menu_Reports_Item_Click);
             // Menu_Reports_Item_List_Full
             this.Menu_Reports_Item_List_Full.Name = "Menu_Reports_Item_List_Full";
             this.Menu_Reports_Item_List_Full.Text = "Liste complète";
-            this.Menu_Reports_Item_List_Full.Tag = 3;
+            this.Menu_Reports_Item_List_Full.Tag = (int)Reports.Item.ListType.Full;
             this.Menu_Reports_Item_List_Full.Click += new System.EventHandler(this.Menu_Reports_Item_Click);
             // Menu_Reports_People_List_Full
             this.Menu_Reports_People_List_Full.Name = "Menu_Reports_People_List_Full";

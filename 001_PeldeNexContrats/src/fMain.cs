@@ -163,7 +163,7 @@ namespace PeldeNex.Contrats
             InitializeComponent();
             GfxLib.Screen.Scale.Factor.Controls.Set(this.Controls, components);
             // *** évènements
-            this.FormClosing += new FormClosingEventHandler(OnFormClosing);
+            this.FormClosing += new FormClosingEventHandler(fMain_FormClosing);
             Lab_StatusBar_Copyright.Text = AppLib.SoftwareDesc.GetCopyrightString();
             // *** maj dernière activité de l'utilisateur (contrsole)
             CommonLib.Event.LastClick = DateTime.Now;
@@ -377,7 +377,7 @@ namespace PeldeNex.Contrats
             }
         }
 
-        private void OnFormClosing(object sender, EventArgs e)
+        private void fMain_FormClosing(object sender, EventArgs e)
         {
             // Start is still true if the form closes before Timer_Start has run. In that case
             // nothing was opened, so no settings are saved and no item is posted.
