@@ -43,7 +43,7 @@ namespace CommonForm
         }
     }
 
-    // Fields of a data model (ItemFields.xml): the root's children, named by their Name attribute
+    // Fields of a data model (ItemFields.xml, PeopleFields.xml): the root's children, named by their Name attribute
     // or element; their other properties are read with XmlLib.DataBaseModel.GetData.
     internal static class FieldsModel
     {
@@ -124,7 +124,7 @@ namespace CommonForm
         void Place(Panel p, int h, params Control[] cs)
         {
             p.Dock = DockStyle.Top; p.Height = h; p.Padding = new Padding(10, 4, 10, 4);
-            foreach (Control c in Enumerable.Reverse(cs)) { c.Dock = DockStyle.Top; c.Height = h - 8 > 20 ? 20 : h - 8; p.Controls.Add(c); }
+            foreach (Control c in Enumerable.Reverse(cs)) { c.Dock = DockStyle.Top; c.Height = Math.Min(20, h - 8); p.Controls.Add(c); }
             Controls.Add(p);
         }
     }
@@ -960,16 +960,16 @@ namespace CommonForm.Dialog
 
     public static class DuplicateRecord
     {
-        public static bool Show(string title, ref string xmlItemModel, ref int count, ref bool withDocument)
+        public static bool Show(string title, ref string xmlItemModel, ref int count, ref bool incCode)
         {
             using (global::CommonForm.DuplicateRecord f = new global::CommonForm.DuplicateRecord())
             {
                 f.Text = title;
                 f.XmlItemModel = xmlItemModel;
                 f.Ed_Count.Value = Math.Max(1, Math.Min(100, count));
-                f.Chk_IncCode.Checked = withDocument;
+                f.Chk_IncCode.Checked = incCode;
                 if (f.ShowDialog() != DialogResult.OK) return false;
-                xmlItemModel = f.XmlItemModel; count = f.Count; withDocument = f.IncCode;
+                xmlItemModel = f.XmlItemModel; count = f.Count; incCode = f.IncCode;
                 return true;
             }
         }

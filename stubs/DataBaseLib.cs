@@ -79,7 +79,7 @@ namespace DataBaseLib
 			return text.StartsWith(kw, StringComparison.OrdinalIgnoreCase) ? text : kw + " " + text;
 		}
 
-		internal static string Name(string name) { return name.StartsWith("[") ? name : "[" + name + "]"; }
+		internal static string Bracket(string name) { return name.StartsWith("[") ? name : "[" + name + "]"; }
 
 		public static class Connection
 		{
@@ -109,7 +109,7 @@ namespace DataBaseLib
 			{
 				using (SQLiteTransaction t = Connection.DBConnection.BeginTransaction())
 				{
-					foreach (string table in tables) Exec("DELETE FROM " + Name(table));
+					foreach (string table in tables) Exec("DELETE FROM " + Bracket(table));
 					t.Commit();
 				}
 			}
@@ -156,12 +156,12 @@ namespace DataBaseLib
 			/// <summary>Value of one column of row id; DBNull when NULL or when there is no such row.</summary>
 			public static object GetField(string table, string field, int id)
 			{
-				object v = Scalar("SELECT " + Name(field) + " FROM " + table + " WHERE [Id]=@p0", id);
+				object v = Scalar("SELECT " + Bracket(field) + " FROM " + table + " WHERE [Id]=@p0", id);
 				return v ?? DBNull.Value;
 			}
 			public static void SetField(string table, string field, int id, object value)
 			{
-				Exec("UPDATE " + table + " SET " + Name(field) + "=@p0 WHERE [Id]=@p1", value, id);
+				Exec("UPDATE " + table + " SET " + Bracket(field) + "=@p0 WHERE [Id]=@p1", value, id);
 			}
 		}
 
@@ -194,7 +194,7 @@ namespace DataBaseLib
 
 			internal static List<string> Columns(string table)
 			{
-				return Rows("PRAGMA table_info(" + Name(table.Trim('[', ']')) + ")").Select(r => r[1].ToString()).ToList();
+				return Rows("PRAGMA table_info(" + Bracket(table.Trim('[', ']')) + ")").Select(r => r[1].ToString()).ToList();
 			}
 		}
 
@@ -460,14 +460,14 @@ namespace DataBaseLib
 	{
 		public static int GetIdFromPath(string table, string path, int idFile)
 		{
-			return DB.ToId(DB.Scalar("SELECT [Id] FROM " + DB.Name(table) + " WHERE [Id_File]=@p0 AND [NodeFullPath]=@p1", idFile, path.Trim('\\')));
+			return DB.ToId(DB.Scalar("SELECT [Id] FROM " + DB.Bracket(table) + " WHERE [Id_File]=@p0 AND [NodeFullPath]=@p1", idFile, path.Trim('\\')));
 		}
 
 		/// <summary>Creates the missing nodes of path, each placed after the last descendant of its parent.</summary>
 		public static void AddPathInTable(string table, string path, int idFile)
 		{
 			string[] titles = path.Trim('\\').Split('\\');
-			string t = DB.Name(table), parent = "";
+			string t = DB.Bracket(table), parent = "";
 			for (int level = 0; level < titles.Length; level++)
 			{
 				string full = parent == "" ? titles[level] : parent + "\\" + titles[level];
@@ -514,7 +514,7 @@ namespace DataBaseLib
 
 		public static string[] GetItems(string fieldName, int idFile)
 		{
-			object v = DB.Scalar("SELECT " + DB.Name(fieldName) + " FROM [COMBOITEMS] WHERE [Id_File]=@p0", FileKey(idFile));
+			object v = DB.Scalar("SELECT " + DB.Bracket(fieldName) + " FROM [COMBOITEMS] WHERE [Id_File]=@p0", FileKey(idFile));
 			return v == null || v == DBNull.Value ? new string[0] : v.ToString().Split(new[] { '\n' }, StringSplitOptions.RemoveEmptyEntries);
 		}
 
@@ -523,7 +523,7 @@ namespace DataBaseLib
 		{
 			if (string.IsNullOrEmpty(fieldName) || string.IsNullOrEmpty(value) || GetItems(fieldName, idFile).Contains(value)) return;
 			DefaultComboBoxData(idFile);
-			DB.Exec("UPDATE [COMBOITEMS] SET " + DB.Name(fieldName) + "=trim(ifnull(" + DB.Name(fieldName) + ", '') || char(10) || @p1, char(10)) WHERE [Id_File]=@p0", FileKey(idFile), value);
+			DB.Exec("UPDATE [COMBOITEMS] SET " + DB.Bracket(fieldName) + "=trim(ifnull(" + DB.Bracket(fieldName) + ", '') || char(10) || @p1, char(10)) WHERE [Id_File]=@p0", FileKey(idFile), value);
 		}
 
 		/// <summary>Reloads the list of every MiscCtrl.DataComboBox below parent.</summary>
@@ -722,7 +722,7 @@ namespace DataBaseLib.IO.Text
 
 		public static string GetXmlValueExpression(string fieldName, string value)
 		{
-			return "<Column name=" + "\"" + System.Security.SecurityElement.Escape(fieldName) + "\"><Value>" + System.Security.SecurityElement.Escape(value) + "</Value></Column>\n";
+			return "<Column name=\"" + System.Security.SecurityElement.Escape(fieldName) + "\"><Value>" + System.Security.SecurityElement.Escape(value) + "</Value></Column>\n";
 		}
 
 		/// <summary>Condition finding a contract equal to import line row on its non-empty ITEM fields, each compared

@@ -681,7 +681,7 @@ namespace MiscCtrl
         public CommonType.Logical.Item Value
         {
             get { return value; }
-            set { Change(value); Show(); }
+            set { Change(value); ShowValue(); }
         }
 
         public bool Checked
@@ -704,10 +704,10 @@ namespace MiscCtrl
             Combo.Items.Add(yesText != "" ? yesText : "Oui");
             Combo.Items.Add(noText != "" ? noText : "Non");
             filling = false;
-            Show();
+            ShowValue();
         }
 
-        private void Show()
+        private void ShowValue()
         {
             int index = value == CommonType.Logical.Item.Yes ? 0 : value == CommonType.Logical.Item.No ? 1 : -1;
             if (showNone) index++;
@@ -766,7 +766,7 @@ namespace MiscCtrl
         {
             if (!formatting)
             {
-                string t = Text.Replace(symbol == "" ? "\u0001" : symbol, "").Replace(" ", "").Replace("\u00a0", "").Replace("\u202f", "").Trim();
+                string t = (symbol == "" ? Text : Text.Replace(symbol, "")).Replace(" ", "").Replace("\u00a0", "").Replace("\u202f", "").Trim();
                 // A single ',' or '.' is the decimal separator whatever the culture.
                 string sep = CultureInfo.CurrentCulture.NumberFormat.NumberDecimalSeparator;
                 if (t.Split(',', '.').Length == 2) t = t.Replace(",", sep).Replace(".", sep);
@@ -820,11 +820,11 @@ namespace MiscCtrl
             };
             // From the empty state, closing the calendar on the picker's current day gives no ValueChanged.
             picker.CloseUp += (s, e) => { if (!value.HasValue) Change(picker.Value.Date); };
-            Show();
+            ShowValue();
         }
 
-        public string CustomFormat { get { return customFormat; } set { customFormat = value; Show(); } }
-        public DateTimePickerFormat Format { get { return format; } set { format = value; Show(); } }
+        public string CustomFormat { get { return customFormat; } set { customFormat = value; ShowValue(); } }
+        public DateTimePickerFormat Format { get { return format; } set { format = value; ShowValue(); } }
         public Font DateFont { get { return picker.Font; } set { picker.Font = value; } }
         public bool HideTitle { get { return !TitleVisible; } set { TitleVisible = !value; } }
         public bool Nullable { get; set; } = true;
@@ -846,17 +846,17 @@ namespace MiscCtrl
             get { return value.HasValue ? (object)value.Value : null; }
             set
             {
-                DateTime? v = value is DateTime ? (DateTime?)(DateTime)value : null;
+                DateTime? v = value as DateTime?;
                 if (value is string && DateTime.TryParse((string)value, out DateTime d)) v = d;
                 Change(v);
-                Show();
+                ShowValue();
             }
         }
 
         /// <summary>The date, or DateTime.MinValue when empty.</summary>
         public DateTime Date { get { return value ?? DateTime.MinValue; } }
 
-        private void Show()
+        private void ShowValue()
         {
             showing = true;
             if (value.HasValue)
@@ -879,7 +879,7 @@ namespace MiscCtrl
         {
             if (v == value) return;
             value = v;
-            if (!showing) Show();
+            if (!showing) ShowValue();
             ValueChanged?.Invoke(this, EventArgs.Empty);
         }
     }
@@ -1105,7 +1105,7 @@ namespace MiscCtrl
 
         public CustomFieldsPanel()
         {
-            for (int i = 0; i < 12; i++)
+            for (int i = 0; i < fields.Length; i++)
             {
                 fields[i] = new DataComboBox { Title = "Divers" + (i + 1), Height = 37, Sorted = true };
                 fields[i].Change += (s, e) => TextChange?.Invoke(this, e);
@@ -1121,13 +1121,13 @@ namespace MiscCtrl
         /// <summary>Reads the labels of the open file from CUSTOMLAB.</summary>
         public void RefreshCtrl()
         {
-            for (int i = 0; i < 12; i++) fields[i].DataFieldName = dataTag == "" ? "" : dataTag + "_Misc" + (i + 1).ToString("00");
+            for (int i = 0; i < fields.Length; i++) fields[i].DataFieldName = dataTag == "" ? "" : dataTag + "_Misc" + (i + 1).ToString("00");
             if (dataTag == "" || !DataBaseLib.DB.Connection.DBIsOpen()) return;
             try
             {
                 int idFile = DataBaseLib.DBCustomLab.UseFileId ? AppLib.AppData.Id_File : -1;
                 DataTable t = DataBaseLib.DB.Table("SELECT * FROM [CUSTOMLAB] WHERE [Id_File]=@p0", idFile);
-                for (int i = 0; i < 12; i++)
+                for (int i = 0; i < fields.Length; i++)
                 {
                     string col = fields[i].DataFieldName;
                     fields[i].Title = t.Rows.Count > 0 && t.Columns.Contains(col) && t.Rows[0][col].ToString() != "" ? t.Rows[0][col].ToString() : "Divers" + (i + 1);
@@ -1141,7 +1141,7 @@ namespace MiscCtrl
             base.OnLayout(e);
             Padding m = InMargin;
             int w = Math.Max(50, (ClientSize.Width - m.Horizontal - 10) / 2);
-            for (int i = 0; i < 12; i++)
+            for (int i = 0; i < fields.Length; i++)
                 if (fields[i] != null) fields[i].SetBounds(m.Left + (i / 6) * (w + 10), m.Top + 5 + (i % 6) * 42, w, 37);
         }
 
@@ -1286,7 +1286,7 @@ namespace MiscCtrl
 
         public GedTabsCtrl()
         {
-            for (int i = 0; i < 3; i++)
+            for (int i = 0; i < stores.Length; i++)
             {
                 int k = i;
                 ListView list = lists[i] = new ListView { Dock = DockStyle.Fill, MultiSelect = false, HideSelection = false, FullRowSelect = true };
@@ -1333,7 +1333,7 @@ namespace MiscCtrl
 
         private void ControlsState()
         {
-            for (int i = 0; i < 3; i++) { addButtons[i].Enabled = HasRecord && !readOnly; delButtons[i].Enabled = HasRecord && !readOnly; }
+            for (int i = 0; i < stores.Length; i++) { addButtons[i].Enabled = HasRecord && !readOnly; delButtons[i].Enabled = HasRecord && !readOnly; }
         }
 
         /// <summary>Reloads the three lists of record (DataTag, Id_Ref); Id_Ref -1 shows nothing.</summary>
@@ -1341,7 +1341,7 @@ namespace MiscCtrl
         {
             ControlsState();
             thumbs.Images.Clear();
-            for (int i = 0; i < 3; i++)
+            for (int i = 0; i < stores.Length; i++)
             {
                 lists[i].BeginUpdate();
                 lists[i].Items.Clear();
@@ -1377,7 +1377,7 @@ namespace MiscCtrl
         /// <summary>Shows the first tab that holds documents.</summary>
         public void SelectNoEmptyTab()
         {
-            for (int i = 0; i < 3; i++) if (lists[i].Items.Count > 0) { tabs.SelectedIndex = i; return; }
+            for (int i = 0; i < stores.Length; i++) if (lists[i].Items.Count > 0) { tabs.SelectedIndex = i; return; }
         }
 
         private int SelectedId(int k) { return lists[k].SelectedItems.Count > 0 ? (int)lists[k].SelectedItems[0].Tag : -1; }
@@ -1727,23 +1727,23 @@ namespace MiscCtrl
         public int ButtonBottomMargin { get; set; }
         public int ButtonSpace { get; set; }
         public bool CanImageRotation { get { return rotateItem.Visible; } set { rotateItem.Visible = value; } }
-        public Image DefaultImage { get { return defaultImage; } set { defaultImage = value; Show(); } }
+        public Image DefaultImage { get { return defaultImage; } set { defaultImage = value; ShowImage(); } }
         public string DefaultImagesDir { get; set; } = "";
         public Point ImageLocation { get { return picture.Location; } set { picture.Location = value; } }
-        public Size ImageSize { get { return picture.Size; } set { picture.Size = value; Layout2(); } }
+        public Size ImageSize { get { return picture.Size; } set { picture.Size = value; LayoutCaption(); } }
         public PictureBoxSizeMode ImageSizeMode { get; set; }
         /// <summary>The full-size picture file of the record (rotated with the thumbnail when it exists).</summary>
         public string ImgFileName { get; set; } = "";
         public string ImgText { get { return caption.Text; } set { caption.Text = value; } }
         public bool ShowContextMenuStrip { get { return picture.ContextMenuStrip != null; } set { picture.ContextMenuStrip = value ? menu : null; } }
 
-        public Image Image { get { return image; } set { image = value; Show(); } }
+        public Image Image { get { return image; } set { image = value; ShowImage(); } }
 
-        private void Show() { picture.Image = image ?? defaultImage; }
+        private void ShowImage() { picture.Image = image ?? defaultImage; }
 
-        private void Layout2() { caption.SetBounds(0, picture.Bottom + 2, Width, Math.Max(15, Height - picture.Bottom - 2)); }
+        private void LayoutCaption() { caption.SetBounds(0, picture.Bottom + 2, Width, Math.Max(15, Height - picture.Bottom - 2)); }
 
-        protected override void OnResize(EventArgs e) { base.OnResize(e); Layout2(); }
+        protected override void OnResize(EventArgs e) { base.OnResize(e); LayoutCaption(); }
 
         /// <summary>Turns the picture (and the full-size file ImgFileName when it exists) by 90°.</summary>
         public void RotateImage()
@@ -1751,7 +1751,7 @@ namespace MiscCtrl
             if (image == null) return;
             BeforeRotation?.Invoke(this, EventArgs.Empty);
             image.RotateFlip(RotateFlipType.Rotate90FlipNone);
-            Show();
+            ShowImage();
             picture.Invalidate();
             if (!string.IsNullOrEmpty(ImgFileName) && File.Exists(ImgFileName))
                 using (Image full = Picture.Load(File.ReadAllBytes(ImgFileName)))

@@ -107,7 +107,10 @@ namespace ReportLib
                     {
                         float y = e.MarginBounds.Top, h = f.GetHeight(e.Graphics);
                         while (next < lines.Length && y + h <= e.MarginBounds.Bottom)
-                            e.Graphics.DrawString(lines[next++].TrimEnd('\r'), f, Brushes.Black, e.MarginBounds.Left, (y += h) - h);
+                        {
+                            e.Graphics.DrawString(lines[next++].TrimEnd('\r'), f, Brushes.Black, e.MarginBounds.Left, y);
+                            y += h;
+                        }
                         e.HasMorePages = next < lines.Length;
                     }
                 };

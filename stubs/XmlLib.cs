@@ -1,5 +1,5 @@
-// Replacement for the maker's absent XmlLib library: the XML readers Item.cs uses on its search
-// settings, import/export models and the fields model (DataModel\ItemFields.xml).
+// Replacement for the maker's absent XmlLib library: the XML readers Item.cs, People.cs and ItemListCtrl use
+// on their search settings, import/export models and the fields models (DataModel\ItemFields.xml, PeopleFields.xml).
 // Fields model layout read here: the root's child elements are the fields; a field's property
 // (Name, Sql, Group, DataType, ComboBoxFieldName, Import, ExportDefault, KeywordDefault, ...) is an
 // attribute or a child element of that name, e.g.

@@ -41,7 +41,7 @@ namespace Tests
 
 		static int CategoryId(string title) { return Convert.ToInt32(DB.Command.ExeScalar("SELECT [Id] FROM [TREE_CATEGORY] WHERE [NodeTitle]='" + title + "'")); }
 
-		// The ids of the item nodes under the category node of that title ("" for none left).
+		// The ids of the item nodes under the category node of that title (null when the category node is gone).
 		static List<string> ItemsUnder(MainTreeCtrl tree, string title)
 		{
 			TreeNode root = TestEnv.Field<TreeView>(tree, "TreeView").Nodes.Cast<TreeNode>().First(n => n.Tag.ToString() == "category");

@@ -17,16 +17,16 @@ namespace Tests
 			bool shown = false;
 			TestEnv.Answer(f =>
 			{
-				if (f is CommonForm.DataExportSelectFieldsList x)
+				if (f is CommonForm.DataExportSelectFieldsList export)
 				{
-					for (int i = 0; i < x.Lst_Fields.Items.Count; i++) x.Lst_Fields.SetItemChecked(i, true);
-					x.Ed_FileName.Text = file;
-					x.Btn_Ok.PerformClick();
+					for (int i = 0; i < export.Lst_Fields.Items.Count; i++) export.Lst_Fields.SetItemChecked(i, true);
+					export.Ed_FileName.Text = file;
+					export.Btn_Ok.PerformClick();
 				}
-				else if (f is CommonForm.DataImportSelectFieldsList m)
+				else if (f is CommonForm.DataImportSelectFieldsList import)
 				{
-					m.Ed_FileName.Text = file;
-					m.Btn_Ok.PerformClick();
+					import.Ed_FileName.Text = file;
+					import.Btn_Ok.PerformClick();
 				}
 				else f.Close();
 			}, () => shown = show());

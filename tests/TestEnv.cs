@@ -17,7 +17,7 @@ namespace Tests
 	/// <summary>The helpers the test classes share: a fresh data folder and database, rows, the program's members, its dialogs answered.</summary>
 	public static class TestEnv
 	{
-		const BindingFlags Any = BindingFlags.NonPublic | BindingFlags.Instance;
+		const BindingFlags NonPublicInstance = BindingFlags.NonPublic | BindingFlags.Instance;
 		static string _Last;
 
 		/// <summary>Points the data layer at a new temporary folder, creates and opens its database; no file open.</summary>
@@ -61,12 +61,12 @@ namespace Tests
 		}
 
 		/// <summary>A private field of o (a form's or a control's child control).</summary>
-		public static T Field<T>(object o, string name) { return (T)o.GetType().GetField(name, Any).GetValue(o); }
+		public static T Field<T>(object o, string name) { return (T)o.GetType().GetField(name, NonPublicInstance).GetValue(o); }
 
 		/// <summary>Calls a private method of o; an event handler gets (null, EventArgs.Empty).</summary>
 		public static object Call(object o, string name)
 		{
-			MethodInfo m = o.GetType().GetMethod(name, Any);
+			MethodInfo m = o.GetType().GetMethod(name, NonPublicInstance);
 			return m.Invoke(o, m.GetParameters().Length == 0 ? null : new object[] { null, EventArgs.Empty });
 		}
 
@@ -143,9 +143,10 @@ namespace Tests
 		// (its RefreshSection does nothing), so a test sets the value in that loaded copy.
 		static KeyValueConfigurationCollection LoadedSettings()
 		{
-			string read = ConfigurationManager.AppSettings["DataDirectory"];
+			// Reading a value makes Mono load the .config first.
+			_ = ConfigurationManager.AppSettings["DataDirectory"];
 			object system = typeof(ConfigurationManager).GetField("configSystem", BindingFlags.NonPublic | BindingFlags.Static).GetValue(null);
-			return ((Configuration)system.GetType().GetField("cfg", Any).GetValue(system)).AppSettings.Settings;
+			return ((Configuration)system.GetType().GetField("cfg", NonPublicInstance).GetValue(system)).AppSettings.Settings;
 		}
 	}
 }

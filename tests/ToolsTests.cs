@@ -26,8 +26,8 @@ namespace Tests
 					for (int i = 0; i < d.Lst_Items.Items.Count; i++) d.Lst_Items.SetItemChecked(i, i == 0);
 					d.Chk_IncCode.Checked = newCodes;
 				}
-				ComboBox name = All(f).OfType<ComboBox>().LastOrDefault(c => c.GetType() == typeof(ComboBox));
-				if (name != null) name.Text = file;
+				ComboBox fileNameBox = All(f).OfType<ComboBox>().LastOrDefault(c => c.GetType() == typeof(ComboBox));
+				if (fileNameBox != null) fileNameBox.Text = file;
 				TestEnv.Accept(f);
 			}, () => TestEnv.Call(main, handler));
 		}

@@ -164,12 +164,12 @@ namespace PeldeNex.Contrats
 				// The dialog can overwrite Item.Data.Duplicate.XmlItemModel through its ref
 				// parameter; Start receives the model the dialog returns.
 				int Count=1;
-				bool WithDocument=false;
-				// Count starts at 1 and WithDocument at false; the dialog can change both, and
+				bool IncCode=false;
+				// Count starts at 1 and IncCode at false; the dialog can change both, and
 				// duplication runs only when it returns true.
-				if( CommonForm.Dialog.DuplicateRecord.Show( "Duplication", ref Item.Data.Duplicate.XmlItemModel, ref Count, ref WithDocument ) )
+				if( CommonForm.Dialog.DuplicateRecord.Show( "Duplication", ref Item.Data.Duplicate.XmlItemModel, ref Count, ref IncCode ) )
 				{
-					Item.Data.Duplicate.Start( EnterItemCtrl.Id, Item.Data.Duplicate.XmlItemModel, Count, WithDocument );
+					Item.Data.Duplicate.Start( EnterItemCtrl.Id, Item.Data.Duplicate.XmlItemModel, Count, IncCode );
 					MainTreeCtrl.UpdateItemsInTree();
 				}
 			}
