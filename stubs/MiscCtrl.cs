@@ -1261,11 +1261,6 @@ namespace MiscCtrl
         public static void Delete(int refId, int tag) { GedStore.Images.Delete(refId, tag); }
         public static void Copy(int srcRefId, int dstRefId, int tag) { GedStore.Images.Copy(srcRefId, dstRefId, tag); }
     }
-    /// <summary>Second name of Ged_Images used by the callers.</summary>
-    public static class Ged_Images_
-    {
-        public static void Delete(int refId, int tag) { GedStore.Images.Delete(refId, tag); }
-    }
     /// <summary>Files of a record (DOCUMENTFILE, Files\file&lt;Id&gt;.f).</summary>
     public static class Ged_Files
     {

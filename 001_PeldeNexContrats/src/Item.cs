@@ -32,7 +32,7 @@ namespace PeldeNex.Contrats
             // entries removed are limited to the current file.
             DB.Command.DeleteRecord("ITEM", _Id);
             MiscCtrl.Ged_Pdf.Delete(_Id, Tag());
-            MiscCtrl.Ged_Images_.Delete(_Id, Tag());
+            MiscCtrl.Ged_Images.Delete(_Id, Tag());
             MiscCtrl.Ged_Files.Delete(_Id, Tag());
             DB.Command.Delete("EVENTJOURNAL", "Id_File=" + AppLib.AppData.Id_File.ToString() + " AND Id_Ref=" + _Id.ToString());
         }
